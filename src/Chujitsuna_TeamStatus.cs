@@ -1,0 +1,3598 @@
+using UnityEngine;
+using System.Collections;
+using UnityEngine.UI;
+
+public class Chujitsuna_TeamStatus : MonoBehaviour
+{
+	public GameObject Equipment_GO;
+
+	public GameObject M_Character_3d;
+	public GameObject F1_Character_3d;
+
+	public GameObject TeamFormation_GO;
+
+	public GameObject Technique_List_GO;
+
+	public GameObject Chujitsuna_Technique_List;
+
+	public GameObject Loading_MainMenu;
+
+	#region ALL TECH SPRITE
+	public Sprite None_Sprite;
+
+	public Sprite White_Slash_Sprite;
+
+	public Sprite Chujitsuna_Healing_Sprite;
+
+	public Sprite Cheer_Up_Sprite;
+
+	public Sprite Sky_Blessing_Sprite;
+
+	public Sprite Styling_Wing_Sprite;
+	#endregion
+
+	#region READ TECH
+	public int Choose_Technique = 0;
+
+	public Image Cur_Tech1_Image;
+	public Text Cur_Tech1_Name_Text;
+	public Text Cur_Tech1_Power_Text;
+	public Text Cur_Tech1_Magic_Text;
+	public Text Cur_Tech1_Type_Text;
+	public Text Cur_Tech1_Spirit_Text;
+
+	public Image Cur_Tech2_Image;
+	public Text Cur_Tech2_Name_Text;
+	public Text Cur_Tech2_Power_Text;
+	public Text Cur_Tech2_Magic_Text;
+	public Text Cur_Tech2_Type_Text;
+	public Text Cur_Tech2_Spirit_Text;
+
+	public Image Cur_Tech3_Image;
+	public Text Cur_Tech3_Name_Text;
+	public Text Cur_Tech3_Power_Text;
+	public Text Cur_Tech3_Magic_Text;
+	public Text Cur_Tech3_Type_Text;
+	public Text Cur_Tech3_Spirit_Text;
+
+	public Image Cur_Tech4_Image;
+	public Text Cur_Tech4_Name_Text;
+	public Text Cur_Tech4_Power_Text;
+	public Text Cur_Tech4_Magic_Text;
+	public Text Cur_Tech4_Type_Text;
+	public Text Cur_Tech4_Spirit_Text;
+	#endregion
+	#region CHUJITSUNA NEW
+	public GameObject LoadingWorldCanvas;
+	#endregion
+
+	public string Technique_Name;
+
+	public GameObject MainCamera_Player_3d;
+
+	public GameObject F1_GO;
+	public GameObject TeamStatus_GO;
+
+	public InputField txtUser;
+	public InputField	txtPassword;
+
+	WWW php_login;
+	WWWForm php_form;
+
+	public string Transfer_To = string.Empty;
+
+	public string TF_Transfer_To;
+
+	public string Character_Name;
+	public int Lv = 0;
+	public int Max_Hp = 0;
+	public int Cur_Hp = 0;
+	public int Max_Mp = 0;
+	public int Cur_Mp = 0;
+	public int Max_Exp = 0;
+	public int Cur_Exp = 0;
+
+	#region CURRENT PLAYER STATUS
+	public int Attack = 0;
+	public int Defense = 0;
+	public int Speed = 0;
+	public int Luck = 0;
+	public int Power = 0;
+	public int Energy = 0;
+	public int Special = 0;
+	public int Fire = 0;
+	public int Water = 0;
+	public int Thunder = 0;
+	public int Earth = 0;
+	public int Wind = 0;
+	public int Dark = 0;
+	public int Light = 0;
+	public string Fashion;
+	public int Critical = 0;
+	public int Movement = 0;
+	#endregion
+
+	#region PERDANT EQUIPMENT
+	public string Perdant_Slot_1;
+	public int Perdant_Lv_1 = 0;
+	public string Perdant_Slot_2;
+	public int Perdant_Lv_2 = 0;
+	#endregion
+
+	#region RING EQUIPMENT
+	public string Ring_Slot_1;
+	public int Ring_Lv_1 = 0;
+	public int Ring_Exp_1 = 0;
+	public int Ring_Love_1 = 0;
+	public string Ring_Soul_1;
+
+	public string Ring_Slot_2;
+	public int Ring_Lv_2 = 0;
+	public int Ring_Exp_2 = 0;
+	public int Ring_Love_2 = 0;
+	public string Ring_Soul_2;
+	#endregion
+
+	#region CRYSTAL EQUIPMENT
+	public string Crystal_Slot_1;
+	public int Crystal_Lv_1 = 0;
+	public string Crystal_Slot_2;
+	public int Crystal_Lv_2 = 0;
+	#endregion
+
+	#region STAR ENERGY EQUIPMENT
+	public string Star_Energy;
+	public int Star_Energy_Lv = 0;
+	public int Star_Energy_Ruby = 0;
+	public int Star_Energy_Sapphire = 0;
+	public int Star_Energy_Emerald = 0;
+	#endregion
+
+	#region ARMOR EQUIPMENT
+	public string Armor_Slot;
+	public int Armor_Lv = 0;
+	public int Armor_Star = 0;
+	#endregion
+
+	#region MAGIC CARD EQUIPMENT
+	public string MagicCard_Slot_1;
+	public int MagicCard_Lv_1 = 0;
+	public int MagicCard_Exp_1 = 0;
+	public int MagicCard_Love_1 = 0;
+	public string MagicCard_Soul_1;
+
+	public string MagicCard_Slot_2;
+	public int MagicCard_Lv_2 = 0;
+	public int MagicCard_Exp_2 = 0;
+	public int MagicCard_Love_2 = 0;
+	public string MagicCard_Soul_2;
+	#endregion
+
+	#region RAM EQUIPMENT
+	public string Ram_Slot;
+	#endregion
+
+	#region GEM EQUIPMENT
+	public string Gem_Slot_1;
+	public string Gem_Slot_2;
+	public string Gem_Slot_3;
+	public string Gem_Slot_4;
+	public string Gem_Slot_5;
+	public string Gem_Slot_6;
+	public string Gem_Slot_7;
+	public string Gem_Slot_8;
+	public string Gem_Slot_9;
+	public string Gem_Slot_10;
+	#endregion
+
+	#region CURRENT TECHNIQUE
+	public string Technique1;
+	public int Tech1_Power = 0;
+	public int Tech1_Magic = 0;
+	public string Tech1_Type;
+	public int Tech1_Spirit = 0;
+
+	public string Technique2;
+	public int Tech2_Power = 0;
+	public int Tech2_Magic = 0;
+	public string Tech2_Type;
+	public int Tech2_Spirit = 0;
+
+	public string Technique3;
+	public int Tech3_Power = 0;
+	public int Tech3_Magic = 0;
+	public string Tech3_Type;
+	public int Tech3_Spirit = 0;
+
+	public string Technique4;
+	public int Tech4_Power = 0;
+	public int Tech4_Magic = 0;
+	public string Tech4_Type;
+	public int Tech4_Spirit = 0;
+	#endregion
+
+	#region TRANSFER TECHNIQUE
+	public Sprite SpriteTechnique;
+	public string string_TechniqueName;
+
+	public string string_TechniquePower;
+	public string string_TechniqueMagic;
+	public string string_TechniqueType;
+	public string string_TechniqueSpirit;
+	#endregion
+
+	public string Read_Player_Have_URL;
+
+	public string Read_Player_Character_Name_URL;
+
+	public string Read_Player_Animation_Name_URL;
+
+	public string Read_Player_Lv_URL;
+	public string Read_Player_Max_Hp_URL;
+	public string Read_Player_Cur_Hp_URL;
+	public string Read_Player_Max_Mp_URL;
+	public string Read_Player_Cur_Mp_URL;
+	public string Read_Player_Max_Exp_URL;
+	public string Read_Player_Cur_Exp_URL;
+
+	#region CURRENT PLAYER STATUS
+	public string Read_Player_Attack_URL;
+	public string Read_Player_Defense_URL;
+	public string Read_Player_Speed_URL;
+	public string Read_Player_Luck_URL;
+	public string Read_Player_Power_URL;
+	public string Read_Player_Energy_URL;
+	public string Read_Player_Special_URL;
+	public string Read_Player_Fire_URL;
+	public string Read_Player_Water_URL;
+	public string Read_Player_Thunder_URL;
+	public string Read_Player_Earth_URL;
+	public string Read_Player_Wind_URL;
+	public string Read_Player_Dark_URL;
+	public string Read_Player_Light_URL;
+	public string Read_Player_Fashion_URL;
+	public string Read_Player_Critical_URL;
+	public string Read_Player_Movement_URL;
+	#endregion
+
+	#region PERDANT EQUIPMENT
+	public string Read_Player_Perdant_Slot_1_URL;
+	public string Read_Player_Perdant_Lv_1_URL;
+	public string Read_Player_Perdant_Slot_2_URL;
+	public string Read_Player_Perdant_Lv_2_URL;
+	#endregion
+
+	#region RING EQUIPMENT
+	public string Read_Player_Ring_Slot_1_URL;
+	public string Read_Player_Ring_Lv_1_URL;
+	public string Read_Player_Ring_Exp_1_URL;
+	public string Read_Player_Ring_Love_1_URL;
+	public string Read_Player_Ring_Soul_1_URL;
+
+	public string Read_Player_Ring_Slot_2_URL;
+	public string Read_Player_Ring_Lv_2_URL;
+	public string Read_Player_Ring_Exp_2_URL;
+	public string Read_Player_Ring_Love_2_URL;
+	public string Read_Player_Ring_Soul_2_URL;
+	#endregion
+
+	#region CRYSTAL EQUIPMENT
+	public string Read_Player_Crystal_Slot_1_URL;
+	public string Read_Player_Crystal_Lv_1_URL;
+	public string Read_Player_Crystal_Slot_2_URL;
+	public string Read_Player_Crystal_Lv_2_URL;
+	#endregion
+
+	#region STAR ENERGY EQUIPMENT
+	public string Read_Player_Star_Energy_URL;
+	public string Read_Player_Star_Energy_Lv_URL;
+	public string Read_Player_Star_Energy_Ruby_URL;
+	public string Read_Player_Star_Energy_Sapphire_URL;
+	public string Read_Player_Star_Energy_Emerald_URL;
+	#endregion
+
+	#region ARMOR EQUIPMENT
+	public string Read_Player_Armor_Slot_URL;
+	public string Read_Player_Armor_Lv_URL;
+	public string Read_Player_Armor_Star_URL;
+	#endregion
+
+	#region MAGIC CARD EQUIPMENT
+	public string Read_Player_MagicCard_Slot_1_URL;
+	public string Read_Player_MagicCard_Lv_1_URL;
+	public string Read_Player_MagicCard_Exp_1_URL;
+	public string Read_Player_MagicCard_Love_1_URL;
+	public string Read_Player_MagicCard_Soul_1_URL;
+
+	public string Read_Player_MagicCard_Slot_2_URL;
+	public string Read_Player_MagicCard_Lv_2_URL;
+	public string Read_Player_MagicCard_Exp_2_URL;
+	public string Read_Player_MagicCard_Love_2_URL;
+	public string Read_Player_MagicCard_Soul_2_URL;
+	#endregion
+
+	#region RAM EQUIPMENT
+	public string Read_Player_Ram_Slot_URL;
+	#endregion
+
+	#region GEM EQUIPMENT
+	public string Read_Player_Gem_Slot_1_URL;
+	public string Read_Player_Gem_Slot_2_URL;
+	public string Read_Player_Gem_Slot_3_URL;
+	public string Read_Player_Gem_Slot_4_URL;
+	public string Read_Player_Gem_Slot_5_URL;
+	public string Read_Player_Gem_Slot_6_URL;
+	public string Read_Player_Gem_Slot_7_URL;
+	public string Read_Player_Gem_Slot_8_URL;
+	public string Read_Player_Gem_Slot_9_URL;
+	public string Read_Player_Gem_Slot_10_URL;
+	#endregion
+
+	#region CURRENT TECHNIQUE
+	public string Read_Player_Technique1_URL;
+
+	public string Read_Player_Technique2_URL;
+
+	public string Read_Player_Technique3_URL;
+
+	public string Read_Player_Technique4_URL;
+	#endregion
+
+	#region CUR STRING
+	string string_M_Lv_Main;
+	string string_M_Max_Hp_Main;
+	string string_M_Cur_Hp_Main;
+	string string_M_Max_Mp_Main;
+	string string_M_Cur_Mp_Main;
+	string string_M_Max_Exp_Main;
+	string string_M_Cur_Exp_Main;
+
+	string string_M_Pos_X_Main;
+	string string_M_Pos_Y_Main;
+	string string_M_Pos_Z_Main;
+	string string_M_Rot_X_Main;
+	string string_M_Rot_Y_Main;
+	string string_M_Rot_Z_Main;
+
+	string string_M_Atk_Main;
+	string string_M_Def_Main;
+	string string_M_Spd_Main;
+	string string_M_Lck_Main;
+	string string_M_Pow_Main;
+	string string_M_Eny_Main;
+	string string_M_Spc_Main;
+	string string_M_Fir_Main;
+	string string_M_Wtr_Main;
+	string string_M_Thd_Main;
+	string string_M_Ear_Main;
+	string string_M_Win_Main;
+	string string_M_Dar_Main;
+	string string_M_Lgt_Main;
+	string string_M_Critical_Main;
+	string string_M_Movement_Main;
+	#endregion
+
+	#region CURRENT TECHNIQUE STRING
+	string string_M_Tech1_Power_Main;
+	string string_M_Tech1_Magic_Main;
+	string string_M_Tech1_Spirit_Main;
+
+	string string_M_Tech2_Power_Main;
+	string string_M_Tech2_Magic_Main;
+	string string_M_Tech2_Spirit_Main;
+
+	string string_M_Tech3_Power_Main;
+	string string_M_Tech3_Magic_Main;
+	string string_M_Tech3_Spirit_Main;
+
+	string string_M_Tech4_Power_Main;
+	string string_M_Tech4_Magic_Main;
+	string string_M_Tech4_Spirit_Main;
+	#endregion
+
+	public AnimationClip Character_Damage1;
+	public AnimationClip Character_Damage2;
+	public AnimationClip Character_Damage3;
+	public AnimationClip Character_Damage4;
+
+	public bool bool_Mengeluarkan_Tech = false;
+
+	public int RandomDamageAnimation = 0;
+
+	public int F1_RandomDamageAnimation = 0;
+
+	public AnimationClip Character_Dead;
+
+	public string Write_Player_Max_Exp;
+	public string Write_Player_Cur_Exp;
+	public string Write_Player_Lv;
+	public string Write_Player_Max_Hp;
+
+	#region READ ALL EQUIPMENT
+	public string Transfer_To_E;
+
+	public string Item_Name;
+
+	public string Item_Type;
+
+	public GameObject Equipment_Perdant_GO;
+	public Image E_BG_Perdant_Info;
+
+	public string Write_Player_Perdant_Slot_1_URL;
+	public string Write_Player_Perdant_Lv_1_URL;
+	public string Write_Player_Perdant_Slot_2_URL;
+	public string Write_Player_Perdant_Lv_2_URL;
+
+	public GameObject All_Perdant_GO;
+
+	public string New_Equip_Name;
+	public int New_Equip_Lv = 0;
+
+	public Image E_BG_Ring_Info;
+
+	public string Write_Player_Ring_Slot_1_URL;
+	public string Write_Player_Ring_Lv_1_URL;
+	public string Write_Player_Ring_Exp_1_URL;
+	public string Write_Player_Ring_Love_1_URL;
+
+	public string Write_Player_Ring_Slot_2_URL;
+	public string Write_Player_Ring_Lv_2_URL;
+	public string Write_Player_Ring_Exp_2_URL;
+	public string Write_Player_Ring_Love_2_URL;
+
+	public GameObject All_Ring_GO;
+
+	public string New_Ring_Name;
+	public int New_Ring_Lv = 0;
+	public int New_Ring_Exp = 0;
+	public int New_Ring_Love = 0;
+
+	public Image E_BG_Crystal_Info;
+
+	public string Write_Player_Crystal_Slot_1_URL;
+	public string Write_Player_Crystal_Lv_1_URL;
+
+	public string Write_Player_Crystal_Slot_2_URL;
+	public string Write_Player_Crystal_Lv_2_URL;
+
+	public GameObject All_Crystal_GO;
+
+	public string New_Crystal_Name;
+	public int New_Crystal_Lv = 0;
+
+	public Image E_BG_MagicCard_Info;
+
+	public string Write_Player_MagicCard_Slot_1_URL;
+	public string Write_Player_MagicCard_Lv_1_URL;
+	public string Write_Player_MagicCard_Exp_1_URL;
+	public string Write_Player_MagicCard_Love_1_URL;
+
+	public string Write_Player_MagicCard_Slot_2_URL;
+	public string Write_Player_MagicCard_Lv_2_URL;
+	public string Write_Player_MagicCard_Exp_2_URL;
+	public string Write_Player_MagicCard_Love_2_URL;
+
+	public GameObject All_MagicCard_GO;
+
+	public string New_MagicCard_Name;
+	public int New_MagicCard_Lv = 0;
+	public int New_MagicCard_Exp = 0;
+	public int New_MagicCard_Love = 0;
+
+	public Image E_BG_Armor_Info;
+
+	public string Write_Player_Armor_Slot_URL;
+	public string Write_Player_Armor_Lv_URL;
+
+	public GameObject All_Armor_GO;
+
+	public string New_Armor_Name;
+	public int New_Armor_Lv = 0;
+
+	public Image E_BG_Ram_Info;
+
+	public string Write_Player_Ram_Slot_URL;
+
+	public GameObject All_Ram_GO;
+
+	public string New_Ram_Name;
+
+	#endregion
+
+	public string EquipmentChoose = string.Empty;
+	public string RingChoose = string.Empty;
+	public string CrystalChoose = string.Empty;
+	public string MagicCardChoose = string.Empty;
+	public string ArmorChoose = string.Empty;
+	public string RamChoose = string.Empty;
+
+	public void Read_Status_Chujitsuna (string Transfer_To_Value)
+	{
+		TF_Transfer_To = Transfer_To_Value;
+		Transfer_To_E = Transfer_To_Value;
+		StartCoroutine (numerator_Read_Status_Chujitsuna ());
+	}
+
+	public void Transfer_All_Status_To_TeamFormation()
+	{
+		if (TF_Transfer_To == "M") {
+			LoadingWorldCanvas.gameObject.SetActive (false);
+
+			TeamFormation_Script a = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			a.void_input_CharacterName (Character_Name);
+
+			All_Ability_Equipment_Script b = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			b.void_input_Lv (Lv);
+
+			All_Ability_Equipment_Script g = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			g.void_input_Max_Hp (Max_Hp);
+
+			All_Ability_Equipment_Script r = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			r.void_input_Max_Mp (Max_Mp);
+
+			TeamFormation_Script t = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			t.void_input_Max_Exp (Max_Exp);
+
+			TeamFormation_Script x = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			x.void_input_Cur_Exp (Cur_Exp);
+
+			#region CURRENT PLAYER STATUS
+			All_Ability_Equipment_Script y = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			y.void_input_Attack (Attack);
+
+			All_Ability_Equipment_Script z = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			z.void_input_Defense (Defense);
+
+			All_Ability_Equipment_Script aa = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			aa.void_input_Speed (Speed);
+
+			All_Ability_Equipment_Script bb = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			bb.void_input_Luck (Luck);
+
+			All_Ability_Equipment_Script cc = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			cc.void_input_Power (Power);
+
+			All_Ability_Equipment_Script dd = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			dd.void_input_Energy (Energy);
+
+			All_Ability_Equipment_Script ee = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			ee.void_input_Special (Special);
+
+			All_Ability_Equipment_Script ff = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			ff.void_input_Fire (Fire);
+
+			All_Ability_Equipment_Script gg = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			gg.void_input_Water (Water);
+
+			All_Ability_Equipment_Script hh = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			hh.void_input_Thunder (Thunder);
+
+			All_Ability_Equipment_Script ii = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			ii.void_input_Earth (Earth);
+
+			All_Ability_Equipment_Script jj = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			jj.void_input_Wind (Wind);
+
+			All_Ability_Equipment_Script kk = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			kk.void_input_Dark (Dark);
+
+			All_Ability_Equipment_Script ll = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			ll.void_input_Light (Light);
+
+			All_Ability_Equipment_Script mm = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			mm.void_input_Critical (Critical);
+
+			All_Ability_Equipment_Script nn = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			nn.void_input_Movement (Movement);
+			#endregion
+		}
+
+		if (TF_Transfer_To == "F1") {
+			LoadingWorldCanvas.gameObject.SetActive (false);
+
+			TeamFormation_Script zz1 = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			zz1.void_F1_input_CharacterName (Character_Name);
+
+			All_Ability_Equipment_Script zz2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zz2.void_F1_input_Lv (Lv);
+
+			All_Ability_Equipment_Script zz3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zz3.void_F1_input_Max_Hp (Max_Hp);
+
+			All_Ability_Equipment_Script zz4 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zz4.void_F1_input_Max_Mp (Max_Mp);
+
+			TeamFormation_Script zz5 = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			zz5.void_F1_input_Max_Exp (Max_Exp);
+
+			TeamFormation_Script zz6 = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			zz6.void_F1_input_Cur_Exp (Cur_Exp);
+
+			#region CURRENT PLAYER STATUS
+			All_Ability_Equipment_Script zzA1 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzA1.void_F1_input_Attack (Attack);
+
+			All_Ability_Equipment_Script zzA2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzA2.void_F1_input_Defense (Defense);
+
+			All_Ability_Equipment_Script zzA3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzA3.void_F1_input_Speed (Speed);
+
+			All_Ability_Equipment_Script zzA4 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzA4.void_F1_input_Luck (Luck);
+
+			All_Ability_Equipment_Script zzA5 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzA5.void_F1_input_Power (Power);
+
+			All_Ability_Equipment_Script zzA6 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzA6.void_F1_input_Energy (Energy);
+
+			All_Ability_Equipment_Script zzA7 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzA7.void_F1_input_Special (Special);
+
+			All_Ability_Equipment_Script zzB1 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzB1.void_F1_input_Fire (Fire);
+
+			All_Ability_Equipment_Script zzB2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzB2.void_F1_input_Water (Water);
+
+			All_Ability_Equipment_Script zzB3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzB3.void_F1_input_Thunder (Thunder);
+
+			All_Ability_Equipment_Script zzB4 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzB4.void_F1_input_Earth (Earth);
+
+			All_Ability_Equipment_Script zzB5 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzB5.void_F1_input_Wind (Wind);
+
+			All_Ability_Equipment_Script zzB6 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzB6.void_F1_input_Dark (Dark);
+
+			All_Ability_Equipment_Script zzC1 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzC1.void_F1_input_Light (Light);
+
+			All_Ability_Equipment_Script zzC2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzC2.void_F1_input_Critical (Critical);
+
+			All_Ability_Equipment_Script zzC3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			zzC3.void_F1_input_Movement (Movement);
+			#endregion
+
+			Debug.Log ("F1_Input_Selesai");
+		}
+	}
+
+	#region READ STATUS FROM DATABASE
+	IEnumerator numerator_Read_Status_Chujitsuna ()
+	{
+		Max_Hp = 120;
+		Cur_Hp = 120;
+		Max_Mp = 65;
+		Attack = 18;
+		Defense = 5;
+		Speed = 13;
+		Luck = 7;
+		Power = 5;
+		Energy = 4;
+		Special = 10;
+		Fire = 12;
+		Water = 10;
+		Earth = 12;
+		Thunder= 9;
+		Wind = 22;
+		Light = 25;
+		Dark = 5;
+			
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Character_Name_URL, php_form);
+		yield return php_login;
+		Character_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Lv_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Lv);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Max_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Max_Exp);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Cur_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Cur_Exp);
+
+		Transfer_All_Status_To_TeamFormation();
+
+		if (TF_Transfer_To == "M")
+		{
+			TeamStatus_Script as1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			as1.CharacterName_Read_Result (Character_Name);
+		}
+
+		if (TF_Transfer_To == "F1")
+		{
+			TeamStatus_Script aaa = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			aaa.F1_CharacterName_Read_Result (Character_Name);
+		}
+
+		if (TF_Transfer_To == "M")
+		{
+			TeamStatus_Script bbb = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			bbb.Cur_Exp_Read_Result (Cur_Exp);
+		}
+
+		if (TF_Transfer_To == "F1")
+		{
+			TeamStatus_Script ccc = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			ccc.F1_Cur_Exp_Read_Result (Cur_Exp);
+		}
+
+		StartCoroutine (numerator_Read_All_Equipment ());
+	}
+	#endregion
+
+	public void Read_All_Technique()
+	{
+		StartCoroutine (numerator_Read_All_Technique ());
+	}
+
+	#region TECHNIQUE SWITCH CASE
+	public void Transfer_All_Technique()
+	{
+		if (Technique_Name == "INVALID")
+		{
+			SpriteTechnique = None_Sprite;
+			string_TechniqueName = string.Empty;
+
+			string_TechniquePower = string.Empty;
+			string_TechniqueMagic = string.Empty;
+			string_TechniqueType = string.Empty;
+			string_TechniqueSpirit = string.Empty;
+		}
+
+		if (Technique_Name == "White_Slash")
+		{
+			SpriteTechnique = White_Slash_Sprite;
+			string_TechniqueName = "White_Slash";
+
+			string_TechniquePower = "100";
+			string_TechniqueMagic = "25";
+			string_TechniqueType = "Light";
+			string_TechniqueSpirit = "15";
+		}
+
+		if (Technique_Name == "Chujitsuna_Healing")
+		{
+			SpriteTechnique = Chujitsuna_Healing_Sprite;
+			string_TechniqueName = "Chujitsuna_Healing";
+
+			string_TechniquePower = "0";
+			string_TechniqueMagic = "120";
+			string_TechniqueType = "Water";
+			string_TechniqueSpirit = "30";
+		}
+
+		if (Technique_Name == "Cheer_Up")
+		{
+			SpriteTechnique = Cheer_Up_Sprite;
+			string_TechniqueName = "Cheer_Up";
+
+			string_TechniquePower = "0";
+			string_TechniqueMagic = "75";
+			string_TechniqueType = "Fire";
+			string_TechniqueSpirit = "20";
+		}
+
+		if (Technique_Name == "Sky_Blessing")
+		{
+			SpriteTechnique = Sky_Blessing_Sprite;
+			string_TechniqueName = "Sky_Blessing";
+
+			string_TechniquePower = "0";
+			string_TechniqueMagic = "180";
+			string_TechniqueType = "Light";
+			string_TechniqueSpirit = "60";
+		}
+
+		if (Technique_Name == "Styling_Wing")
+		{
+			SpriteTechnique = Styling_Wing_Sprite;
+			string_TechniqueName = "Styling_Wing";
+
+			string_TechniquePower = "420";
+			string_TechniqueMagic = "100";
+			string_TechniqueType = "Light";
+			string_TechniqueSpirit = "30";
+		}
+	}
+	#endregion
+
+	public void Check_Technique()
+	{
+		if (Technique_Name == "INVALID")
+		{
+			None_Technique_Script xxa = Technique_List_GO.GetComponent<None_Technique_Script>();
+			xxa.Click_Keterangan_Technique();
+		}
+
+		if (Technique_Name == "White_Slash")
+		{
+			Light_Slash_Animation_Script xxb = Chujitsuna_Technique_List.GetComponent<Light_Slash_Animation_Script>();
+			xxb.Click_Keterangan_Technique();
+		}
+
+		if (Technique_Name == "Chujitsuna_Healing")
+		{
+			Chujitsuna_Healing_Animation_Script xxg = Chujitsuna_Technique_List.GetComponent<Chujitsuna_Healing_Animation_Script>();
+			xxg.Click_Keterangan_Technique();
+		}
+
+		if (Technique_Name == "Cheer_Up")
+		{
+			Cheer_Up_Animation_Script xxr = Chujitsuna_Technique_List.GetComponent<Cheer_Up_Animation_Script>();
+			xxr.Click_Keterangan_Technique();
+		}
+
+		if (Technique_Name == "Sky_Blessing")
+		{
+			Sky_Blessing_Animation_Script xxt = Chujitsuna_Technique_List.GetComponent<Sky_Blessing_Animation_Script>();
+			xxt.Click_Keterangan_Technique();
+		}
+
+		if (Technique_Name == "Styling_Wing")
+		{
+			Styling_Wing_Animation_Script xxx = Chujitsuna_Technique_List.GetComponent<Styling_Wing_Animation_Script>();
+			xxx.Click_Keterangan_Technique();
+		}
+	}
+
+	public void Click_1_Technique()
+	{
+		StartCoroutine (Read_Technique1 ());
+	}
+
+	public void Click_2_Technique()
+	{
+		StartCoroutine (Read_Technique2 ());
+	}
+
+	public void Click_3_Technique()
+	{
+		StartCoroutine (Read_Technique3 ());
+	}
+
+	public void Click_4_Technique()
+	{
+		StartCoroutine (Read_Technique4 ());
+	}
+
+	void Start ()
+	{
+
+	}
+
+	void Update ()
+	{
+		
+	}
+
+	IEnumerator numerator_Read_All_Technique()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique1_URL, php_form);
+		yield return php_login;
+		yield return new WaitForSeconds(1);
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+		Cur_Tech1_Image.sprite = SpriteTechnique;
+		Cur_Tech1_Name_Text.text = string_TechniqueName;
+		Cur_Tech1_Power_Text.text = string_TechniquePower;
+		Cur_Tech1_Magic_Text.text = string_TechniqueMagic;
+		Cur_Tech1_Type_Text.text = string_TechniqueType;
+		Cur_Tech1_Spirit_Text.text = string_TechniqueSpirit;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique2_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+		Cur_Tech2_Image.sprite = SpriteTechnique;
+		Cur_Tech2_Name_Text.text = string_TechniqueName;
+		Cur_Tech2_Power_Text.text = string_TechniquePower;
+		Cur_Tech2_Magic_Text.text = string_TechniqueMagic;
+		Cur_Tech2_Type_Text.text = string_TechniqueType;
+		Cur_Tech2_Spirit_Text.text = string_TechniqueSpirit;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique3_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+		Cur_Tech3_Image.sprite = SpriteTechnique;
+		Cur_Tech3_Name_Text.text = string_TechniqueName;
+		Cur_Tech3_Power_Text.text = string_TechniquePower;
+		Cur_Tech3_Magic_Text.text = string_TechniqueMagic;
+		Cur_Tech3_Type_Text.text = string_TechniqueType;
+		Cur_Tech3_Spirit_Text.text = string_TechniqueSpirit;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique4_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+		Cur_Tech4_Image.sprite = SpriteTechnique;
+		Cur_Tech4_Name_Text.text = string_TechniqueName;
+		Cur_Tech4_Power_Text.text = string_TechniquePower;
+		Cur_Tech4_Magic_Text.text = string_TechniqueMagic;
+		Cur_Tech4_Type_Text.text = string_TechniqueType;
+		Cur_Tech4_Spirit_Text.text = string_TechniqueSpirit;
+
+		Debug.Log ("Finish_Read_Technique");
+
+		Loading_MainMenu.gameObject.SetActive (false);
+	}
+
+	IEnumerator Read_Technique1()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique1_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Check_Technique();
+
+		Loading_MainMenu.gameObject.SetActive (false);
+	}
+
+	IEnumerator Read_Technique2()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique2_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Check_Technique();
+
+		Loading_MainMenu.gameObject.SetActive (false);
+	}
+
+	IEnumerator Read_Technique3()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique3_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Check_Technique();
+
+		Loading_MainMenu.gameObject.SetActive (false);
+	}
+
+	IEnumerator Read_Technique4()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique4_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Check_Technique();
+
+		Loading_MainMenu.gameObject.SetActive (false);
+	}
+
+	public void void_Transfer_To (string Transfer_To_Value)
+	{
+		Transfer_To = Transfer_To_Value;
+		StartCoroutine (Read_Technique1_TechButton ());
+	}
+
+	IEnumerator Read_Technique1_TechButton()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique1_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+
+		if (Transfer_To == "M")
+		{
+			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			a.void_M_Transfer_Technique1 (string_TechniqueName);
+
+			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			b.void_M_Transfer_Tech1_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			g.void_M_Transfer_Tech1_Spirit (string_TechniqueSpirit);
+		}
+
+		if (Transfer_To == "F1")
+		{
+			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			r.void_F1_Transfer_Technique1 (string_TechniqueName);
+
+			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			t.void_F1_Transfer_Tech1_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			x.void_F1_Transfer_Tech1_Spirit (string_TechniqueSpirit);
+		}
+		StartCoroutine (Read_Technique2_TechButton ());
+	}
+
+	IEnumerator Read_Technique2_TechButton()
+	{
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique2_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+
+		if (Transfer_To == "M")
+		{
+			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			a.void_M_Transfer_Technique2 (string_TechniqueName);
+
+			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			b.void_M_Transfer_Tech2_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			g.void_M_Transfer_Tech2_Spirit (string_TechniqueSpirit);
+		}
+
+		if (Transfer_To == "F1")
+		{
+			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			r.void_F1_Transfer_Technique2 (string_TechniqueName);
+
+			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			t.void_F1_Transfer_Tech2_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			x.void_F1_Transfer_Tech2_Spirit (string_TechniqueSpirit);
+		}
+		StartCoroutine (Read_Technique3_TechButton ());
+	}
+
+	IEnumerator Read_Technique3_TechButton()
+	{
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique3_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+
+		if (Transfer_To == "M")
+		{
+			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			a.void_M_Transfer_Technique3 (string_TechniqueName);
+
+			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			b.void_M_Transfer_Tech3_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			g.void_M_Transfer_Tech3_Spirit (string_TechniqueSpirit);
+		}
+
+		if (Transfer_To == "F1")
+		{
+			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			r.void_F1_Transfer_Technique3 (string_TechniqueName);
+
+			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			t.void_F1_Transfer_Tech3_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			x.void_F1_Transfer_Tech3_Spirit (string_TechniqueSpirit);
+		}
+		StartCoroutine (Read_Technique4_TechButton ());
+	}
+
+	IEnumerator Read_Technique4_TechButton()
+	{
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Technique4_URL, php_form);
+		yield return php_login;
+		Technique_Name = php_login.text;
+		Transfer_All_Technique();
+
+		if (Transfer_To == "M")
+		{
+			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			a.void_M_Transfer_Technique4 (string_TechniqueName);
+
+			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			b.void_M_Transfer_Tech4_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			g.void_M_Transfer_Tech4_Spirit (string_TechniqueSpirit);
+		}
+
+		if (Transfer_To == "F1")
+		{
+			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			r.void_F1_Transfer_Technique4 (string_TechniqueName);
+
+			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			t.void_F1_Transfer_Tech4_Magic (string_TechniqueMagic);
+
+			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			x.void_F1_Transfer_Tech4_Spirit (string_TechniqueSpirit);
+		}
+
+		Loading_MainMenu.gameObject.SetActive (false);
+	}
+
+	public void Character_Mengeluarkan_Tech()
+	{
+		bool_Mengeluarkan_Tech = true;
+	}
+
+	public void Character_Tidak_Mengeluarkan_Tech()
+	{
+		bool_Mengeluarkan_Tech = false;
+	}
+
+	public void Damage_Animation()
+	{
+		if (!bool_Mengeluarkan_Tech) {
+			RandomDamageAnimation = Random.Range (1, 5);
+			if (RandomDamageAnimation == 1) {
+				M_Character_3d.GetComponent<Animation> ().Play (Character_Damage1.name);
+			}
+			if (RandomDamageAnimation == 2) {
+				M_Character_3d.GetComponent<Animation> ().Play (Character_Damage2.name);
+			}
+			if (RandomDamageAnimation == 3) {
+				M_Character_3d.GetComponent<Animation> ().Play (Character_Damage3.name);
+			}
+			if (RandomDamageAnimation == 4) {
+				M_Character_3d.GetComponent<Animation> ().Play (Character_Damage4.name);
+			}
+			if (RandomDamageAnimation == 5) {
+				M_Character_3d.GetComponent<Animation> ().Play (Character_Damage4.name);
+			}
+		}
+	}
+
+	public void F1_Damage_Animation()
+	{
+		if (!bool_Mengeluarkan_Tech) {
+			F1_RandomDamageAnimation = Random.Range (1, 5);
+			if (F1_RandomDamageAnimation == 1) {
+				F1_Character_3d.GetComponent<Animation> ().Play (Character_Damage1.name);
+			}
+			if (F1_RandomDamageAnimation == 2) {
+				F1_Character_3d.GetComponent<Animation> ().Play (Character_Damage2.name);
+			}
+			if (F1_RandomDamageAnimation == 3) {
+				F1_Character_3d.GetComponent<Animation> ().Play (Character_Damage3.name);
+			}
+			if (F1_RandomDamageAnimation == 4) {
+				F1_Character_3d.GetComponent<Animation> ().Play (Character_Damage4.name);
+			}
+			if (F1_RandomDamageAnimation == 5) {
+				F1_Character_3d.GetComponent<Animation> ().Play (Character_Damage4.name);
+			}
+		}
+	}
+
+	public void M_Dead_Animation()
+	{
+		if (!bool_Mengeluarkan_Tech) {
+			M_Character_3d.GetComponent<Animation> ().Play (Character_Dead.name);
+		}
+	}
+
+	public void F1_Dead_Animation()
+	{
+		if (!bool_Mengeluarkan_Tech) {
+			F1_Character_3d.GetComponent<Animation> ().Play (Character_Dead.name);
+		}
+	}
+
+	#region MAIN CHARACTER LV UP
+	public void M_Character_Gain_Exp (int Gain_Exp_Value)
+	{
+		Cur_Exp = Cur_Exp + Gain_Exp_Value;
+		StartCoroutine (M_Save_Character_Exp ());
+	}
+
+	IEnumerator M_Save_Character_Exp ()
+	{
+		string param_Cur_Exp = Write_Player_Cur_Exp + "?var=" + Cur_Exp;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Cur_Exp, php_form);
+		yield return php_login;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Cur_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Cur_Exp);
+
+		TeamFormation_Script Load_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Load_Exp_Value.void_input_Cur_Exp (Cur_Exp);
+
+		if (Cur_Exp >= Max_Exp)
+		{
+			M_Character_Lv_Up ();
+		}
+	}
+	#endregion
+
+	#region FEIRL 1 LV UP
+	public void F1_Character_Gain_Exp (int Gain_Exp_Value)
+	{
+		Cur_Exp = Cur_Exp + Gain_Exp_Value;
+		StartCoroutine (F1_Save_Character_Exp ());
+	}
+
+	IEnumerator F1_Save_Character_Exp ()
+	{
+		string param_Cur_Exp = Write_Player_Cur_Exp + "?var=" + Cur_Exp;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Cur_Exp, php_form);
+		yield return php_login;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Cur_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Cur_Exp);
+
+		TeamFormation_Script Load_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Load_Exp_Value.void_F1_input_Cur_Exp (Cur_Exp);
+
+		if (Cur_Exp >= Max_Exp)
+		{
+			F1_Character_Lv_Up();
+		}
+	}
+	#endregion
+
+	#region MAIN CHARACTER LV UP
+	public void M_Character_Lv_Up ()
+	{
+		Lv = Lv + 1;
+		Cur_Exp = Cur_Exp - Max_Exp;
+		StartCoroutine (M_Save_Character_Lv ());
+	}
+
+	IEnumerator M_Save_Character_Lv()
+	{
+		string param_Lv = Write_Player_Lv + "?var=" + Lv;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Lv, php_form);
+		yield return php_login;
+
+		string param_Cur_Exp = Write_Player_Cur_Exp + "?var=" + Cur_Exp;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Cur_Exp, php_form);
+		yield return php_login;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Lv_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Lv);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Cur_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Cur_Exp);
+
+		if (Lv == 1)
+		{
+			Max_Exp = 15;
+		}
+		if (Lv == 2)
+		{
+			Max_Exp = 30;
+		}
+		if (Lv == 3)
+		{
+			Max_Exp = 50;
+		}
+		if (Lv == 4)
+		{
+			Max_Exp = 70;
+		}
+		if (Lv == 5)
+		{
+			Max_Exp = 80;
+		}
+		if (Lv == 6)
+		{
+			Max_Exp = 100;
+		}
+		if (Lv == 7)
+		{
+			Max_Exp = 150;
+		}
+		if (Lv == 8)
+		{
+			Max_Exp = 200;
+		}
+		if (Lv == 9)
+		{
+			Max_Exp = 250;
+		}
+		if (Lv == 10)
+		{
+			Max_Exp = 350;
+		}
+		if (Lv == 11)
+		{
+			Max_Exp = 500;
+		}
+		if (Lv == 12)
+		{
+			Max_Exp = 650;
+		}
+		if (Lv == 13)
+		{
+			Max_Exp = 800;
+		}
+		if (Lv == 14)
+		{
+			Max_Exp = 950;
+		}
+		if (Lv == 15)
+		{
+			Max_Exp = 1200;
+		}
+		if (Lv == 16)
+		{
+			Max_Exp = 1600;
+		}
+		if (Lv == 17)
+		{
+			Max_Exp = 1800;
+		}
+		if (Lv == 18)
+		{
+			Max_Exp = 2000;
+		}
+		if (Lv == 19)
+		{
+			Max_Exp = 2300;
+		}
+		if (Lv == 20)
+		{
+			Max_Exp = 2550;
+		}
+		if (Lv == 21)
+		{
+			Max_Exp = 2790;
+		}
+		if (Lv == 22)
+		{
+			Max_Exp = 2990;
+		}
+		if (Lv == 23)
+		{
+			Max_Exp = 3280;
+		}
+		if (Lv == 24)
+		{
+			Max_Exp = 3700;
+		}
+		if (Lv == 25)
+		{
+			Max_Exp = 4000;
+		}
+		if (Lv == 26)
+		{
+			Max_Exp = 4100;
+		}
+		if (Lv == 27)
+		{
+			Max_Exp = 4350;
+		}
+		if (Lv == 28)
+		{
+			Max_Exp = 4600;
+		}
+		if (Lv == 29)
+		{
+			Max_Exp = 4770;
+		}
+		if (Lv == 30)
+		{
+			Max_Exp = 5000;
+		}
+		if (Lv == 31)
+		{
+			Max_Exp = 5500;
+		}
+		if (Lv == 32)
+		{
+			Max_Exp = 5800;
+		}
+		if (Lv == 33)
+		{
+			Max_Exp = 6000;
+		}
+		if (Lv == 34)
+		{
+			Max_Exp = 6500;
+		}
+		if (Lv == 35)
+		{
+			Max_Exp = 6820;
+		}
+		if (Lv == 36)
+		{
+			Max_Exp = 7230;
+		}
+		if (Lv == 37)
+		{
+			Max_Exp = 7700;
+		}
+		if (Lv == 38)
+		{
+			Max_Exp = 8150;
+		}
+		if (Lv == 39)
+		{
+			Max_Exp = 8400;
+		}
+		if (Lv == 40)
+		{
+			Max_Exp = 8880;
+		}
+		if (Lv == 41)
+		{
+			Max_Exp = 8880;
+		}
+		if (Lv == 42)
+		{
+			Max_Exp = 9500;
+		}
+		if (Lv == 43)
+		{
+			Max_Exp = 10000;
+		}
+		if (Lv == 44)
+		{
+			Max_Exp = 11000;
+		}
+		if (Lv == 45)
+		{
+			Max_Exp = 12000;
+		}
+		if (Lv == 46)
+		{
+			Max_Exp = 13000;
+		}
+		if (Lv == 47)
+		{
+			Max_Exp = 14000;
+		}
+		if (Lv == 48)
+		{
+			Max_Exp = 15000;
+		}
+		if (Lv == 49)
+		{
+			Max_Exp = 16000;
+		}
+		if (Lv == 50)
+		{
+			Max_Exp = 17000;
+		}
+		if (Lv == 51)
+		{
+			Max_Exp = 20000;
+		}
+		if (Lv == 52)
+		{
+			Max_Exp = 21500;
+		}
+		if (Lv == 53)
+		{
+			Max_Exp = 23500;
+		}
+		if (Lv == 54)
+		{
+			Max_Exp = 25500;
+		}
+		if (Lv == 55)
+		{
+			Max_Exp = 27500;
+		}
+		if (Lv == 56)
+		{
+			Max_Exp = 30000;
+		}
+		if (Lv == 57)
+		{
+			Max_Exp = 32000;
+		}
+		if (Lv == 58)
+		{
+			Max_Exp = 35800;
+		}
+		if (Lv == 59)
+		{
+			Max_Exp = 40000;
+		}
+		if (Lv == 60)
+		{
+			Max_Exp = 50000;
+		}
+		if (Lv == 61)
+		{
+			Max_Exp = 60000;
+		}
+		if (Lv == 62)
+		{
+			Max_Exp = 68000;
+		}
+		if (Lv == 63)
+		{
+			Max_Exp = 75000;
+		}
+		if (Lv == 64)
+		{
+			Max_Exp = 80000;
+		}
+		if (Lv == 65)
+		{
+			Max_Exp = 90000;
+		}
+		if (Lv == 66)
+		{
+			Max_Exp = 100000;
+		}
+		if (Lv == 67)
+		{
+			Max_Exp = 110000;
+		}
+		if (Lv == 68)
+		{
+			Max_Exp = 118000;
+		}
+		if (Lv == 69)
+		{
+			Max_Exp = 125000;
+		}
+		if (Lv == 70)
+		{
+			Max_Exp = 138000;
+		}
+		if (Lv == 71)
+		{
+			Max_Exp = 165000;
+		}
+		if (Lv == 72)
+		{
+			Max_Exp = 185000;
+		}
+		if (Lv == 73)
+		{
+			Max_Exp = 220000;
+		}
+		if (Lv == 74)
+		{
+			Max_Exp = 250000;
+		}
+		if (Lv == 75)
+		{
+			Max_Exp = 300000;
+		}
+		if (Lv == 76)
+		{
+			Max_Exp = 350000;
+		}
+		if (Lv == 77)
+		{
+			Max_Exp = 400000;
+		}
+		if (Lv == 78)
+		{
+			Max_Exp = 470000;
+		}
+		if (Lv == 79)
+		{
+			Max_Exp = 550000;
+		}
+		if (Lv == 80)
+		{
+			Max_Exp = 675000;
+		}
+		if (Lv == 81)
+		{
+			Max_Exp = 775000;
+		}
+		if (Lv == 82)
+		{
+			Max_Exp = 800000;
+		}
+		if (Lv == 83)
+		{
+			Max_Exp = 900000;
+		}
+		if (Lv == 84)
+		{
+			Max_Exp = 1000000;
+		}
+		if (Lv == 85)
+		{
+			Max_Exp = 1100000;
+		}
+		if (Lv == 86)
+		{
+			Max_Exp = 1250000;
+		}
+		if (Lv == 87)
+		{
+			Max_Exp = 1380000;
+		}
+		if (Lv == 88)
+		{
+			Max_Exp = 1590000;
+		}
+		if (Lv == 89)
+		{
+			Max_Exp = 2000000;
+		}
+		if (Lv == 90)
+		{
+			Max_Exp = 2500000;
+		}
+		if (Lv == 91)
+		{
+			Max_Exp = 3000000;
+		}
+		if (Lv == 92)
+		{
+			Max_Exp = 3500000;
+		}
+		if (Lv == 93)
+		{
+			Max_Exp = 4500000;
+		}
+		if (Lv == 94)
+		{
+			Max_Exp = 5000000;
+		}
+		if (Lv == 95)
+		{
+			Max_Exp = 6000000;
+		}
+		if (Lv == 96)
+		{
+			Max_Exp = 7000000;
+		}
+		if (Lv == 97)
+		{
+			Max_Exp = 8000000;
+		}
+		if (Lv == 98)
+		{
+			Max_Exp = 9000000;
+		}
+		if (Lv == 99)
+		{
+			Max_Exp = 9999999;
+		}
+		if (Lv >= 100)
+		{
+			Max_Exp = 9999999;
+			Cur_Exp = 0;
+		}
+
+		string param_Max_Exp = Write_Player_Max_Exp + "?var=" + Max_Exp;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Max_Exp, php_form);
+		yield return php_login;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Max_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Max_Exp);
+
+		TeamFormation_Script Load_Lv_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Load_Lv_Value.void_input_Lv (Lv);
+
+		TeamFormation_Script Load_Max_Hp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Load_Max_Hp_Value.void_input_Max_Hp (Max_Hp);
+
+		TeamFormation_Script Max_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Max_Exp_Value.void_input_Max_Exp (Max_Exp);
+
+		TeamFormation_Script Cur_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Cur_Exp_Value.void_input_Cur_Exp (Cur_Exp);
+	}
+	#endregion
+
+	#region FEIRL 1 LV UP
+	public void F1_Character_Lv_Up ()
+	{
+		Lv = Lv + 1;
+		Cur_Exp = Cur_Exp - Max_Exp;
+		StartCoroutine (F1_Save_Character_Lv ());
+	}
+
+	IEnumerator F1_Save_Character_Lv()
+	{
+		string param_Lv = Write_Player_Lv + "?var=" + Lv;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Lv, php_form);
+		yield return php_login;
+
+		string param_Cur_Exp = Write_Player_Cur_Exp + "?var=" + Cur_Exp;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Cur_Exp, php_form);
+		yield return php_login;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Lv_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Lv);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Cur_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Cur_Exp);
+
+		if (Lv == 1)
+		{
+			Max_Exp = 15;
+		}
+		if (Lv == 2)
+		{
+			Max_Exp = 30;
+		}
+		if (Lv == 3)
+		{
+			Max_Exp = 50;
+		}
+		if (Lv == 4)
+		{
+			Max_Exp = 70;
+		}
+		if (Lv == 5)
+		{
+			Max_Exp = 80;
+		}
+		if (Lv == 6)
+		{
+			Max_Exp = 100;
+		}
+		if (Lv == 7)
+		{
+			Max_Exp = 150;
+		}
+		if (Lv == 8)
+		{
+			Max_Exp = 200;
+		}
+		if (Lv == 9)
+		{
+			Max_Exp = 250;
+		}
+		if (Lv == 10)
+		{
+			Max_Exp = 350;
+		}
+		if (Lv == 11)
+		{
+			Max_Exp = 500;
+		}
+		if (Lv == 12)
+		{
+			Max_Exp = 650;
+		}
+		if (Lv == 13)
+		{
+			Max_Exp = 800;
+		}
+		if (Lv == 14)
+		{
+			Max_Exp = 950;
+		}
+		if (Lv == 15)
+		{
+			Max_Exp = 1200;
+		}
+		if (Lv == 16)
+		{
+			Max_Exp = 1600;
+		}
+		if (Lv == 17)
+		{
+			Max_Exp = 1800;
+		}
+		if (Lv == 18)
+		{
+			Max_Exp = 2000;
+		}
+		if (Lv == 19)
+		{
+			Max_Exp = 2300;
+		}
+		if (Lv == 20)
+		{
+			Max_Exp = 2550;
+		}
+		if (Lv == 21)
+		{
+			Max_Exp = 2790;
+		}
+		if (Lv == 22)
+		{
+			Max_Exp = 2990;
+		}
+		if (Lv == 23)
+		{
+			Max_Exp = 3280;
+		}
+		if (Lv == 24)
+		{
+			Max_Exp = 3700;
+		}
+		if (Lv == 25)
+		{
+			Max_Exp = 4000;
+		}
+		if (Lv == 26)
+		{
+			Max_Exp = 4100;
+		}
+		if (Lv == 27)
+		{
+			Max_Exp = 4350;
+		}
+		if (Lv == 28)
+		{
+			Max_Exp = 4600;
+		}
+		if (Lv == 29)
+		{
+			Max_Exp = 4770;
+		}
+		if (Lv == 30)
+		{
+			Max_Exp = 5000;
+		}
+		if (Lv == 31)
+		{
+			Max_Exp = 5500;
+		}
+		if (Lv == 32)
+		{
+			Max_Exp = 5800;
+		}
+		if (Lv == 33)
+		{
+			Max_Exp = 6000;
+		}
+		if (Lv == 34)
+		{
+			Max_Exp = 6500;
+		}
+		if (Lv == 35)
+		{
+			Max_Exp = 6820;
+		}
+		if (Lv == 36)
+		{
+			Max_Exp = 7230;
+		}
+		if (Lv == 37)
+		{
+			Max_Exp = 7700;
+		}
+		if (Lv == 38)
+		{
+			Max_Exp = 8150;
+		}
+		if (Lv == 39)
+		{
+			Max_Exp = 8400;
+		}
+		if (Lv == 40)
+		{
+			Max_Exp = 8880;
+		}
+		if (Lv == 41)
+		{
+			Max_Exp = 8880;
+		}
+		if (Lv == 42)
+		{
+			Max_Exp = 9500;
+		}
+		if (Lv == 43)
+		{
+			Max_Exp = 10000;
+		}
+		if (Lv == 44)
+		{
+			Max_Exp = 11000;
+		}
+		if (Lv == 45)
+		{
+			Max_Exp = 12000;
+		}
+		if (Lv == 46)
+		{
+			Max_Exp = 13000;
+		}
+		if (Lv == 47)
+		{
+			Max_Exp = 14000;
+		}
+		if (Lv == 48)
+		{
+			Max_Exp = 15000;
+		}
+		if (Lv == 49)
+		{
+			Max_Exp = 16000;
+		}
+		if (Lv == 50)
+		{
+			Max_Exp = 17000;
+		}
+		if (Lv == 51)
+		{
+			Max_Exp = 20000;
+		}
+		if (Lv == 52)
+		{
+			Max_Exp = 21500;
+		}
+		if (Lv == 53)
+		{
+			Max_Exp = 23500;
+		}
+		if (Lv == 54)
+		{
+			Max_Exp = 25500;
+		}
+		if (Lv == 55)
+		{
+			Max_Exp = 27500;
+		}
+		if (Lv == 56)
+		{
+			Max_Exp = 30000;
+		}
+		if (Lv == 57)
+		{
+			Max_Exp = 32000;
+		}
+		if (Lv == 58)
+		{
+			Max_Exp = 35800;
+		}
+		if (Lv == 59)
+		{
+			Max_Exp = 40000;
+		}
+		if (Lv == 60)
+		{
+			Max_Exp = 50000;
+		}
+		if (Lv == 61)
+		{
+			Max_Exp = 60000;
+		}
+		if (Lv == 62)
+		{
+			Max_Exp = 68000;
+		}
+		if (Lv == 63)
+		{
+			Max_Exp = 75000;
+		}
+		if (Lv == 64)
+		{
+			Max_Exp = 80000;
+		}
+		if (Lv == 65)
+		{
+			Max_Exp = 90000;
+		}
+		if (Lv == 66)
+		{
+			Max_Exp = 100000;
+		}
+		if (Lv == 67)
+		{
+			Max_Exp = 110000;
+		}
+		if (Lv == 68)
+		{
+			Max_Exp = 118000;
+		}
+		if (Lv == 69)
+		{
+			Max_Exp = 125000;
+		}
+		if (Lv == 70)
+		{
+			Max_Exp = 138000;
+		}
+		if (Lv == 71)
+		{
+			Max_Exp = 165000;
+		}
+		if (Lv == 72)
+		{
+			Max_Exp = 185000;
+		}
+		if (Lv == 73)
+		{
+			Max_Exp = 220000;
+		}
+		if (Lv == 74)
+		{
+			Max_Exp = 250000;
+		}
+		if (Lv == 75)
+		{
+			Max_Exp = 300000;
+		}
+		if (Lv == 76)
+		{
+			Max_Exp = 350000;
+		}
+		if (Lv == 77)
+		{
+			Max_Exp = 400000;
+		}
+		if (Lv == 78)
+		{
+			Max_Exp = 470000;
+		}
+		if (Lv == 79)
+		{
+			Max_Exp = 550000;
+		}
+		if (Lv == 80)
+		{
+			Max_Exp = 675000;
+		}
+		if (Lv == 81)
+		{
+			Max_Exp = 775000;
+		}
+		if (Lv == 82)
+		{
+			Max_Exp = 800000;
+		}
+		if (Lv == 83)
+		{
+			Max_Exp = 900000;
+		}
+		if (Lv == 84)
+		{
+			Max_Exp = 1000000;
+		}
+		if (Lv == 85)
+		{
+			Max_Exp = 1100000;
+		}
+		if (Lv == 86)
+		{
+			Max_Exp = 1250000;
+		}
+		if (Lv == 87)
+		{
+			Max_Exp = 1380000;
+		}
+		if (Lv == 88)
+		{
+			Max_Exp = 1590000;
+		}
+		if (Lv == 89)
+		{
+			Max_Exp = 2000000;
+		}
+		if (Lv == 90)
+		{
+			Max_Exp = 2500000;
+		}
+		if (Lv == 91)
+		{
+			Max_Exp = 3000000;
+		}
+		if (Lv == 92)
+		{
+			Max_Exp = 3500000;
+		}
+		if (Lv == 93)
+		{
+			Max_Exp = 4500000;
+		}
+		if (Lv == 94)
+		{
+			Max_Exp = 5000000;
+		}
+		if (Lv == 95)
+		{
+			Max_Exp = 6000000;
+		}
+		if (Lv == 96)
+		{
+			Max_Exp = 7000000;
+		}
+		if (Lv == 97)
+		{
+			Max_Exp = 8000000;
+		}
+		if (Lv == 98)
+		{
+			Max_Exp = 9000000;
+		}
+		if (Lv == 99)
+		{
+			Max_Exp = 9999999;
+		}
+		if (Lv >= 100)
+		{
+			Max_Exp = 9999999;
+			Cur_Exp = 0;
+		}
+
+		string param_Max_Exp = Write_Player_Max_Exp + "?var=" + Max_Exp;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Max_Exp, php_form);
+		yield return php_login;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Max_Exp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Max_Exp);
+
+		TeamFormation_Script Load_Lv_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Load_Lv_Value.void_F1_input_Lv (Lv);
+
+		TeamFormation_Script Load_Max_Hp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Load_Max_Hp_Value.void_F1_input_Max_Hp (Max_Hp);
+
+		TeamFormation_Script Max_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Max_Exp_Value.void_F1_input_Max_Exp (Max_Exp);
+
+		TeamFormation_Script Cur_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Cur_Exp_Value.void_F1_input_Cur_Exp (Cur_Exp);
+	}
+	#endregion
+
+	public void void_Increase_Max_Hp (int Increase_Max_Hp_Value)
+	{
+		Max_Hp = Max_Hp + Increase_Max_Hp_Value;
+		StartCoroutine (numerator_Increase_Max_Hp ());
+	}
+
+	IEnumerator numerator_Increase_Max_Hp()
+	{
+		string param_Max_Hp = Write_Player_Max_Hp + "?var=" + Max_Hp;
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Max_Hp, php_form);
+		yield return php_login;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Max_Hp_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Max_Hp);
+
+		TeamFormation_Script Max_Hp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+		Max_Hp_Value.void_input_Max_Hp (Max_Hp);
+	}
+
+	#region READ EQUIPMENT
+	public void Read_All_Equipment(string Transfer_To_Value)
+	{
+		Transfer_To_E = Transfer_To_Value;
+		StartCoroutine (numerator_Read_All_Equipment ());
+	}
+
+	IEnumerator numerator_Read_All_Equipment ()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Perdant_Slot_1_URL, php_form);
+		yield return php_login;
+		yield return new WaitForSeconds(1);
+		Perdant_Slot_1 = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Perdant_Lv_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Perdant_Lv_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Perdant_Slot_2_URL, php_form);
+		yield return php_login;
+		Perdant_Slot_2 = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Perdant_Lv_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Perdant_Lv_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Slot_1_URL, php_form);
+		yield return php_login;
+		Ring_Slot_1 = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Lv_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Ring_Lv_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Exp_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Ring_Exp_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Love_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Ring_Love_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Soul_1_URL, php_form);
+		yield return php_login;
+		Ring_Soul_1 = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Slot_2_URL, php_form);
+		yield return php_login;
+		Ring_Slot_2 = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Lv_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Ring_Lv_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Exp_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Ring_Exp_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Love_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Ring_Love_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ring_Soul_2_URL, php_form);
+		yield return php_login;
+		Ring_Soul_2 = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Crystal_Slot_1_URL, php_form);
+		yield return php_login;
+		Crystal_Slot_1 = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Crystal_Lv_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Crystal_Lv_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Crystal_Slot_2_URL, php_form);
+		yield return php_login;
+		Crystal_Slot_2 = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Crystal_Lv_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Crystal_Lv_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Slot_1_URL, php_form);
+		yield return php_login;
+		MagicCard_Slot_1 = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Lv_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out MagicCard_Lv_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Exp_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out MagicCard_Exp_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Love_1_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out MagicCard_Love_1);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Soul_1_URL, php_form);
+		yield return php_login;
+		MagicCard_Soul_1 = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Slot_2_URL, php_form);
+		yield return php_login;
+		Item_Name = php_login.text;
+		MagicCard_Slot_2 = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Lv_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out MagicCard_Lv_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Exp_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out MagicCard_Exp_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Love_2_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out MagicCard_Love_2);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_MagicCard_Soul_2_URL, php_form);
+		yield return php_login;
+		MagicCard_Soul_2 = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Armor_Slot_URL, php_form);
+		yield return php_login;
+		Armor_Slot = php_login.text;
+		Item_Name = php_login.text;
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Armor_Lv_URL, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Armor_Lv);
+
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW(Read_Player_Ram_Slot_URL, php_form);
+		yield return php_login;
+		Ram_Slot = php_login.text;
+		Item_Name = php_login.text;
+
+		if (Transfer_To_E == "M")
+		{
+			Read_Equipment_Script A = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			A.void_Read_M_Equipment ();
+
+			Read_Equipment_Script B = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			B.Input_M_All_Image_Equipment ();
+
+			Read_Equipment_Script G = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			G.Input_M_Perdant_Slot_1 (Perdant_Slot_1);
+
+			Read_Equipment_Script R = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			R.Input_M_Perdant_Lv_1 (Perdant_Lv_1);
+
+			Read_Equipment_Script T = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			T.Input_M_Perdant_Slot_2 (Perdant_Slot_2);
+
+			Read_Equipment_Script X = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			X.Input_M_Perdant_Lv_2 (Perdant_Lv_2);
+
+			Read_Equipment_Script Y = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Y.Input_M_Ring_Slot_1 (Ring_Slot_1);
+
+			Read_Equipment_Script Z = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Z.Input_M_Ring_Lv_1 (Ring_Lv_1);
+
+			Read_Equipment_Script ZA = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZA.Input_M_Ring_Exp_1 (Ring_Exp_1);
+
+			Read_Equipment_Script ZB = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZB.Input_M_Ring_Love_1 (Ring_Love_1);
+
+			Read_Equipment_Script ZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZG.Input_M_Ring_Soul_1 (Ring_Soul_1);
+
+			Read_Equipment_Script ZR = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZR.Input_M_Ring_Slot_2 (Ring_Slot_2);
+
+			Read_Equipment_Script ZT = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZT.Input_M_Ring_Lv_2 (Ring_Lv_2);
+
+			Read_Equipment_Script ZX = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZX.Input_M_Ring_Exp_2 (Ring_Exp_2);
+
+			Read_Equipment_Script ZY = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZY.Input_M_Ring_Love_2 (Ring_Love_2);
+
+			Read_Equipment_Script ZZ = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZ.Input_M_Ring_Soul_2 (Ring_Soul_2);
+
+			Read_Equipment_Script ZZA = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZA.Input_M_Crystal_Slot_1 (Crystal_Slot_1);
+
+			Read_Equipment_Script ZZB = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZB.Input_M_Crystal_Lv_1 (Crystal_Lv_1);
+
+			Read_Equipment_Script ZZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZG.Input_M_Crystal_Slot_2 (Crystal_Slot_2);
+
+			Read_Equipment_Script ZZR = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZR.Input_M_Crystal_Lv_2 (Crystal_Lv_2);
+
+			Read_Equipment_Script ZZT = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZT.Input_M_MagicCard_Slot_1 (MagicCard_Slot_1);
+
+			Read_Equipment_Script ZZX = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZX.Input_M_MagicCard_Lv_1 (MagicCard_Lv_1);
+
+			Read_Equipment_Script ZZY = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZY.Input_M_MagicCard_Exp_1 (MagicCard_Exp_1);
+
+			Read_Equipment_Script ZZZ = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZ.Input_M_MagicCard_Love_1 (MagicCard_Love_1);
+
+			Read_Equipment_Script ZZZA = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZA.Input_M_MagicCard_Soul_1 (MagicCard_Soul_1);
+
+			Read_Equipment_Script ZZZB = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZB.Input_M_MagicCard_Slot_2 (MagicCard_Slot_2);
+
+			Read_Equipment_Script ZZZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZG.Input_M_MagicCard_Lv_2 (MagicCard_Lv_2);
+
+			Read_Equipment_Script ZZZR = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZR.Input_M_MagicCard_Exp_2 (MagicCard_Exp_2);
+
+			Read_Equipment_Script ZZZT = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZT.Input_M_MagicCard_Love_2 (MagicCard_Love_2);
+
+			Read_Equipment_Script ZZZX = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZX.Input_M_MagicCard_Soul_2 (MagicCard_Soul_2);
+
+			Read_Equipment_Script ZZZY = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZY.Input_M_Armor_Slot (Armor_Slot);
+
+			Read_Equipment_Script ZZZZ = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZZ.Input_M_Armor_Lv (Armor_Lv);
+
+			Read_Equipment_Script ZZZZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			ZZZZG.Input_M_Ram_Slot (Ram_Slot);
+		}
+
+		if (Transfer_To_E == "F1") {
+			Read_Equipment_Script F1A = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1A.void_Read_F1_Equipment ();
+
+			Read_Equipment_Script F1B = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1B.Input_F1_All_Image_Equipment ();
+
+			Read_Equipment_Script F1C = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1C.Input_F1_Perdant_Slot_1 (Perdant_Slot_1);
+
+			Read_Equipment_Script F1D = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1D.Input_F1_Perdant_Lv_1 (Perdant_Lv_1);
+
+			Read_Equipment_Script F1E = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1E.Input_F1_Perdant_Slot_2 (Perdant_Slot_2);
+
+			Read_Equipment_Script F1F = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1F.Input_F1_Perdant_Lv_2 (Perdant_Lv_2);
+
+			Read_Equipment_Script F1G = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1G.Input_F1_Ring_Slot_1 (Ring_Slot_1);
+
+			Read_Equipment_Script F1H = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1H.Input_F1_Ring_Lv_1 (Ring_Lv_1);
+
+			Read_Equipment_Script F1I = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1I.Input_F1_Ring_Exp_1 (Ring_Exp_1);
+
+			Read_Equipment_Script F1J = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1J.Input_F1_Ring_Love_1 (Ring_Love_1);
+
+			Read_Equipment_Script F1K = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1K.Input_F1_Ring_Soul_1 (Ring_Soul_1);
+
+			Read_Equipment_Script F1L = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1L.Input_F1_Ring_Slot_2 (Ring_Slot_2);
+
+			Read_Equipment_Script F1M = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1M.Input_F1_Ring_Lv_2 (Ring_Lv_2);
+
+			Read_Equipment_Script F1N = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1N.Input_F1_Ring_Exp_2 (Ring_Exp_2);
+
+			Read_Equipment_Script F1O = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1O.Input_F1_Ring_Love_2 (Ring_Love_2);
+
+			Read_Equipment_Script F1P = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1P.Input_F1_Ring_Soul_2 (Ring_Soul_2);
+
+			Read_Equipment_Script F1Q = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1Q.Input_F1_Crystal_Slot_1 (Crystal_Slot_1);
+
+			Read_Equipment_Script F1R = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1R.Input_F1_Crystal_Lv_1 (Crystal_Lv_1);
+
+			Read_Equipment_Script F1X = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1X.Input_F1_Crystal_Slot_2 (Crystal_Slot_2);
+
+			Read_Equipment_Script F1Y = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1Y.Input_F1_Crystal_Lv_2 (Crystal_Lv_2);
+
+			Read_Equipment_Script F1Z = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1Z.Input_F1_MagicCard_Slot_1 (MagicCard_Slot_1);
+
+			Read_Equipment_Script F1A1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1A1.Input_F1_MagicCard_Lv_1 (MagicCard_Lv_1);
+
+			Read_Equipment_Script F1B1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1B1.Input_F1_MagicCard_Exp_1 (MagicCard_Exp_1);
+
+			Read_Equipment_Script F1C1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1C1.Input_F1_MagicCard_Love_1 (MagicCard_Love_1);
+
+			Read_Equipment_Script F1D1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1D1.Input_F1_MagicCard_Soul_1 (MagicCard_Soul_1);
+
+			Read_Equipment_Script F1G1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1G1.Input_F1_MagicCard_Slot_2 (MagicCard_Slot_2);
+
+			Read_Equipment_Script F1H1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1H1.Input_F1_MagicCard_Lv_2 (MagicCard_Lv_2);
+
+			Read_Equipment_Script F1I1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1I1.Input_F1_MagicCard_Exp_2 (MagicCard_Exp_2);
+
+			Read_Equipment_Script F1J1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1J1.Input_F1_MagicCard_Love_2 (MagicCard_Love_2);
+
+			Read_Equipment_Script F1K1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1K1.Input_F1_MagicCard_Soul_2 (MagicCard_Soul_2);
+
+			Read_Equipment_Script F1L1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1L1.Input_F1_Armor_Slot (Armor_Slot);
+
+			Read_Equipment_Script F1M1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1M1.Input_F1_Armor_Lv (Armor_Lv);
+
+			Read_Equipment_Script F1N1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			F1N1.Input_F1_Ram_Slot (Ram_Slot);
+		}
+
+		Loading_MainMenu.gameObject.SetActive (false);
+	}
+	#endregion
+
+	public void void_Current_Perdant_In_Equip(string EquipmentChoose_Value)
+	{
+		EquipmentChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_Current_Perdant_In_Equip ());
+	}
+
+	IEnumerator numerator_Current_Perdant_In_Equip()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (EquipmentChoose == "Perdant_Slot_1") {
+			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			A.Transfer_Equipment (Perdant_Slot_1, Perdant_Lv_1);
+		}
+
+		if (EquipmentChoose == "Perdant_Slot_2") {
+			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			A.Transfer_Equipment (Perdant_Slot_2, Perdant_Lv_2);
+		}
+	}
+
+	public void void_Remove_Equipment()
+	{
+		StartCoroutine (numerator_Remove_Equipment ());
+	}
+
+	IEnumerator numerator_Remove_Equipment()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (EquipmentChoose == "Perdant_Slot_1")
+		{
+			string Remove_Slot = Write_Player_Perdant_Slot_1_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Perdant_Lv_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Perdant_Info.gameObject.SetActive (false);
+		}
+
+		if (EquipmentChoose == "Perdant_Slot_2")
+		{
+			string Remove_Slot = Write_Player_Perdant_Slot_2_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Perdant_Lv_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Perdant_Info.gameObject.SetActive (false);
+		}
+	}
+
+	public void void_Change_E_Perdant (string EquipmentChoose_Value)
+	{
+		EquipmentChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_C_E_Perdant ());
+	}
+
+	IEnumerator numerator_C_E_Perdant()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (EquipmentChoose == "Perdant_Slot_1") {
+			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			A.E_Transfer_Equipment (Perdant_Slot_1, Perdant_Lv_1);
+		}
+
+		if (EquipmentChoose == "Perdant_Slot_2") {
+			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			A.E_Transfer_Equipment (Perdant_Slot_2, Perdant_Lv_2);
+		}
+	}
+
+	public void void_Equip_Equipment(string New_Equip_Name_Value, int New_Equip_Lv_Value)
+	{
+		New_Equip_Name = New_Equip_Name_Value;
+		New_Equip_Lv = New_Equip_Lv_Value;
+
+		StartCoroutine (numerator_Equip_Equipment ());
+	}
+
+	IEnumerator numerator_Equip_Equipment()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (EquipmentChoose == "Perdant_Slot_1")
+		{
+			string Remove_Slot = Write_Player_Perdant_Slot_1_URL + "?var=" + New_Equip_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Perdant_Lv_1_URL + "?var=" + New_Equip_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+
+		if (EquipmentChoose == "Perdant_Slot_2")
+		{
+			string Remove_Slot = Write_Player_Perdant_Slot_2_URL + "?var=" + New_Equip_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Perdant_Lv_2_URL + "?var=" + New_Equip_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+	}
+
+	public void void_Current_Ring_In_Equip(string RingChoose_Value)
+	{
+		RingChoose = RingChoose_Value;
+		StartCoroutine (numerator_Current_Ring_In_Equip ());
+	}
+
+	IEnumerator numerator_Current_Ring_In_Equip()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (RingChoose == "Ring_Slot_1") {
+			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			A.Transfer_Equipment (Ring_Slot_1, Ring_Lv_1, Ring_Exp_1, Ring_Love_1);
+		}
+
+		if (RingChoose == "Ring_Slot_2") {
+			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			A.Transfer_Equipment (Ring_Slot_2, Ring_Lv_2, Ring_Exp_2, Ring_Love_2);
+		}
+	}
+
+	public void void_Remove_Ring()
+	{
+		StartCoroutine (numerator_Remove_Ring ());
+	}
+
+	IEnumerator numerator_Remove_Ring()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (RingChoose == "Ring_Slot_1")
+		{
+			string Remove_Slot = Write_Player_Ring_Slot_1_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Ring_Lv_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_Ring_Exp_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_Ring_Love_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Ring_Info.gameObject.SetActive (false);
+		}
+
+		if (RingChoose == "Ring_Slot_2")
+		{
+			string Remove_Slot = Write_Player_Ring_Slot_2_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Ring_Lv_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_Ring_Exp_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_Ring_Love_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Ring_Info.gameObject.SetActive (false);
+		}
+	}
+
+	public void void_Change_E_Ring (string RingChoose_Value)
+	{
+		RingChoose = RingChoose_Value;
+		StartCoroutine (numerator_C_E_Ring ());
+	}
+
+	IEnumerator numerator_C_E_Ring()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+		yield return new WaitForSeconds (0.5f);
+
+		if (RingChoose == "Ring_Slot_1") {
+			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			A.E_Transfer_Equipment (Ring_Slot_1, Ring_Lv_1, Ring_Exp_1, Ring_Love_1);
+		}
+
+		if (RingChoose == "Ring_Slot_2") {
+			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			A.E_Transfer_Equipment (Ring_Slot_2, Ring_Lv_2, Ring_Exp_2, Ring_Love_2);
+		}
+	}
+
+	public void void_Equip_Ring(string New_Ring_Name_Value, int New_Ring_Lv_Value, int New_Ring_Exp_Value, int New_Ring_Love_Value)
+	{
+		New_Ring_Name = New_Ring_Name_Value;
+		New_Ring_Lv = New_Ring_Lv_Value;
+		New_Ring_Exp = New_Ring_Exp_Value;
+		New_Ring_Love = New_Ring_Love_Value;
+
+		StartCoroutine (numerator_Equip_Ring ());
+	}
+
+	IEnumerator numerator_Equip_Ring()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (RingChoose == "Ring_Slot_1")
+		{
+			string Remove_Slot = Write_Player_Ring_Slot_1_URL + "?var=" + New_Ring_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Ring_Lv_1_URL + "?var=" + New_Ring_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_Ring_Exp_1_URL + "?var=" + New_Ring_Exp;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_Ring_Love_1_URL + "?var=" + New_Ring_Love;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+
+		if (RingChoose == "Ring_Slot_2")
+		{
+			string Remove_Slot = Write_Player_Ring_Slot_2_URL + "?var=" + New_Ring_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Ring_Lv_2_URL + "?var=" + New_Ring_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_Ring_Exp_2_URL + "?var=" + New_Ring_Exp;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_Ring_Love_2_URL + "?var=" + New_Ring_Love;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+	}
+
+	public void void_Current_Crystal_In_Equip(string EquipmentChoose_Value)
+	{
+		CrystalChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_Current_Crystal_In_Equip ());
+	}
+
+	IEnumerator numerator_Current_Crystal_In_Equip()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (CrystalChoose == "Crystal_Slot_1") {
+			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			A.Transfer_Equipment (Crystal_Slot_1, Crystal_Lv_1);
+		}
+
+		if (CrystalChoose == "Crystal_Slot_2") {
+			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			A.Transfer_Equipment (Crystal_Slot_2, Crystal_Lv_2);
+		}
+	}
+
+	public void void_Remove_Crystal()
+	{
+		StartCoroutine (numerator_Remove_Crystal ());
+	}
+
+	IEnumerator numerator_Remove_Crystal()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (CrystalChoose == "Crystal_Slot_1")
+		{
+			string Remove_Slot = Write_Player_Crystal_Slot_1_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Crystal_Lv_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Crystal_Info.gameObject.SetActive (false);
+		}
+
+		if (CrystalChoose == "Crystal_Slot_2")
+		{
+			string Remove_Slot = Write_Player_Crystal_Slot_2_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Crystal_Lv_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Crystal_Info.gameObject.SetActive (false);
+		}
+	}
+
+	public void void_Change_E_Crystal (string EquipmentChoose_Value)
+	{
+		CrystalChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_C_E_Crystal ());
+	}
+
+	IEnumerator numerator_C_E_Crystal()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (CrystalChoose == "Crystal_Slot_1") {
+			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			A.E_Transfer_Equipment (Crystal_Slot_1, Crystal_Lv_1);
+		}
+
+		if (CrystalChoose == "Crystal_Slot_2") {
+			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			A.E_Transfer_Equipment (Crystal_Slot_2, Crystal_Lv_2);
+		}
+	}
+
+	public void void_Crystal_Equipment(string New_Crystal_Name_Value, int New_Crystal_Lv_Value)
+	{
+		New_Crystal_Name = New_Crystal_Name_Value;
+		New_Crystal_Lv = New_Crystal_Lv_Value;
+
+		StartCoroutine (numerator_Equip_Crystal ());
+	}
+
+	IEnumerator numerator_Equip_Crystal()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (CrystalChoose == "Crystal_Slot_1")
+		{
+			string Remove_Slot = Write_Player_Crystal_Slot_1_URL + "?var=" + New_Crystal_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Crystal_Lv_1_URL + "?var=" + New_Crystal_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+
+		if (CrystalChoose == "Crystal_Slot_2")
+		{
+			string Remove_Slot = Write_Player_Crystal_Slot_2_URL + "?var=" + New_Crystal_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Crystal_Lv_2_URL + "?var=" + New_Crystal_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+	}
+
+	public void void_Current_MagicCard_In_Equip(string MagicCardChoose_Value)
+	{
+		MagicCardChoose = MagicCardChoose_Value;
+		StartCoroutine (numerator_Current_MagicCard_In_Equip ());
+	}
+
+	IEnumerator numerator_Current_MagicCard_In_Equip()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (MagicCardChoose == "MagicCard_Slot_1") {
+			Inventory_MagicCard_Script A = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			A.Transfer_Equipment (MagicCard_Slot_1, MagicCard_Lv_1, MagicCard_Exp_1, MagicCard_Love_1);
+		}
+
+		if (MagicCardChoose == "MagicCard_Slot_2") {
+			Inventory_MagicCard_Script B = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			B.Transfer_Equipment (MagicCard_Slot_2, MagicCard_Lv_2, MagicCard_Exp_2, MagicCard_Love_2);
+		}
+	}
+
+	public void void_Remove_MagicCard()
+	{
+		StartCoroutine (numerator_Remove_MagicCard ());
+	}
+
+	IEnumerator numerator_Remove_MagicCard()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (MagicCardChoose == "MagicCard_Slot_1")
+		{
+			string Remove_Slot = Write_Player_MagicCard_Slot_1_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_MagicCard_Lv_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_MagicCard_Exp_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_MagicCard_Love_1_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_MagicCard_Info.gameObject.SetActive (false);
+		}
+
+		if (MagicCardChoose == "MagicCard_Slot_2")
+		{
+			string Remove_Slot = Write_Player_MagicCard_Slot_2_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_MagicCard_Lv_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_MagicCard_Exp_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_MagicCard_Love_2_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_MagicCard_Info.gameObject.SetActive (false);
+		}
+	}
+
+	public void void_Change_E_MagicCard (string MagicCardChoose_Value)
+	{
+		MagicCardChoose = MagicCardChoose_Value;
+		StartCoroutine (numerator_C_E_MagicCard ());
+	}
+
+	IEnumerator numerator_C_E_MagicCard()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+		yield return new WaitForSeconds (0.5f);
+
+		if (MagicCardChoose == "MagicCard_Slot_1") {
+			Inventory_MagicCard_Script A = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			A.E_Transfer_Equipment (MagicCard_Slot_1, MagicCard_Lv_1, MagicCard_Exp_1, MagicCard_Love_1);
+		}
+
+		if (MagicCardChoose == "MagicCard_Slot_2") {
+			Inventory_MagicCard_Script A = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			A.E_Transfer_Equipment (MagicCard_Slot_2, MagicCard_Lv_2, MagicCard_Exp_2, MagicCard_Love_2);
+		}
+	}
+
+	public void void_Equip_MagicCard(string New_MagicCard_Name_Value, int New_MagicCard_Lv_Value, int New_MagicCard_Exp_Value, int New_MagicCard_Love_Value)
+	{
+		New_MagicCard_Name = New_MagicCard_Name_Value;
+		New_MagicCard_Lv = New_MagicCard_Lv_Value;
+		New_MagicCard_Exp = New_MagicCard_Exp_Value;
+		New_MagicCard_Love = New_MagicCard_Love_Value;
+
+		StartCoroutine (numerator_Equip_MagicCard ());
+	}
+
+	IEnumerator numerator_Equip_MagicCard()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (MagicCardChoose == "MagicCard_Slot_1")
+		{
+			string Remove_Slot = Write_Player_MagicCard_Slot_1_URL + "?var=" + New_MagicCard_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_MagicCard_Lv_1_URL + "?var=" + New_MagicCard_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_MagicCard_Exp_1_URL + "?var=" + New_MagicCard_Exp;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_MagicCard_Love_1_URL + "?var=" + New_MagicCard_Love;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+
+		if (MagicCardChoose == "MagicCard_Slot_2")
+		{
+			string Remove_Slot = Write_Player_MagicCard_Slot_2_URL + "?var=" + New_MagicCard_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_MagicCard_Lv_2_URL + "?var=" + New_MagicCard_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			string Remove_Exp = Write_Player_MagicCard_Exp_2_URL + "?var=" + New_MagicCard_Exp;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Exp, php_form);
+			yield return php_login;
+
+			string Remove_Love = Write_Player_MagicCard_Love_2_URL + "?var=" + New_MagicCard_Love;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Love, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+	}
+
+	public void void_Current_Armor_In_Equip(string EquipmentChoose_Value)
+	{
+		ArmorChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_Current_Armor_In_Equip ());
+	}
+
+	IEnumerator numerator_Current_Armor_In_Equip()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (ArmorChoose == "Armor_Slot") {
+			Inventory_Armor_Script A = All_Armor_GO.GetComponent<Inventory_Armor_Script>();
+			A.Transfer_Equipment (Armor_Slot, Armor_Lv);
+		}
+	}
+
+	public void void_Remove_Armor()
+	{
+		StartCoroutine (numerator_Remove_Armor ());
+	}
+
+	IEnumerator numerator_Remove_Armor()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (ArmorChoose == "Armor_Slot")
+		{
+			string Remove_Slot = Write_Player_Armor_Slot_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Armor_Lv_URL + "?var=0";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Armor_Info.gameObject.SetActive (false);
+		}
+	}
+
+	public void void_Change_E_Armor (string EquipmentChoose_Value)
+	{
+		ArmorChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_C_E_Armor ());
+	}
+
+	IEnumerator numerator_C_E_Armor()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (ArmorChoose == "Armor_Slot") {
+			Inventory_Armor_Script A = All_Armor_GO.GetComponent<Inventory_Armor_Script>();
+			A.E_Transfer_Equipment (Armor_Slot, Armor_Lv);
+		}
+	}
+
+	public void void_Armor_Equipment(string New_Armor_Name_Value, int New_Armor_Lv_Value)
+	{
+		New_Armor_Name = New_Armor_Name_Value;
+		New_Armor_Lv = New_Armor_Lv_Value;
+
+		StartCoroutine (numerator_Equip_Armor ());
+	}
+
+	IEnumerator numerator_Equip_Armor()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (ArmorChoose == "Armor_Slot")
+		{
+			string Remove_Slot = Write_Player_Armor_Slot_URL + "?var=" + New_Armor_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			string Remove_Lv = Write_Player_Armor_Lv_URL + "?var=" + New_Armor_Lv;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Lv, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+	}
+
+	public void void_Current_Ram_In_Equip(string EquipmentChoose_Value)
+	{
+		RamChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_Current_Ram_In_Equip ());
+	}
+
+	IEnumerator numerator_Current_Ram_In_Equip()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (RamChoose == "Ram_Slot") {
+			Inventory_Ram_Script A = All_Ram_GO.GetComponent<Inventory_Ram_Script>();
+			A.Transfer_Equipment (Ram_Slot);
+		}
+	}
+
+	public void void_Remove_Ram()
+	{
+		StartCoroutine (numerator_Remove_Ram ());
+	}
+
+	IEnumerator numerator_Remove_Ram()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (RamChoose == "Ram_Slot")
+		{
+			string Remove_Slot = Write_Player_Ram_Slot_URL + "?var=";
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Click_TeamStatus_Equipment ();
+
+			E_BG_Ram_Info.gameObject.SetActive (false);
+		}
+	}
+
+	public void void_Change_E_Ram (string EquipmentChoose_Value)
+	{
+		RamChoose = EquipmentChoose_Value;
+		StartCoroutine (numerator_C_E_Ram ());
+	}
+
+	IEnumerator numerator_C_E_Ram()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (RamChoose == "Ram_Slot") {
+			Inventory_Ram_Script A = All_Ram_GO.GetComponent<Inventory_Ram_Script>();
+			A.E_Transfer_Equipment (Ram_Slot);
+		}
+	}
+
+	public void void_Ram_Equipment(string New_Ram_Name_Value)
+	{
+		New_Ram_Name = New_Ram_Name_Value;
+
+		StartCoroutine (numerator_Equip_Ram ());
+	}
+
+	IEnumerator numerator_Equip_Ram()
+	{
+		yield return new WaitForSeconds (0.5f);
+
+		if (RamChoose == "Ram_Slot")
+		{
+			string Remove_Slot = Write_Player_Ram_Slot_URL + "?var=" + New_Ram_Name;
+			php_form = new WWWForm();
+			php_form.AddField("unity_user", txtUser.text);
+			php_form.AddField("unity_pass", txtPassword.text);
+			php_login = new WWW (Remove_Slot, php_form);
+			yield return php_login;
+
+			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			A1.Refresh_Equipment ();
+		}
+	}
+}

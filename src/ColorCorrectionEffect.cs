@@ -1,0 +1,17 @@
+using UnityEngine;
+
+[ExecuteInEditMode]
+[AddComponentMenu ("Image Effects/Color Correction (Ramp)")]
+
+public class ColorCorrectionEffect : ImageEffectBase
+{
+	public Texture textureRamp;
+
+	// Called by camera to apply image effect
+	void OnRenderImage (RenderTexture source, RenderTexture destination)
+	{
+		// Set every frame, so a new textureRamp takes effect on the next rendered frame.
+		material.SetTexture ("_RampTex", textureRamp);
+		Graphics.Blit (source, destination, material);
+	}
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.Advertisements;
+using UnityEngine.UI;
+
+public class Inventory_Perdant_Script : MonoBehaviour {
+
+    public Button Place_Button;
+    public Image BG_Cauntion_Delete;
+
+	void Start () {
+        // Hidden at start; nothing here shows them again, so other scripts must reactivate.
+        BG_Cauntion_Delete.gameObject.SetActive(false);
+        Place_Button.gameObject.SetActive(false);
+	}
+	
+	void Update () {
+        
+    
+
+	}
+}

@@ -1,0 +1,70 @@
+using UnityEngine;
+using UnityEngine.UI;
+using System.Collections;
+
+public partial class Inventory_Perdant_Script : MonoBehaviour {
+
+	IEnumerator Remove_numerator_Check_Slot_44(){
+
+		//SQL:
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+
+		php_login = new WWW(Read_Player_Inventory_Slot_44, php_form);
+		yield return php_login;
+
+		Remove_Empty_Slot = 44;
+		Slot_Item_Name = ""+php_login.text;
+
+		if(Slot_Item_Name=="INVALID"){//SLOT SELECTIONNÉ A ÉTÉ TROUVÉ
+
+			StartCoroutine (Remove_numerator_Gain_Equipment ());
+		}
+
+		// is Full Slot 44:
+		if (Slot_Item_Name != "INVALID") {
+
+			StartCoroutine (Remove_numerator_Check_Slot_45 ());
+		}
+	}//FIN: Remove_numerator_Check_Slot_44 ():
+
+
+
+
+
+
+
+	//Check_Slot 45:(slot supplémentaire:)
+	IEnumerator Remove_numerator_Check_Slot_45(){
+
+		//SQL:
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+
+		php_login = new WWW(Read_Player_Inventory_Slot_45, php_form);
+		yield return php_login;
+
+		Remove_Empty_Slot = 45;
+		Slot_Item_Name = ""+php_login.text;
+
+		if(Slot_Item_Name=="INVALID"){//SLOT SELECTIONNÉ A ÉTÉ TROUVÉ
+
+			StartCoroutine (Remove_numerator_Gain_Equipment ());
+		}
+
+		if (Slot_Item_Name != "INVALID") {
+
+			StartCoroutine (Remove_numerator_Full_Slot ());
+		}
+	}//FIN: Remove_numerator_Check_Slot_45 ():
+	IEnumerator Remove_numerator_Full_Slot(){
+
+		//LED SLOT:
+		BG_InventoryFull.gameObject.SetActive(true);
+		yield return new WaitForSeconds (2.5f);
+		Loading_MainMenu.gameObject.SetActive(false);
+		BG_InventoryFull.gameObject.SetActive(false);
+	}
+}

@@ -1,0 +1,58 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class MellaForest_2_2_To_Mushroom_Forest_1 : MonoBehaviour {
+
+
+	public Button NextPlace_Button;
+	public Text NextPlace_Text;
+	public GameObject EventSystem;
+	public string Code_Teleport;
+
+
+	/// <summary>
+	/// Restarts the shared fade from zero on every player entry.
+	/// </summary>
+	void OnTriggerEnter(Collider collider){
+		if (collider.gameObject.tag == "Player") {
+			NextPlace_Animation script_instance = GameObject.Find("EventSystem").GetComponent<NextPlace_Animation>();
+			script_instance.Make_Alpha_Beta_Zero ();
+		}
+	}
+
+
+	void OnTriggerStay(Collider collider){
+
+		if (collider.gameObject.tag == "Player") {
+			NextPlace_Button.gameObject.SetActive (true);
+			NextPlace_Text.gameObject.SetActive (true);
+			NextPlace_Text.text = "Mushroom_Forest_1";
+
+			// Set again on each stay call, replacing whatever the Inspector held while the player
+			// is inside.
+			Code_Teleport = "MellaForest_2_2_Mushroom_Forest_1";
+
+			Click_NextPlace script_instance1 = EventSystem.GetComponent<Click_NextPlace> ();
+			script_instance1.InputString_Go_To (Code_Teleport);
+		}
+	}
+
+	void OnTriggerExit(Collider collider){
+
+		if (collider.gameObject.tag == "Player") {
+			// The label object stays active; only its text is cleared.
+			NextPlace_Button.gameObject.SetActive (false);
+			NextPlace_Text.text = string.Empty;
+		}
+	}
+
+	// Use this for initialization
+	void Start () {
+
+	}
+
+	// Update is called once per frame
+	void Update () {
+
+	}
+}

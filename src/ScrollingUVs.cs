@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class ScrollingUVs : MonoBehaviour
+{
+	public Vector2 uvAnimationRate = new Vector2( 1.0f, 0.0f );
+	public string textureName = "_MainTex";
+	public int materialIndex=0;
+
+    Vector2 uvOffset = Vector2.zero;
+	
+	void LateUpdate()
+	{
+		// Keeps accumulating while the renderer is disabled, so scrolling resumes at its
+		// time-based position.
+		uvOffset += ( uvAnimationRate * Time.deltaTime );
+		if(GetComponent<Renderer>().enabled)
+		{
+			GetComponent<Renderer>().materials[ materialIndex ].SetTextureOffset( textureName, uvOffset );
+		}
+	}
+}
