@@ -3,16 +3,6 @@ using System.Collections;
 using UnityEngine.UI;
 
 public partial class Inventory_Armor_Script : MonoBehaviour {
-    public GameObject TeamStatus_GO;
-    public GameObject Loading_MainMenu;
-    // Inventory Equipment Value From TeamStatus
-    public string E_Armor_Slot;
-    public int E_Armor_Lv;
-    // ================
-    public string CharacterSelect;
-
-    public string Item_Equip_Slot;
-
     IEnumerator Remove_Cur_Equip_At_Character(){
         // A CharacterSelect matching neither name removes nothing.
         if (CharacterSelect == "Shizukana") {

@@ -2,10 +2,7 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;
 
-public class Inventory_Perdant_Script : MonoBehaviour {
-
-    public Button Place_Button;
-    public Image BG_Cauntion_Delete;
+public partial class Inventory_Perdant_Script : MonoBehaviour {
 
 	void Start () {
         // Hidden at start; nothing here shows them again, so other scripts must reactivate.

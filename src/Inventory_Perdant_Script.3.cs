@@ -953,6 +953,5 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	//------------------------------------------------------------------------
 
 	// --- SORT ---
-	public bool Sort_Mode;
 	//=====================================
 }

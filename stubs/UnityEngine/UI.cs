@@ -1,0 +1,29 @@
+// Stand-in for the Unity engine's UI module (UnityEngine.UI, UnityEngine.EventSystems): plain state that the
+// host can show. A button's On Click is the host's `click` command.
+namespace UnityEngine.UI
+{
+    public class Graphic : Behaviour { public Color color = Color.white; }
+    public class Image : Graphic { public Sprite sprite; }
+    public class RawImage : Graphic { public Texture texture; }
+    public class Text : Graphic { public string text = ""; }
+    public class Selectable : Behaviour
+    {
+        public bool interactable = true;
+        public Image image => GetComponent<Image>();
+    }
+    public class Button : Selectable { }
+    public class InputField : Selectable { public string text = ""; }
+    public class Slider : Selectable
+    {
+        public float minValue;
+        public float maxValue = 1;
+        public float value;
+    }
+}
+
+namespace UnityEngine.EventSystems
+{
+    public class PointerEventData { }
+    public interface IPointerDownHandler { void OnPointerDown(PointerEventData eventData); }
+    public interface IPointerUpHandler { void OnPointerUp(PointerEventData eventData); }
+}
