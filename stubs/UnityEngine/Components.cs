@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: the engine components the game's scripts use, as plain state.
 // No physics or renderer: CharacterController.Move moves the transform, Animation plays for a fixed time.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -51,7 +52,8 @@ namespace UnityEngine
     {
         public bool enabled = true;
         public Material material = new Material("material");
-        public Material[] materials = { new Material("material") };
+        /// A character model's material slots (eyes, mouth...): blank placeholders.
+        public Material[] materials = Enumerable.Range(0, 8).Select(i => new Material("material " + i)).ToArray();
     }
     public class MeshRenderer : Renderer { }
     public class SkinnedMeshRenderer : Renderer { }

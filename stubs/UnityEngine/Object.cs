@@ -68,17 +68,18 @@ namespace UnityEngine
 
         /// The object's own T; an engine component is added on the first ask; a game script that the object
         /// does not hold is the scene's instance of it (a scene held one such script under several names).
-        public T GetComponent<T>() where T : class
+        public T GetComponent<T>() where T : class => GetComponent(typeof(T)) as T;
+
+        public Component GetComponent(Type type)
         {
-            var own = components.OfType<T>().FirstOrDefault();
-            if (own != null) return own;
-            if (!typeof(Component).IsAssignableFrom(typeof(T))) return null;
-            if (typeof(T).Assembly == typeof(GameObject).Assembly)
-                return typeof(T).IsAbstract ? null : AddComponent(typeof(T)) as T;
-            return Scene.objects.SelectMany(o => o.components).OfType<T>().FirstOrDefault();
+            var own = components.FirstOrDefault(type.IsInstanceOfType);
+            if (own != null || !typeof(Component).IsAssignableFrom(type)) return own;
+            if (type.Assembly == typeof(GameObject).Assembly) return type.IsAbstract ? null : AddComponent(type);
+            return Scene.objects.SelectMany(o => o.components).FirstOrDefault(type.IsInstanceOfType);
         }
 
         public T GetComponentInChildren<T>() where T : class => GetComponent<T>();
+        public IEnumerable<Component> GetComponents() => components.ToList();
 
         public Component GetComponent(string type) =>
             components.FirstOrDefault(c => c.GetType().Name == type)

@@ -21,8 +21,21 @@ namespace UnityEngine
         internal static int? pendingScene;
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
+        /// While a scene is built, added components wait; then all are filled, then each gets Awake.
+        public static void Build(Action build)
+        {
+            building = new List<Component>();
+            build();
+            var added = building;
+            building = null;
+            foreach (var c in added) Filling?.Invoke(c);
+            foreach (var b in added.OfType<MonoBehaviour>()) Send(b, "Awake");
+        }
+        static List<Component> building;
+
         internal static void Added(Component c)
         {
+            if (building != null) { building.Add(c); return; }
             Filling?.Invoke(c);
             if (c is MonoBehaviour b) Send(b, "Awake");
         }
