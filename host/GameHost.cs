@@ -85,9 +85,7 @@ namespace Host
             foreach (var f in Serialized(c.GetType()))
             {
                 var t = f.FieldType;
-                if (t == typeof(string) && IsAddress(f.Name))
-                    f.SetValue(c, Server.Address + "/" + (pages.TryGetValue(c.GetType().Name + "." + f.Name, out var page) ? page
-                        : f.Name == "URL" ? "Login" : f.Name.EndsWith("_URL") ? f.Name[..^4] : f.Name));
+                if (t == typeof(string) && IsAddress(f.Name)) f.SetValue(c, Server.Address + "/" + Page(c.GetType().Name, f.Name));
                 if (f.GetValue(c) != null) continue;
                 if (t == typeof(GameObject)) f.SetValue(c, Object(f.Name));
                 else if (t.IsSubclassOf(typeof(Component)) && t.Assembly == Game)
@@ -95,6 +93,18 @@ namespace Host
                 else if (t.IsSubclassOf(typeof(Component))) f.SetValue(c, Object(f.Name).GetComponent(t));
                 else if (t.IsSubclassOf(typeof(Asset))) f.SetValue(c, Activator.CreateInstance(t, f.Name));
             }
+        }
+
+        /// `<field name without _URL>`, `URL` is Login; Scene.txt may name another page for a class's field
+        /// (its name without _URL), where `*` stands for the rest of the field's name.
+        string Page(string type, string field)
+        {
+            var page = field == "URL" ? "Login" : field.EndsWith("_URL") ? field[..^4] : field;
+            var name = type + "." + page;
+            foreach (var (key, value) in pages)
+                if (key == name) return value;
+                else if (key.EndsWith("*") && name.StartsWith(key[..^1])) return value[..^1] + name[(key.Length - 1)..];
+            return page;
         }
 
         static bool IsAddress(string field) =>
