@@ -4,6 +4,179 @@ using UnityEngine.UI;
 
 public partial class Inventory_Ram_Script : MonoBehaviour 
 {
+	//Button
+	public Button Place_Button;
+	public bool Gain_Mode;
+	public GameObject TeamStatus_GO;
+
+	//Equipment
+	public bool Change_Equipment_Active;
+	public Button Equip_Button;
+	public Button Delete_Button;
+	public string CharacterSelect = string.Empty;
+	public string Item_Equip_Slot = string.Empty;
+
+	//PHP LOGIN
+	public GameObject Loading_MainMenu;
+	public GameObject All_Ram_Info;
+	public InputField txtUser;
+	public InputField txtPassword;
+
+	private WWW php_login;
+	private WWWForm php_form;
+
+	//Inventory Button
+	public Button Inventory_Button_1;
+	public Button Inventory_Button_2;
+	public Button Inventory_Button_3;
+	public Button Inventory_Button_4;
+	public Button Inventory_Button_5;
+	public Button Inventory_Button_6;
+	public Button Inventory_Button_7;
+	public Button Inventory_Button_8;
+	public Button Inventory_Button_9;
+	public Button Inventory_Button_10;
+	public Button Inventory_Button_11;
+	public Button Inventory_Button_12;
+	public Button Inventory_Button_13;
+	public Button Inventory_Button_14;
+	public Button Inventory_Button_15;
+
+	// A RAM has no level, so only the name is kept.
+	public string Item;
+
+	//Target
+	public Sprite TargetSprite;
+	public Sprite None_Item;
+	public Sprite One_GB_Abc_Sprite;
+
+	//Select Inventory
+	public int Selected_Item;
+
+	//Read Inventory
+	public string Read_Player_Inventory_Slot_1;
+	public string Read_Player_Inventory_Slot_2;
+	public string Read_Player_Inventory_Slot_3;
+	public string Read_Player_Inventory_Slot_4;
+	public string Read_Player_Inventory_Slot_5;
+	public string Read_Player_Inventory_Slot_6;
+	public string Read_Player_Inventory_Slot_7;
+	public string Read_Player_Inventory_Slot_8;
+	public string Read_Player_Inventory_Slot_9;
+	public string Read_Player_Inventory_Slot_10;
+	public string Read_Player_Inventory_Slot_11;
+	public string Read_Player_Inventory_Slot_12;
+	public string Read_Player_Inventory_Slot_13;
+	public string Read_Player_Inventory_Slot_14;
+	public string Read_Player_Inventory_Slot_15;
+	public string Read_Player_Inventory_Slot_16;
+	public string Read_Player_Inventory_Slot_17;
+	public string Read_Player_Inventory_Slot_18;
+	public string Read_Player_Inventory_Slot_19;
+	public string Read_Player_Inventory_Slot_20;
+	public string Read_Player_Inventory_Slot_21;
+	public string Read_Player_Inventory_Slot_22;
+	public string Read_Player_Inventory_Slot_23;
+	public string Read_Player_Inventory_Slot_24;
+	public string Read_Player_Inventory_Slot_25;
+	public string Read_Player_Inventory_Slot_26;
+	public string Read_Player_Inventory_Slot_27;
+	public string Read_Player_Inventory_Slot_28;
+	public string Read_Player_Inventory_Slot_29;
+	public string Read_Player_Inventory_Slot_30;
+	public string Read_Player_Inventory_Slot_31;
+	public string Read_Player_Inventory_Slot_32;
+	public string Read_Player_Inventory_Slot_33;
+	public string Read_Player_Inventory_Slot_34;
+	public string Read_Player_Inventory_Slot_35;
+	public string Read_Player_Inventory_Slot_36;
+	public string Read_Player_Inventory_Slot_37;
+	public string Read_Player_Inventory_Slot_38;
+	public string Read_Player_Inventory_Slot_39;
+	public string Read_Player_Inventory_Slot_40;
+	public string Read_Player_Inventory_Slot_41;
+	public string Read_Player_Inventory_Slot_42;
+	public string Read_Player_Inventory_Slot_43;
+	public string Read_Player_Inventory_Slot_44;
+	public string Read_Player_Inventory_Slot_45;
+
+	//Write Inventory
+	public string Write_Player_Inventory_Slot_1;
+	public string Write_Player_Inventory_Slot_2;
+	public string Write_Player_Inventory_Slot_3;
+	public string Write_Player_Inventory_Slot_4;
+	public string Write_Player_Inventory_Slot_5;
+	public string Write_Player_Inventory_Slot_6;
+	public string Write_Player_Inventory_Slot_7;
+	public string Write_Player_Inventory_Slot_8;
+	public string Write_Player_Inventory_Slot_9;
+	public string Write_Player_Inventory_Slot_10;
+	public string Write_Player_Inventory_Slot_11;
+	public string Write_Player_Inventory_Slot_12;
+	public string Write_Player_Inventory_Slot_13;
+	public string Write_Player_Inventory_Slot_14;
+	public string Write_Player_Inventory_Slot_15;
+	public string Write_Player_Inventory_Slot_16;
+	public string Write_Player_Inventory_Slot_17;
+	public string Write_Player_Inventory_Slot_18;
+	public string Write_Player_Inventory_Slot_19;
+	public string Write_Player_Inventory_Slot_20;
+	public string Write_Player_Inventory_Slot_21;
+	public string Write_Player_Inventory_Slot_22;
+	public string Write_Player_Inventory_Slot_23;
+	public string Write_Player_Inventory_Slot_24;
+	public string Write_Player_Inventory_Slot_25;
+	public string Write_Player_Inventory_Slot_26;
+	public string Write_Player_Inventory_Slot_27;
+	public string Write_Player_Inventory_Slot_28;
+	public string Write_Player_Inventory_Slot_29;
+	public string Write_Player_Inventory_Slot_30;
+	public string Write_Player_Inventory_Slot_31;
+	public string Write_Player_Inventory_Slot_32;
+	public string Write_Player_Inventory_Slot_33;
+	public string Write_Player_Inventory_Slot_34;
+	public string Write_Player_Inventory_Slot_35;
+	public string Write_Player_Inventory_Slot_36;
+	public string Write_Player_Inventory_Slot_37;
+	public string Write_Player_Inventory_Slot_38;
+	public string Write_Player_Inventory_Slot_39;
+	public string Write_Player_Inventory_Slot_40;
+	public string Write_Player_Inventory_Slot_41;
+	public string Write_Player_Inventory_Slot_42;
+	public string Write_Player_Inventory_Slot_43;
+	public string Write_Player_Inventory_Slot_44;
+	public string Write_Player_Inventory_Slot_45;
+
+	public Image BG_InventoryFull;
+	public int Remove_Empty_Slot;
+	public string Slot_Item_Name;
+	public string Equip_Name_Remove = string.Empty;
+	public string E_Ram_Slot;
+
+	public GameObject Inventory_GO;
+
+	//Caution Delete Item
+	public Image BG_Cauntion_Delete;
+
+	//Sort Inventory
+	public string Sort_Number = string.Empty;
+	public bool Sort_Mode;
+	public int Sort_1_Position;
+	public int Sort_2_Position;
+	public string Sort_1_Name = string.Empty;
+	public string Sort_2_Name = string.Empty;
+
+	//Button Inventory
+	public Image BG_Button_Inventory;
+
+	//Button Material
+	public Button Materials_Button;
+
+	//Gain_Items_GO
+	public GameObject Gain_Items_GO;
+	public string Gain_Equip_Name;
+	public bool Gain_From_Event;
+
 #region Inventory --> Sort Manager
 	
     /// <summary>
