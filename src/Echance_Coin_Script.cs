@@ -32,7 +32,7 @@ public class Echance_Coin_Script : MonoBehaviour
 		int.TryParse (Armor_Silver_Text.text, out Silver_Need);
 		int.TryParse (Armor_Gold_Text.text, out Gold_Need);
 		MainMenu_System Pay_Coin = MainMenu_System_GO.GetComponent<MainMenu_System>();
-		// The cost is paid from the balance that the main menu read last, as the teleport does.
+		// The balance is the one the main menu read last, as Teleport_Check_Silver compares it.
 		if (Pay_Coin.Silver_Player >= Silver_Need && Pay_Coin.Gold_Player >= Gold_Need) {
 			Pay_Coin.Write_Lost_Silver (Silver_Need);
 			Pay_Coin.Write_Lost_Gold (Gold_Need);
