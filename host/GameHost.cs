@@ -23,9 +23,11 @@ namespace Host
         };
         public readonly GameServer.Server Server = new GameServer.Server();
         public int SceneIndex { get; private set; }
-        /// Scene.txt: the tags of the objects, and the record that a class's address field meets.
+        /// Scene.txt: the objects that the code finds by name or tag, their tags, and the record that a
+        /// class's address field meets.
         readonly Dictionary<string, string> tags = new Dictionary<string, string>();
         readonly Dictionary<string, string> pages = new Dictionary<string, string>();
+        readonly List<string> held = new List<string>();
 
         public GameHost()
         {
@@ -33,6 +35,7 @@ namespace Host
             {
                 var words = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                 if (words.Length == 3 && words[0] == "tag") tags[words[1]] = words[2];
+                if (words.Length >= 2 && (words[0] == "tag" || words[0] == "object")) held.Add(words[1]);
                 if (words.Length == 3 && words[0] == "record") pages[words[1]] = words[2];
             }
             Scene.Clear();
@@ -54,8 +57,9 @@ namespace Host
             Scene.Build(() =>
             {
                 foreach (var name in names) Object(name).AddComponent(Game.GetType(name));
-                if (index == 2 && Game.GetType("Enemy005Controller") is Type enemy) // TEMP until in build
-                    for (int i = 1; i <= 10; i++) Object("Enemy_" + i).AddComponent(enemy);
+                if (index != 2) return;
+                for (int i = 1; i <= 10; i++) Object("Enemy_" + i).AddComponent(Game.GetType("Enemy005Controller"));
+                foreach (var name in held) Object(name);
             });
             Debug.Log("Scene " + index + " loaded");
         }

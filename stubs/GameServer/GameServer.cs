@@ -4,7 +4,8 @@
 //                    account with that password.
 //   Write_X?var=v    stores v under record X for that player.
 //   Read_X, or X     answers X's value; a record never written answers "INVALID", unless NewPlayer.txt
-//                    gives the value that a new account starts with.
+//                    gives the value that a new account starts with. A record written empty (the scripts
+//                    clear a slot so) answers "INVALID" too, which is what their reads take for empty.
 // Record names compare without regard to case.
 using System;
 using System.Collections.Generic;
@@ -85,7 +86,7 @@ namespace GameServer
                     return mine[name.Substring(6)];
                 }
                 if (name.StartsWith("Read_", StringComparison.OrdinalIgnoreCase)) name = name.Substring(5);
-                if (mine.TryGetValue(name, out var stored)) return stored;
+                if (mine.TryGetValue(name, out var stored)) return stored == "" ? Invalid : stored;
                 return newPlayer.TryGetValue(name, out var start) ? start : Invalid;
             }
         }

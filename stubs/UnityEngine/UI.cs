@@ -9,7 +9,8 @@ namespace UnityEngine.UI
     public class Selectable : Behaviour
     {
         public bool interactable = true;
-        public Image image => GetComponent<Image>();
+        Image target;
+        public Image image { get => target ?? (target = GetComponent<Image>()); set => target = value; }
     }
     public class Button : Selectable { }
     public class InputField : Selectable { public string text = ""; }
