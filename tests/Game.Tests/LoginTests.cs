@@ -48,15 +48,7 @@ namespace Game.Tests
         [Fact]
         public void A_returning_player_goes_to_the_player_canvas_at_her_saved_place()
         {
-            using var host = new GameHost();
-            host.Server.Answer("Login", null, "bob", "pw");
-            host.Server.Answer("Write_PlayerData_MainCharacter", "Shizukana", "bob", "pw");
-            host.Server.Answer("Write_PlayerData_Place", "Lyrasia_Field", "bob", "pw");
-            host.Run("wait 10");
-            host.Run("type txtUser bob");
-            host.Run("type txtPassword pw");
-            host.Run("click Player_3d_Script.ClickLogin");
-            host.Run("wait 2");
+            using var host = Play.LoggedIn(Play.Shizukana);
             Assert.True(host.Object("Player_Canvas").activeSelf);
             Assert.False(host.Object("New_Player_Canvas").activeSelf);
             Assert.False(host.Object("Login_Canvas").activeSelf);
