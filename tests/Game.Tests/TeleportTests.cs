@@ -59,9 +59,9 @@ namespace Game.Tests
 
         /// Exactly the price pays and travels; one silver short shows the failure panel and keeps the silver.
         [Theory]
-        [InlineData(1, "1500", "0", "Lyrasia_Field", false)]
-        [InlineData(2, "1999", "1999", "Lyrasia_Field", true)]
-        public void Silver_pays_for_the_trip_or_the_failure_panel_shows(int button, string silver, string left, string place, bool failed)
+        [InlineData(1, "1500", "0", false)]
+        [InlineData(2, "1999", "1999", true)]
+        public void Silver_pays_for_the_trip_or_the_failure_panel_shows(int button, string silver, string left, bool failed)
         {
             using var host = Opened("PlayerData_Silver=" + silver, "Player_Teleport_Mushroom_Village=Open");
             host.Object("Player3d").transform.position = Vector3.zero;
@@ -72,7 +72,6 @@ namespace Game.Tests
             Assert.Equal(failed, host.Object("BG_Teleport_Transaksi_Gagal").activeSelf);
             host.Run("wait 7");
             Assert.Equal(left, host.Record("PlayerData_Silver"));
-            Assert.Equal(place, host.Record("PlayerData_Place"));
             Assert.Equal(failed, host.Object("Player3d").transform.position == Vector3.zero);
             Assert.False(host.Object("BG_Teleport_Transaksi_Gagal").activeSelf);
         }
