@@ -511,7 +511,7 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         if ( Item == "BlueStarRing" ) {
             TargetSprite = BlueStarRing;
         }
-        // The shop grants this ring as "Verdandi_Ring", the equipment screen knows it as
+        // "Verdandi_Ring" is the shop's draw name for this ring; it is granted and equipped as
         // "VerdandiRing".
         if ( Item == "VerdandiRing" || Item == "Verdandi_Ring" ) {
             TargetSprite = VerdandiRing;

@@ -1299,8 +1299,9 @@ public class Shop_System_Script : MonoBehaviour
 		}
 		if (Gain_Item == "Verdandi_Ring")
 		{
+			// The claim panel and the equipment screen know this ring as "VerdandiRing".
 			Gain_Items_Script component6 = Gain_Items_GO.GetComponent<Gain_Items_Script>();
-			component6.void_Gain_Equipment_Item("Ring", Gain_Item);
+			component6.void_Gain_Equipment_Item("Ring", "VerdandiRing");
 		}
 		if (Gain_Item == "VerdandiBlowRing")
 		{
