@@ -75,7 +75,8 @@ namespace UnityEngine
             var own = components.FirstOrDefault(type.IsInstanceOfType);
             if (own != null || !typeof(Component).IsAssignableFrom(type)) return own;
             if (type.Assembly == typeof(GameObject).Assembly) return type.IsAbstract ? null : AddComponent(type);
-            return Scene.objects.SelectMany(o => o.components).FirstOrDefault(type.IsInstanceOfType);
+            if (Scene.instances.TryGetValue(type, out var known) && known) return known;
+            return Scene.instances[type] = Scene.objects.SelectMany(o => o.components).FirstOrDefault(type.IsInstanceOfType);
         }
 
         public T GetComponentInChildren<T>() where T : class => GetComponent<T>();

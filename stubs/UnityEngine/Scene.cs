@@ -19,6 +19,8 @@ namespace UnityEngine
         /// Set by Application.Quit: the host's loop ends.
         public static bool QuitRequested;
         internal static int? pendingScene;
+        /// The scene's instance of each game script that GetComponent found on another object.
+        internal static readonly Dictionary<Type, Component> instances = new Dictionary<Type, Component>();
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 
         /// While a scene is built, added components wait; then all are filled, then each gets Awake.
