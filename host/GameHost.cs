@@ -23,11 +23,12 @@ namespace Host
         };
         public readonly GameServer.Server Server = new GameServer.Server();
         public int SceneIndex { get; private set; }
-        /// Scene.txt: the objects that the code finds by name or tag, their tags, and the record that a
-        /// class's address field meets.
+        /// Scene.txt: the objects that the code finds by name or tag, their tags, the scripts that sit on
+        /// such an object, and the record that a class's address field meets.
         readonly Dictionary<string, string> tags = new Dictionary<string, string>();
         readonly Dictionary<string, string> pages = new Dictionary<string, string>();
         readonly List<string> held = new List<string>();
+        readonly Dictionary<string, string> placed = new Dictionary<string, string>();
 
         public GameHost()
         {
@@ -37,6 +38,7 @@ namespace Host
                 if (words.Length == 3 && words[0] == "tag") tags[words[1]] = words[2];
                 if (words.Length >= 2 && (words[0] == "tag" || words[0] == "object")) held.Add(words[1]);
                 if (words.Length == 3 && words[0] == "record") pages[words[1]] = words[2];
+                if (words.Length == 3 && words[0] == "script") placed[words[1]] = words[2];
             }
             Scene.Clear();
             Scene.QuitRequested = false;
@@ -56,7 +58,7 @@ namespace Host
                     .Select(t => t.Name).Except(SceneScripts.SelectMany(s => s)).OrderBy(n => n, StringComparer.Ordinal);
             Scene.Build(() =>
             {
-                foreach (var name in names) Object(name).AddComponent(Game.GetType(name));
+                foreach (var name in names) Object(placed.TryGetValue(name, out var on) ? on : name).AddComponent(Game.GetType(name));
                 if (index != 2) return;
                 for (int i = 1; i <= 10; i++) Object("Enemy_" + i).AddComponent(Game.GetType("Enemy005Controller"));
                 foreach (var name in held) Object(name);
@@ -161,8 +163,9 @@ namespace Host
         {
             var (type, name) = (target[..target.IndexOf('.')], target[(target.IndexOf('.') + 1)..]);
             var script = Script(type);
-            var method = script.GetType().GetMethods().First(m => m.Name == name && m.GetParameters().Length == args.Length);
-            var values = method.GetParameters().Select((p, i) => Convert.ChangeType(args[i], p.ParameterType, CultureInfo.InvariantCulture));
+            // An event's data that the command does not give (OnPointerDown's PointerEventData) is null.
+            var method = script.GetType().GetMethods().First(m => m.Name == name && m.GetParameters().Length >= args.Length);
+            var values = method.GetParameters().Select((p, i) => i < args.Length ? Convert.ChangeType(args[i], p.ParameterType, CultureInfo.InvariantCulture) : null);
             if (method.Invoke(script, values.ToArray()) is IEnumerator routine) script.StartCoroutine(routine);
         }
 
