@@ -29,15 +29,20 @@ public class Echance_Coin_Script : MonoBehaviour
 
 	public void Click_Echance_Coin()
 	{
+		StartCoroutine (numerator_Echance_Coin ());
+	}
+
+	IEnumerator numerator_Echance_Coin()
+	{
 		int.TryParse (Armor_Silver_Text.text, out Silver_Need);
 		int.TryParse (Armor_Gold_Text.text, out Gold_Need);
 		MainMenu_System Pay_Coin = MainMenu_System_GO.GetComponent<MainMenu_System>();
-		// The balance is the one the main menu read last, as Teleport_Check_Silver compares it.
-		if (Pay_Coin.Silver_Player >= Silver_Need && Pay_Coin.Gold_Player >= Gold_Need) {
-			Pay_Coin.Write_Lost_Silver (Silver_Need);
-			Pay_Coin.Write_Lost_Gold (Gold_Need);
-			Inventory_Armor_Script Level_Up = Inventory_Armor_GO.GetComponent<Inventory_Armor_Script>();
-			Level_Up.Write_Level_Item ();
-		}
+		Pay_Coin.Write_Lost_Silver (Silver_Need);
+		// Each payment reads the balances again on the main menu's shared request fields, so the
+		// gold waits until the silver's read is done.
+		yield return new WaitForSeconds (1f);
+		Pay_Coin.Write_Lost_Gold (Gold_Need);
+		Inventory_Armor_Script Level_Up = Inventory_Armor_GO.GetComponent<Inventory_Armor_Script>();
+		Level_Up.Write_Level_Item ();
 	}
 }
