@@ -23,10 +23,11 @@ namespace Host
         };
         public readonly GameServer.Server Server = new GameServer.Server();
         public int SceneIndex { get; private set; }
-        /// Scene.txt: the objects that the code finds by name or tag, their tags, and the record that a
-        /// class's address field meets.
+        /// Scene.txt: the objects that the code finds by name or tag, their tags, the record that a
+        /// class's address field meets, and the object that a class's field was wired to under another name.
         readonly Dictionary<string, string> tags = new Dictionary<string, string>();
         readonly Dictionary<string, string> pages = new Dictionary<string, string>();
+        readonly Dictionary<string, string> wired = new Dictionary<string, string>();
         readonly List<string> held = new List<string>();
 
         public GameHost()
@@ -37,6 +38,7 @@ namespace Host
                 if (words.Length == 3 && words[0] == "tag") tags[words[1]] = words[2];
                 if (words.Length >= 2 && (words[0] == "tag" || words[0] == "object")) held.Add(words[1]);
                 if (words.Length == 3 && words[0] == "record") pages[words[1]] = words[2];
+                if (words.Length == 3 && words[0] == "field") wired[words[1]] = words[2];
             }
             Scene.Clear();
             Scene.QuitRequested = false;
@@ -91,10 +93,11 @@ namespace Host
                 var t = f.FieldType;
                 if (t == typeof(string) && IsAddress(f.Name)) f.SetValue(c, Server.Address + "/" + Page(c.GetType().Name, f.Name));
                 if (f.GetValue(c) != null) continue;
-                if (t == typeof(GameObject)) f.SetValue(c, Object(f.Name));
+                var name = wired.TryGetValue(c.GetType().Name + "." + f.Name, out var other) ? other : f.Name;
+                if (t == typeof(GameObject)) f.SetValue(c, Object(name));
                 else if (t.IsSubclassOf(typeof(Component)) && t.Assembly == Game)
                     f.SetValue(c, Object(t.Name).GetComponent(t) ?? Object(t.Name).AddComponent(t));
-                else if (t.IsSubclassOf(typeof(Component))) f.SetValue(c, Object(f.Name).GetComponent(t));
+                else if (t.IsSubclassOf(typeof(Component))) f.SetValue(c, Object(name).GetComponent(t));
                 else if (t.IsSubclassOf(typeof(Asset))) f.SetValue(c, Activator.CreateInstance(t, f.Name));
             }
         }
