@@ -7,15 +7,16 @@ namespace Game.Tests
     /// J14: the technique-change tab of the team status, for Shizukana and Chujitsuna.
     public class TechniqueChangeTests
     {
-        /// The character as the main one with these records, her team status open on the technique
-        /// tab and the change panel opened for her technique slot.
-        static GameHost TabOpen(string character, int slot, params string[] records)
+        /// Shizukana as the main character, Chujitsuna as her companion, the character's records; the
+        /// team status opened by `open` (Open_TeamStatus shows the main one, Click_F1_TeamStatus the
+        /// companion) on the technique tab, and the change panel opened for her technique slot.
+        static GameHost TabOpen(string character, string open, int slot, params string[] records)
         {
-            var host = Play.LoggedIn(Play.Shizukana.Concat(new[] { "PlayerData_MainCharacter=" + character })
+            var host = Play.LoggedIn(Play.Shizukana.Concat(new[] { "PlayerData_Friend1Character=Chujitsuna" })
                 .Concat(records.Select(r => "Player_" + character + "_" + r)).ToArray());
             host.Run("click MainMenu_System.Click_MainMenu_Button");
             host.Run("wait 1");
-            host.Run("click TeamStatus_Script.Open_TeamStatus");
+            host.Run("click TeamStatus_Script." + open);
             host.Run("wait 5");
             host.Run("click TeamStatus_Script.Open_TeamStatusTechnique");
             host.Run("click TeamStatus_Script.Click_TeamStatus_Technique");
@@ -31,11 +32,11 @@ namespace Game.Tests
         static string Sprite(GameHost host, string name) => host.Object(name).GetComponent<UnityEngine.UI.Image>().sprite.name;
 
         [Theory]
-        [InlineData("Shizukana", "Rock_Void", "LightProbe", "Curing_Heal")]
-        [InlineData("Chujitsuna", "White_Slash", "Sky_Blessing", "Cheer_Up")]
-        public void A_technique_from_the_list_is_set_into_a_slot_and_removed_back(string character, string set, string listed, string other)
+        [InlineData("Shizukana", "Open_TeamStatus", "Rock_Void", "LightProbe", "Curing_Heal")]
+        [InlineData("Chujitsuna", "Click_F1_TeamStatus", "White_Slash", "Sky_Blessing", "Cheer_Up")]
+        public void A_technique_from_the_list_is_set_into_a_slot_and_removed_back(string character, string open, string set, string listed, string other)
         {
-            using var host = TabOpen(character, 1, "Technique1=" + set, "Technique_Slot_1=" + listed, "Technique_Slot_2=" + other);
+            using var host = TabOpen(character, open, 1, "Technique1=" + set, "Technique_Slot_1=" + listed, "Technique_Slot_2=" + other);
             Assert.True(host.Object("BG_ChangeTechnique").activeSelf);
             Assert.Equal(listed + "_Sprite", Sprite(host, "Technique_Button_1"));
             Assert.Equal(other + "_Sprite", Sprite(host, "Technique_Button_2"));
@@ -62,7 +63,7 @@ namespace Game.Tests
         [Fact]
         public void Sort_swaps_two_listed_techniques_and_delete_empties_the_picked_one()
         {
-            using var host = TabOpen("Shizukana", 2, "Technique_Slot_1=LightProbe", "Technique_Slot_2=Rock_Body");
+            using var host = TabOpen("Shizukana", "Open_TeamStatus", 2, "Technique_Slot_1=LightProbe", "Technique_Slot_2=Rock_Body");
             host.Run("click TeamStatus_Script.Click_Sort_TI");
             host.Run("click TeamStatus_Script.Click_Button_1_Change_Technique");
             host.Run("wait 0.5");
@@ -83,7 +84,7 @@ namespace Game.Tests
         [Fact]
         public void The_next_page_shows_the_list_slots_four_to_six()
         {
-            using var host = TabOpen("Shizukana", 2, "Technique_Slot_4=Clear_Poison");
+            using var host = TabOpen("Shizukana", "Open_TeamStatus", 2, "Technique_Slot_4=Clear_Poison");
             host.Run("click TeamStatus_Script.Click_Down");
             host.Run("wait 1");
             Assert.Equal("2", Text(host, "Cur_PageTI_Text"));
@@ -93,7 +94,7 @@ namespace Game.Tests
         [Fact]
         public void A_removed_technique_with_no_empty_list_slot_stays_set()
         {
-            using var host = TabOpen("Shizukana", 1, Enumerable.Range(1, 15).Select(i => "Technique_Slot_" + i + "=Rock_Body")
+            using var host = TabOpen("Shizukana", "Open_TeamStatus", 1, Enumerable.Range(1, 15).Select(i => "Technique_Slot_" + i + "=Rock_Body")
                 .Append("Technique1=Rock_Void").ToArray());
             host.Run("click TeamStatus_Script.Click_RemoveTechnique");
             host.Run("wait 1");
