@@ -226,7 +226,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	/// <summary>
 	/// E_Transfer_Equipment: the pendant the character wore (E_Perdant_Slot, E_Perdant_Lv) goes into
-	/// the slot of the pendant being equipped, then that pendant (Item, Lv_Item) is equipped.
+	/// the slot of the pendant being equipped, then that pendant (Item, Lv_Item) is equipped. The
+	/// inventory is read again only after the hand-over, because the read overwrites Item.
 	/// </summary>
 	IEnumerator numerator_E_Isi_Perdant_Ke_Inventory()
 	{
@@ -234,7 +235,11 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 		yield return StartCoroutine (numerator_E_Transfer_Equipment ());
 
+		BG_Perdant_Info.gameObject.SetActive (false);
 		Loading_MainMenu.gameObject.SetActive (false);
+
+		Inventory_Script Refresh_Perdant = Inventory_GO.GetComponent<Inventory_Script>();
+		Refresh_Perdant.Open_Inventory_Perdant();
 	}
 
 //Remove Equip
