@@ -1,0 +1,61 @@
+using Host;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// J3: the tutorial after a new player's first character: story 1 and 2, the training enemy, the Lyrasia field.
+    public class TutorialTests
+    {
+        static void Next(GameHost host, int times)
+        {
+            for (int i = 0; i < times; i++)
+            {
+                host.Run("click Player_3d_Script.Click_Next_Chat");
+                host.Run("click Player_3d_Script.void_plus_animation");
+                host.Run("wait 0.2");
+            }
+        }
+
+        [Fact]
+        public void A_new_player_reads_story_1_beats_the_training_enemy_and_story_2_moves_her_to_the_Lyrasia_field()
+        {
+            using var host = LoginTests.LoggedIn(Play.User, Play.Password);
+            host.Run("click Player_3d_Script.FC_Shizukana");
+            host.Run("click Player_3d_Script.FC_Choose");
+            host.Run("wait 1");
+            host.Run("type CharacterName_Input Hana");
+            host.Run("click Player_3d_Script.Confirm_Button_CharacterName");
+            host.Run("wait 1");
+            Assert.Equal("Ah, there's greatday today, hahahaha", host.Object("CP_Text").GetComponent<UnityEngine.UI.Text>().text);
+
+            Next(host, 4);
+            Assert.False(host.Object("Next_Chat_Button").activeSelf);
+            host.Run("enter Chujitsuna_Story1 StoryTargetWalk");
+            host.Run("enter Main_Story MainStoryTargetWalk");
+            host.Run("wait 0.2");
+            Assert.True(host.Object("Next_Chat_Button").activeSelf);
+            Next(host, 7);
+            host.Run("wait 3.5");
+            Assert.True(host.Object("Player_Canvas").activeSelf);
+            Assert.False(host.Object("Chat_Canvas").activeSelf);
+
+            host.Run("set Enemy003Controller.Cur_Hp 20");
+            for (int i = 0; i < 3; i++)
+            {
+                host.Run("click Player_3d_Script.Click_Attack_Button");
+                host.Run("enter Main_AttackForce Enemy003");
+                host.Run("wait 0.5");
+            }
+            host.Run("wait 9");
+            Assert.True(host.Object("Chat_Canvas").activeSelf);
+            Assert.Equal("huhhh... That was close.", host.Object("CP_Text").GetComponent<UnityEngine.UI.Text>().text);
+
+            Next(host, 7);
+            host.Run("wait 7");
+            Assert.Equal("Why did you bring us here ?", host.Object("CP_Text").GetComponent<UnityEngine.UI.Text>().text);
+            Assert.False(host.Object("Training_Area").activeSelf);
+            Assert.Equal("Lyrasia_Field", host.Record("PlayerData_Place"));
+            Assert.Equal("1462.967", host.Record("Player_MainData_Pos_X"));
+        }
+    }
+}
