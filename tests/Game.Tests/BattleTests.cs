@@ -1,0 +1,32 @@
+using System.Linq;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// J15: battle with the chapter monsters and the companion.
+    public class BattleTests
+    {
+        [Fact]
+        public void Hits_kill_a_chapter_monster_whose_EXP_and_silver_reach_the_records()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana.Append("PlayerData_Silver=100").ToArray());
+            host.Run("click Player_3d_Script.Read_TeamFormation");
+            host.Run("wait 2");
+            var enemy = host.Object("Enemy_1").GetComponent<Enemy005Controller>();
+            for (int i = 0; i < 30 && !enemy.Dead; i++)
+            {
+                host.Run("click Player_3d_Script.Click_Attack_Button");
+                host.Run("enter Main_AttackForce Enemy_1");
+                host.Run("wait 0.5");
+            }
+            Assert.True(enemy.Dead);
+            Assert.True(host.Object("Hp_Enemy_Slider").activeSelf);
+            host.Run("wait 5");
+            Assert.False(host.Object("Enemy_1").activeSelf);
+            Assert.NotEqual("0", host.Record("Player_Shizukana_Cur_Exp"));
+            Assert.True(int.Parse(host.Record("PlayerData_Silver")) > 100);
+        }
+    }
+}
