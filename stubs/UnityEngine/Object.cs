@@ -62,6 +62,13 @@ namespace UnityEngine
             c.gameObject = this;
             c.name = name;
             components.Add(c);
+            if (c is RectTransform rect && transform != null)
+            {
+                // A UI object's transform is its RectTransform.
+                (rect.position, rect.rotation, rect.localScale) = (transform.position, transform.rotation, transform.localScale);
+                components.Remove(transform);
+                transform = rect;
+            }
             Scene.Added(c);
             return c;
         }

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: the scene that holds the objects, the frame loop (Start, Update, the
-// coroutines, LateUpdate, OnGUI) at a fixed step, and the hooks by which the host plays the scene file's part.
+// coroutines, LateUpdate, OnGUI, OnRenderImage) at a fixed step, and the hooks by which the host plays the scene file's part.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -83,6 +83,7 @@ namespace UnityEngine
             foreach (var b in Behaviours()) b.coroutines.RemoveAll(co => co.done);
             foreach (var b in Behaviours().Where(b => b.enabled && b.started)) Send(b, "LateUpdate");
             foreach (var b in Behaviours().Where(b => b.enabled && b.started)) Send(b, "OnGUI");
+            foreach (var b in Behaviours().Where(b => b.enabled && b.started)) Send(b, "OnRenderImage", Screen, Screen);
             Input.EndFrame();
             if (pendingScene is int index)
             {
@@ -91,6 +92,9 @@ namespace UnityEngine
                 Loader?.Invoke(index);
             }
         }
+
+        /// What the camera renders into: a blank placeholder (no renderer).
+        static readonly RenderTexture Screen = new RenderTexture("Screen");
 
         static bool Ready(Coroutine co) => co.waitingOn switch
         {
