@@ -342,20 +342,17 @@ public class TeamStatus_Script : MonoBehaviour
 
 	/// <summary>
 	/// Sets the member before fetching, so the status read started after the fetch uses this
-	/// member. Open_TeamStatus starts a further fetch of its own, so each click issues two lineup
-	/// fetches.
+	/// member. The fetch is the one Open_TeamStatus starts: two at once would share php_login.
 	/// </summary>
 	public void Click_M_TeamStatus()
 	{
 		Selected = "Main";
-		StartCoroutine(numerator_Read_TeamFormation());
 		Open_TeamStatus();
 	}
 
 	public void Click_F1_TeamStatus()
 	{
 		Selected = "Friend1";
-		StartCoroutine(numerator_Read_TeamFormation());
 		Open_TeamStatus();
 	}
 	
