@@ -1563,10 +1563,10 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         yield return php_login;
         int.TryParse(php_login.text, out Max_Exp);
 
-        TeamFormation_Script Load_Lv_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+        All_Ability_Equipment_Script Load_Lv_Value = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
         Load_Lv_Value.void_input_Lv(Lv);
 
-        TeamFormation_Script Load_Max_Hp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+        All_Ability_Equipment_Script Load_Max_Hp_Value = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
         Load_Max_Hp_Value.void_input_Max_Hp(Max_Hp);
 
         TeamFormation_Script Max_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
@@ -2033,10 +2033,10 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         yield return php_login;
         int.TryParse(php_login.text, out Max_Exp);
 
-        TeamFormation_Script Load_Lv_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+        All_Ability_Equipment_Script Load_Lv_Value = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
         Load_Lv_Value.void_F1_input_Lv(Lv);
 
-        TeamFormation_Script Load_Max_Hp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
+        All_Ability_Equipment_Script Load_Max_Hp_Value = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
         Load_Max_Hp_Value.void_F1_input_Max_Hp(Max_Hp);
 
         TeamFormation_Script Max_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
