@@ -1785,6 +1785,8 @@ public class Player_3d_Script : MonoBehaviour
 		Location Baca_Location = EventSystem.GetComponent<Location>();
 		Baca_Location.System_Read_Location();
 		
+		Read_TeamFormation();
+		
 		Login_Canvas.gameObject.SetActive(false);
 		New_Player_Canvas.gameObject.SetActive(false);
 		

@@ -12,7 +12,6 @@ namespace Game.Tests
         public void Hits_kill_a_chapter_monster_whose_EXP_and_silver_reach_the_records()
         {
             using var host = Play.LoggedIn(Play.Shizukana.Append("PlayerData_Silver=100").ToArray());
-            host.Run("click Player_3d_Script.Read_TeamFormation");
             host.Run("wait 2");
             var enemy = host.Object("Enemy_1").GetComponent<Enemy005Controller>();
             for (int i = 0; i < 30 && !enemy.Dead; i++)

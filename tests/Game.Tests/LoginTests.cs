@@ -52,6 +52,8 @@ namespace Game.Tests
             Assert.True(host.Object("Player_Canvas").activeSelf);
             Assert.False(host.Object("New_Player_Canvas").activeSelf);
             Assert.False(host.Object("Login_Canvas").activeSelf);
+            host.Run("wait 5");
+            Assert.Equal("1", host.Object("M_Lv_Text").GetComponent<UnityEngine.UI.Text>().text);
         }
 
         [Theory]

@@ -12,7 +12,6 @@ namespace Game.Tests
         public void Mission_1_1_won_pays_silver_and_opens_mission_1_2()
         {
             using var host = Play.LoggedIn(Play.Shizukana.Concat(new[] { "PlayerData_Chapter_1=1", "PlayerData_Silver=100" }).ToArray());
-            host.Run("click Player_3d_Script.Read_TeamFormation");
             host.Run("click Story_Script.Click_Story");
             host.Run("wait 2");
             host.Run("click Story_Script.Click_Chapter_1");

@@ -16,12 +16,11 @@ namespace Game.Tests
             "Player_Chujitsuna_Max_Exp=50", "Player_Chujitsuna_Cur_Exp=40", "Player_Chujitsuna_Technique1=White_Slash",
         }).ToArray();
 
-        /// Logs in and reads the team formation, which loads both characters' status and equipment, slot
-        /// by slot, until the loading overlays are gone.
+        /// Logs in, which reads the team formation: both characters' status and equipment load, slot by
+        /// slot, until the loading overlays are gone.
         static GameHost InTeam(params string[] records)
         {
             var host = Play.LoggedIn(records);
-            host.Run("click TeamFormation_Script.Read_TeamFormation");
             host.Run("wait 60");
             return host;
         }
