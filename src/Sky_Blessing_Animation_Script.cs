@@ -196,11 +196,11 @@ public class Sky_Blessing_Animation_Script : MonoBehaviour {
             Debug.Log("Effect To F1");
             //Increase Wind Resist
             TeamFormation_Script Increase_Win_Percent = TeamFormation_GO.GetComponent<TeamFormation_Script>();
-            Increase_Win_Percent.M_Increase_Win_Percent(Random.Range(5, 10), 40);
+            Increase_Win_Percent.F1_Increase_Win_Percent(Random.Range(5, 10), 40);
 
             //Restore cur hp
             TeamFormation_Script M_Cur_Hp_Percent = TeamFormation_GO.GetComponent<TeamFormation_Script>();
-            M_Cur_Hp_Percent.M_Cur_Hp_Percent_CDT(0, 4, 40, 5, 25);
+            M_Cur_Hp_Percent.F1_Cur_Hp_Percent_CDT(0, 4, 40, 5, 25);
         }
     }
     // Use this for initialization
