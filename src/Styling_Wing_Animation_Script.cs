@@ -87,7 +87,7 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 	/// <summary>
 	/// This many MP is taken from the caster when the effect starts.
 	/// </summary>
-	public int Tech_Magic = 420;
+	public int Tech_Magic = 100;
 	/// <summary>
 	/// This must be "M" or "F1". Any other value makes the skill play no effect and hand no damage
 	/// to the blades.
