@@ -19,7 +19,6 @@ namespace Game.Tests
                 "PlayerData_MainCharacter=" + main, "Player_" + main + "_Have=Have", "Player_" + main + "_Technique1=" + technique,
                 "PlayerData_Friend1Character=" + friend, "Player_" + friend + "_Have=Have", "Player_" + friend + "_Technique1=" + friendTechnique,
                 "PlayerData_Place=Lyrasia_Field", "Player_MainData_Place=Lyrasia_Field" }).ToArray());
-            host.Run("click Player_3d_Script.Read_TeamFormation");
             host.Run("click Read_Technique_Character_Script.Click_Technique_Button");
             host.Run("wait 5");
             host.Run("click Read_Technique_Character_Script.Click_Technique_" + panel);
