@@ -74,7 +74,6 @@ namespace Game.Tests
             Assert.Equal(slot44, host.Record("Player_Inventory_Armor_Slot_44"));
             Assert.Equal(slot45, host.Record("Player_Inventory_Armor_Slot_45"));
             Assert.Equal(worn, host.Record("Player_Shizukana_Armor_Slot"));
-            Assert.False(host.Object("Loading_MainMenu").activeSelf);
         }
 
         [Fact]

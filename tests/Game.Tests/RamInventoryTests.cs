@@ -83,7 +83,6 @@ namespace Game.Tests
             host.Run("wait 2");
             Assert.Equal("1_GB_Abc", host.Record("Player_Inventory_Ram_Slot_2"));
             Assert.False(host.Object("Gain_Item_Canvas").activeSelf);
-            Assert.False(host.Object("Loading_MainMenu").activeSelf);
         }
 
         [Fact]

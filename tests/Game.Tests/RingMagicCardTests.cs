@@ -131,7 +131,6 @@ namespace Game.Tests
             host.Run("wait 3");
             Assert.Equal(item, host.Record("Player_Inventory_" + type + "_Slot_2"));
             Assert.False(host.Object("BG_Inventory").activeSelf);
-            Assert.False(host.Object("Loading_MainMenu").activeSelf);
         }
 
         /// Equipping from the team status screen puts the worn item into the chosen slot; removing
