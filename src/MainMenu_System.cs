@@ -314,9 +314,10 @@ public class MainMenu_System : MonoBehaviour
 		php_form = new WWWForm(); //(1)
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
-		php_login = new WWW(Read_PlayerData_Silver_URL, php_form);
-		yield return php_login; //(1)
-		int.TryParse (php_login.text, out Silver_Player); //(1)
+		// Its own reply: the chapters write silver and gold in the same frame, on the shared php_login.
+		WWW php_read = new WWW(Read_PlayerData_Silver_URL, php_form);
+		yield return php_read; //(1)
+		int.TryParse (php_read.text, out Silver_Player); //(1)
 		//(1) Read_Mid
 		Silver_Player = Silver_Player + Got_Silver; //(1)
 		//(1) Read_Last
@@ -344,9 +345,10 @@ public class MainMenu_System : MonoBehaviour
 		php_form = new WWWForm(); //(1)
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
-		php_login = new WWW(Read_PlayerData_Gold_URL, php_form);
-		yield return php_login; //(1)
-		int.TryParse (php_login.text, out Gold_Player); //(1)
+		// Its own reply: the chapters write silver and gold in the same frame, on the shared php_login.
+		WWW php_read = new WWW(Read_PlayerData_Gold_URL, php_form);
+		yield return php_read; //(1)
+		int.TryParse (php_read.text, out Gold_Player); //(1)
 		//(1) Read_Mid
 		Gold_Player = Gold_Player + Got_Gold; //(1)
 		//(1) Read_Last

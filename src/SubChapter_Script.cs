@@ -494,7 +494,7 @@ public class SubChapter_Script : MonoBehaviour
 			php_form = new WWWForm ();
 			php_form.AddField ("unity_user", txtUser.text);
 			php_form.AddField ("unity_pass", txtPassword.text);
-			php_login = new WWW (Read_PlayerData_Chapter_2_URL, php_form);
+			php_login = new WWW (Read_PlayerData_Chapter_1_URL, php_form);
 			yield return php_login;
 			int.TryParse (php_login.text, out SubChapter_1);
 			yield return new WaitForSeconds (0.5f);
