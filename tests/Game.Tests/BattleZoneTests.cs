@@ -19,8 +19,6 @@ namespace Game.Tests
         static GameHost InBattle()
         {
             var host = Play.LoggedIn(Party);
-            host.Run("click Player_3d_Script.Read_TeamFormation");
-            host.Run("wait 2");
             host.Run("click TeamFormation_Script.Read_F1_TeamFormation");
             host.Run("wait 2");
             host.Run("click TeamFormation_Script.void_Increase_Cur_Hp_And_Mp");

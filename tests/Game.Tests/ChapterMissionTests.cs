@@ -12,7 +12,6 @@ namespace Game.Tests
         static GameHost InMission(int mission)
         {
             var host = Play.LoggedIn(Play.Shizukana.Concat(new[] { "PlayerData_Chapter_1=" + mission, "PlayerData_Silver=100", "PlayerData_Gold=10" }).ToArray());
-            host.Run("click Player_3d_Script.Read_TeamFormation");
             host.Run("click Story_Script.Click_Story");
             host.Run("wait 2");
             host.Run("click Story_Script.Click_Chapter_1");
