@@ -9,6 +9,7 @@ namespace Game.Tests
         internal static GameHost LoggedIn(string user, string password)
         {
             var host = new GameHost();
+            UnityEngine.Random.Seed(1);
             host.Run("wait 10");
             host.Run("type txtUser " + user);
             host.Run("type txtPassword " + password);
