@@ -58,6 +58,7 @@ namespace GameServer
                 string reply = Answer(context.Request.Url.AbsolutePath.Trim('/'), context.Request.QueryString["var"],
                     form["unity_user"] ?? "", form["unity_pass"] ?? "");
                 var bytes = System.Text.Encoding.UTF8.GetBytes(reply);
+                context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 context.Response.Close();
             }
