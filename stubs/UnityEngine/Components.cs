@@ -11,9 +11,8 @@ namespace UnityEngine
     {
         public Vector3 position;
         public Quaternion rotation = Quaternion.identity;
-        public Vector3 localScale = Vector3.one;
+        public Vector3 localScale = new Vector3(1, 1, 1);
         public Vector3 localEulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 forward => rotation * Vector3.forward;
 
         public void Rotate(float x, float y, float z) => rotation = rotation * Quaternion.Euler(x, y, z);
@@ -36,14 +35,11 @@ namespace UnityEngine
         public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
     }
 
-    public class Collider : Component { public bool enabled = true; public bool isTrigger = true; }
-    public class BoxCollider : Collider { }
+    public class Collider : Component { public bool enabled = true; }
 
     public class CharacterController : Collider
     {
-        public bool isGrounded = true;
         public void Move(Vector3 motion) => transform.position += motion;
-        public void SimpleMove(Vector3 speed) => transform.position += speed * Time.deltaTime;
     }
 
     public class Rigidbody : Component { public bool freezeRotation; }
@@ -51,7 +47,6 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public bool enabled = true;
-        public Material material = new Material("material");
         /// A character model's material slots (eyes, mouth...): blank placeholders.
         public Material[] materials = Enumerable.Range(0, 8).Select(i => new Material("material " + i)).ToArray();
     }
@@ -84,7 +79,6 @@ namespace UnityEngine
             return true;
         }
         public bool IsPlaying(string name) => playing == name && Time.time < until;
-        public bool isPlaying => playing != null && Time.time < until;
         public void Stop() => playing = null;
         public void Stop(string name) { if (playing == name) playing = null; }
     }
@@ -93,13 +87,9 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public bool isPlaying;
-        public float volume = 1;
-        public bool loop;
         public readonly List<string> played = new List<string>();
-        public void Play() { isPlaying = true; played.Add(clip ? clip.name : ""); }
+        public void Play() => played.Add(clip ? clip.name : "");
         public void PlayOneShot(AudioClip shot, float volumeScale = 1) => played.Add(shot ? shot.name : "");
-        public void Stop() => isPlaying = false;
     }
 
     public class Canvas : Behaviour { }

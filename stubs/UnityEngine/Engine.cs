@@ -23,13 +23,12 @@ namespace UnityEngine
         public static void Quit() => Scene.QuitRequested = true;
     }
 
-    public enum KeyCode { None, A, D, S, W, Space, Escape }
+    public enum KeyCode { None, A, D, S, W }
 
     /// Keys held and the pointer, as the host's `key` and `tap` commands set them.
     public static class Input
     {
         public static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
-        public static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         public static Vector3 mousePosition;
         public static Vector3 acceleration;
         public static int touchCount;
@@ -37,7 +36,8 @@ namespace UnityEngine
         public static GameObject pointerTarget;
 
         public static bool GetKey(KeyCode key) => held.Contains(key);
-        public static float GetAxis(string axis) => axes.TryGetValue(axis, out var v) ? v : 0;
+        /// No mouse: its axes stay still.
+        public static float GetAxis(string axis) => 0;
         public static bool GetMouseButton(int button) => touchCount > 0;
         public static bool GetMouseButtonUp(int button) => touchCount > 0;
 

@@ -34,7 +34,6 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         internal bool active = true;
         public string tag = "Untagged";
-        public int layer;
         public Transform transform;
 
         public GameObject(string name)
@@ -46,7 +45,6 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
         public bool activeSelf => active;
-        public bool activeInHierarchy => active;
 
         public void SetActive(bool value)
         {

@@ -4,11 +4,9 @@ namespace UnityEngine.UI
 {
     public class Graphic : Behaviour { public Color color = Color.white; }
     public class Image : Graphic { public Sprite sprite; }
-    public class RawImage : Graphic { public Texture texture; }
     public class Text : Graphic { public string text = ""; }
     public class Selectable : Behaviour
     {
-        public bool interactable = true;
         Image target;
         public Image image { get => target ?? (target = GetComponent<Image>()); set => target = value; }
     }
@@ -16,7 +14,6 @@ namespace UnityEngine.UI
     public class InputField : Selectable { public string text = ""; }
     public class Slider : Selectable
     {
-        public float minValue;
         public float maxValue = 1;
         public float value;
     }
