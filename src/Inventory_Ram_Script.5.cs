@@ -50,6 +50,43 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		Sort_Mode = false;
 	}
 
+	//Delete
+	public void Click_Delete_Item ()
+	{
+		BG_Cauntion_Delete.gameObject.SetActive (true);
+	}
+
+	public void Click_Delete_Yes ()
+	{
+		StartCoroutine (numerator_Delete_Item ());
+	}
+
+	public void Click_Delete_No ()
+	{
+		BG_Cauntion_Delete.gameObject.SetActive (false);
+	}
+
+	/// <summary>
+	/// Clears the selected slot on the server, closes the prompt and reads page one again.
+	/// </summary>
+	IEnumerator numerator_Delete_Item ()
+	{
+		Loading_MainMenu.gameObject.SetActive (true);
+		string Delete_Slot = Write_Player_Inventory_Slot (Selected_Item) + "?var=";
+
+		php_form = new WWWForm ();
+		php_form.AddField ("unity_user", txtUser.text);
+		php_form.AddField ("unity_pass", txtPassword.text);
+		php_login = new WWW (Delete_Slot, php_form);
+		yield return php_login;
+
+		BG_Cauntion_Delete.gameObject.SetActive (false);
+		Loading_MainMenu.gameObject.SetActive (false);
+
+		Inventory_Script Refresh_Ram = Inventory_GO.GetComponent<Inventory_Script> ();
+		Refresh_Ram.Open_Inventory_Ram ();
+	}
+
 	/// <summary>
 	/// Maps the name in Item to its sprite. Any other text, including an empty string, leaves
 	/// TargetSprite as it was.
