@@ -86,6 +86,38 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void Deleting_a_RAM_asks_first_and_clears_only_its_slot()
+        {
+            using var host = Shizukana("Player_Inventory_Ram_Slot_4=1_GB_Abc", "Player_Inventory_Ram_Slot_33=1_GB_Abc");
+            host.Run("click Inventory_Script.Open_Inventory_Ram");
+            host.Run("wait 2");
+            host.Run("click Inventory_Script.Down_Click");
+            host.Run("wait 2");
+            host.Run("click Inventory_Script.Down_Click");
+            host.Run("wait 2");
+            host.Run("click Inventory_Script.Click3_Button");
+            host.Run("wait 2");
+            host.Run("click Inventory_Ram_Script.Click_Delete_Item");
+            Assert.True(host.Object("BG_Cauntion_Delete").activeSelf);
+            host.Run("click Inventory_Ram_Script.Click_Delete_No");
+            Assert.False(host.Object("BG_Cauntion_Delete").activeSelf);
+            Assert.Equal("1_GB_Abc", host.Record("Player_Inventory_Ram_Slot_33"));
+
+            host.Run("click Inventory_Ram_Script.Click_Delete_Item");
+            host.Run("click Inventory_Ram_Script.Click_Delete_Yes");
+            host.Run("wait 2");
+            Assert.False(host.Object("BG_Cauntion_Delete").activeSelf);
+            Assert.Equal("INVALID", host.Record("Player_Inventory_Ram_Slot_33"));
+            Assert.Equal("1_GB_Abc", host.Record("Player_Inventory_Ram_Slot_4"));
+            Assert.Equal("One_GB_Abc_Sprite", Sprite(host, "Inventory_Button_4"));
+            host.Run("click Inventory_Script.Down_Click");
+            host.Run("wait 2");
+            host.Run("click Inventory_Script.Down_Click");
+            host.Run("wait 2");
+            Assert.Equal("None_Item", Sprite(host, "Inventory_Button_3"));
+        }
+
+        [Fact]
         public void Equipping_a_RAM_swaps_it_with_the_worn_one_and_adds_its_bonus()
         {
             using var host = Shizukana("Player_Inventory_Ram_Slot_2=1_GB_Abc");
