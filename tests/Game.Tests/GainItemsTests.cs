@@ -50,11 +50,12 @@ namespace Game.Tests
             host.Run("click Gain_Items_Script.Click_Gain_Button_Image");
             host.Run("wait 1");
             Assert.Equal("Gain_Items_Have_Text active: text \"5\"", host.Show("Gain_Items_Have_Text"));
+            Assert.True(host.Object("BG_Gain_Items_Info").activeSelf);
             host.Run("click Gain_Items_Script.Close_BG_Gain_Materials");
             host.Run("click Gain_Items_Script.Click_Okay");
             host.Run("wait 1");
             Assert.False(host.Object("Gain_Item_Canvas").activeSelf);
-            Assert.False(host.Object("BG_Gain_Materials_Info").activeSelf);
+            Assert.False(host.Object("BG_Gain_Items_Info").activeSelf);
         }
 
         /// A character's armor taken off goes into the first empty slot; slots 44 and 45 are the last
