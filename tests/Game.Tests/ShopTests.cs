@@ -43,6 +43,9 @@ namespace Game.Tests
             Assert.False(host.Object("Gain_Item_Canvas").activeSelf);
             Assert.False(host.Object("Shop_Canvas").activeSelf);
             Assert.True(host.Object("Player_Canvas").activeSelf);
+            Assert.True(host.Object("Main_Camera").activeSelf);
+            Assert.True(host.Object("Player_Camera").activeSelf);
+            Assert.False(host.Object("Gacha_Camera").activeSelf);
         }
 
         [Theory]
