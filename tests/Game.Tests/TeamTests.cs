@@ -219,7 +219,7 @@ namespace Game.Tests
             host.Object("Calling_GO_Cylinder").transform.position = new UnityEngine.Vector3(4, 0, 2);
             host.Run("click Calling_System_Script.Click_Calling_System");
             host.Run("wait 0.1");
-            Assert.Equal(new UnityEngine.Vector3(4, 0, 2), host.Object("Friend1_GO").transform.position);
+            Assert.Equal(new UnityEngine.Vector3(4, 0, 2), host.Object("F1_GO").transform.position);
             Assert.True(host.Object("WhitePortalCalling").activeSelf);
 
             host.Run("wait 2");
@@ -227,12 +227,12 @@ namespace Game.Tests
             host.Object("Calling_GO_Cylinder").transform.position = new UnityEngine.Vector3(9, 0, 9);
             host.Run("click Calling_System_Script.Click_Calling_System");
             host.Run("wait 0.1");
-            Assert.Equal(new UnityEngine.Vector3(4, 0, 2), host.Object("Friend1_GO").transform.position);
+            Assert.Equal(new UnityEngine.Vector3(4, 0, 2), host.Object("F1_GO").transform.position);
 
             host.Run("wait 3");
             host.Run("click Calling_System_Script.Click_Calling_System");
             host.Run("wait 0.1");
-            Assert.Equal(new UnityEngine.Vector3(9, 0, 9), host.Object("Friend1_GO").transform.position);
+            Assert.Equal(new UnityEngine.Vector3(9, 0, 9), host.Object("F1_GO").transform.position);
         }
     }
 }
