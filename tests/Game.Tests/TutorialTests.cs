@@ -57,5 +57,15 @@ namespace Game.Tests
             Assert.Equal("Lyrasia_Field", host.Record("PlayerData_Place"));
             Assert.Equal("1462.967", host.Record("Player_MainData_Pos_X"));
         }
+
+        [Fact]
+        public void The_training_enemy_stops_chasing_in_its_stop_zone_and_chases_again_when_the_player_leaves_its_reach()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            host.Run("stay Enemy003_StopZone Player3d");
+            Assert.False(host.Object("Enemy003_CatchZone").activeSelf);
+            host.Run("exit Enemy003_AttackZone Player3d");
+            Assert.True(host.Object("Enemy003_CatchZone").activeSelf);
+        }
     }
 }
