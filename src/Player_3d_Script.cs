@@ -15,6 +15,7 @@ public class Player_3d_Script : MonoBehaviour
 	{
 		if (Already_Read == false)
 		{
+			Already_Read = true;
 			StartCoroutine(numerator_ReadTeamFormation());
 		}
 	}
@@ -26,7 +27,6 @@ public class Player_3d_Script : MonoBehaviour
 		Baca_Character.Read_TeamFormation();
 		
 		yield return new WaitForSeconds(1.5f);
-		Already_Read = true;
 	}
 	
 	
