@@ -811,7 +811,11 @@ public class Player_3d_Script : MonoBehaviour
 				
 				Disable_Next_Chat_Button();
 				
-				StartCoroutine(Wait_Story2_ChatPage10());
+				if (Already_Write_Place == false)
+				{
+					Already_Write_Place = true;
+					StartCoroutine(Wait_Story2_ChatPage10());
+				}
 			}
 			
 			if (Chat_Page == 10)
@@ -2360,6 +2364,7 @@ public class Player_3d_Script : MonoBehaviour
 	public float Write_Value_M_Rot_X;
 	public float Write_Value_M_Rot_Y;
 	public float Write_Value_M_Rot_Z;
+	public bool Already_Write_Place;
 	
 	IEnumerator Wait_Story2_ChatPage10()
     {
