@@ -15,6 +15,7 @@ public class Player_3d_Script : MonoBehaviour
 	{
 		if (Already_Read == false)
 		{
+			Already_Read = true;
 			StartCoroutine(numerator_ReadTeamFormation());
 		}
 	}
@@ -26,7 +27,6 @@ public class Player_3d_Script : MonoBehaviour
 		Baca_Character.Read_TeamFormation();
 		
 		yield return new WaitForSeconds(1.5f);
-		Already_Read = true;
 	}
 	
 	
@@ -811,7 +811,11 @@ public class Player_3d_Script : MonoBehaviour
 				
 				Disable_Next_Chat_Button();
 				
-				StartCoroutine(Wait_Story2_ChatPage10());
+				if (Already_Write_Place == false)
+				{
+					Already_Write_Place = true;
+					StartCoroutine(Wait_Story2_ChatPage10());
+				}
 			}
 			
 			if (Chat_Page == 10)
@@ -2360,6 +2364,7 @@ public class Player_3d_Script : MonoBehaviour
 	public float Write_Value_M_Rot_X;
 	public float Write_Value_M_Rot_Y;
 	public float Write_Value_M_Rot_Z;
+	public bool Already_Write_Place;
 	
 	IEnumerator Wait_Story2_ChatPage10()
     {
