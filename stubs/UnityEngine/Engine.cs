@@ -23,9 +23,10 @@ namespace UnityEngine
         public static void Quit() => Scene.QuitRequested = true;
     }
 
-    public enum KeyCode { None, A, D, S, W }
+    public enum KeyCode { None, A, D, S, W, Mouse0 }
 
-    /// Keys held and the pointer, as the host's `key` and `tap` commands set them.
+    /// Keys held and the pointer, as the host's `key` and `tap` commands set them; while Mouse0 is held
+    /// the pointer stays pressed where it was last tapped.
     public static class Input
     {
         public static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
@@ -38,8 +39,8 @@ namespace UnityEngine
         public static bool GetKey(KeyCode key) => held.Contains(key);
         /// No mouse: its axes stay still.
         public static float GetAxis(string axis) => 0;
-        public static bool GetMouseButton(int button) => touchCount > 0;
-        public static bool GetMouseButtonUp(int button) => touchCount > 0;
+        public static bool GetMouseButton(int button) => touchCount > 0 || button == 0 && held.Contains(KeyCode.Mouse0);
+        public static bool GetMouseButtonUp(int button) => touchCount > 0 && !held.Contains(KeyCode.Mouse0);
 
         public static void Tap(GameObject target, Vector3 point)
         {
@@ -50,6 +51,7 @@ namespace UnityEngine
 
         internal static void EndFrame()
         {
+            if (held.Contains(KeyCode.Mouse0)) return;
             touchCount = 0;
             pointerTarget = null;
         }
