@@ -189,7 +189,8 @@ namespace Host
             return target + " = " + (value is InputField i ? i.text : value is Text t ? t.text : value is UnityEngine.Object o ? o.name : value);
         }
 
-        /// An object's active flag and UI state: text, sprite, slider.
+        /// An object's active flag and UI state: text, sprite, slider; for `show`, also its position and
+        /// rotation and the clip that its AudioSource plays.
         static string Print(GameObject o, bool always)
         {
             var parts = new List<string>();
@@ -201,7 +202,9 @@ namespace Host
                     case Image i: parts.Add("sprite " + (i.sprite ? i.sprite.name : "none")); break;
                     case Button _: parts.Add("button"); break;
                     case Slider s: parts.Add("slider " + s.value + "/" + s.maxValue); break;
+                    case AudioSource a when always && a.clip && a.played.Count > 0: parts.Add("clip " + a.clip.name); break;
                 }
+            if (always) parts.Add("position " + o.transform.position + ", rotation " + o.transform.rotation.eulerAngles);
             if (parts.Count == 0 && !always) return null;
             var text = o.name + (o.activeSelf ? " active" : " inactive") + (parts.Count > 0 ? ": " + string.Join(", ", parts) : "");
             if (!always) Console.WriteLine(text);
