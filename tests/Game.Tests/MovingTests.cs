@@ -7,30 +7,33 @@ namespace Game.Tests
     public class MovingTests
     {
         [Fact]
-        public void A_tap_walks_the_player_the_rotate_button_orbits_the_camera_and_keys_move()
+        public void A_held_tap_walks_the_player_the_rotate_button_orbits_the_camera_and_keys_move()
         {
             using var host = Play.LoggedIn(Play.Shizukana);
             var player = host.Object("Player3d").transform;
-            var character = host.Object("Character").transform;
-            var target = character.position + new Vector3(10, 0, 0);
+            var target = player.position + new Vector3(10, 0, 0);
+            // The walk goes on while the pointer stays down: a tap on the ground, then on the zone that
+            // the walk puts under the pointer.
+            host.Run("key Mouse0 down");
             host.Run($"tap ClickZone {target.x} {target.y} {target.z}");
-            Assert.True(Vector3.Distance(character.position, target) < 9.9f);
-            Assert.Equal(target, host.Object("TargetWalk").transform.position);
+            host.Run($"tap MoveZone {target.x} {target.y} {target.z}");
+            host.Run("wait 3");
+            host.Run("key Mouse0 up");
+            Assert.True(Vector3.Distance(player.position, target) < 0.2f);
 
-            var camera = host.Object("Camera").transform;
-            var pivot = host.Object("Player").transform.position;
-            var before = camera.position = pivot + new Vector3(0, 5, -10);
+            var camera = host.Object("PlayerCamera").transform;
+            var before = camera.position = player.position + new Vector3(0, 5, -10);
             host.Run("click ButtonPressed.OnPointerDown");
             host.Run("wait 1");
             host.Run("click ButtonPressed.OnPointerUp");
-            Assert.Equal(Vector3.Distance(before, pivot), Vector3.Distance(camera.position, pivot), 1);
+            Assert.Equal(Vector3.Distance(before, player.position), Vector3.Distance(camera.position, player.position), 1);
             Assert.NotEqual(before, camera.position);
 
-            var pc = host.Object("PcMovement").transform;
+            var start = player.position;
             host.Run("key W down");
             host.Run("wait 1");
             host.Run("key W up");
-            Assert.True(pc.position.z > 0);
+            Assert.Equal(start + new Vector3(0, 0, 5), player.position);
             var follower = host.Object("PengikutPlayer3d").transform;
             Assert.True(Vector3.Distance(follower.position, player.position) < Vector3.Distance(Vector3.zero, player.position));
         }
