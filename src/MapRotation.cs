@@ -39,9 +39,10 @@ public class MapRotation : MonoBehaviour {
 			transform.RotateAround(point,new Vector3(0.0f,1.0f,0.0f),20f * Time.deltaTime * speedMod);
 		}
 
-		// Letting go of the primary mouse button ends a left rotation.
+		// Letting go of the primary mouse button ends a rotation.
 		if (!Input.GetMouseButton (0)) {
 			HoldRotateLeft = false;
+			HoldRotateRight = false;
 		}
 	}
 	public void Rotate_Left_Button(){

@@ -11,16 +11,22 @@ namespace Game.Tests
         static string Tab(GameHost host) => host.Object("Help_Tab").GetComponent<Image>().sprite.name;
 
         [Fact]
-        public void The_map_opens_turns_right_and_closes()
+        public void The_map_opens_turns_right_while_the_pointer_is_held_and_closes()
         {
             using var host = Play.LoggedIn(Play.Shizukana);
             host.Run("click Map_Script.Click_Map_Button");
             Assert.True(host.Object("Map_1").activeSelf);
             Assert.True(host.Object("Map_Close_Button").activeSelf);
 
+            var map = host.Object("MapRotation").transform;
+            host.Run("key Mouse0 down");
             host.Run("click MapRotation.Rotate_Right_Button");
             host.Run("wait 0.3");
-            Assert.Equal(60, host.Object("MapRotation").transform.rotation.eulerAngles.y, 1);
+            Assert.Equal(60, map.rotation.eulerAngles.y, 1);
+            // Released: the next frame turns once more, then the turn ends.
+            host.Run("key Mouse0 up");
+            host.Run("wait 1");
+            Assert.Equal(66.7, map.rotation.eulerAngles.y, 1);
 
             host.Run("click Map_Script.Click_Close_Map");
             Assert.False(host.Object("Map_1").activeSelf);
