@@ -149,7 +149,11 @@ namespace Host
                     Input.Tap(Object(words[1]), new Vector3(Number(words[2]), Number(words[3]), Number(words[4])));
                     Scene.Frame();
                     break;
-                case "show": Console.WriteLine(Show(words[1])); break;
+                case "show":
+                    Console.WriteLine(Show(words[1]));
+                    var place = words[1].Contains('.') ? null : Object(words[1]).transform;
+                    if (place) Console.WriteLine("  position " + place.position + ", rotation " + place.rotation.eulerAngles);
+                    break;
                 case "set":
                     var (script, field) = Field(words[1]);
                     field.SetValue(script, Convert.ChangeType(rest, field.FieldType, CultureInfo.InvariantCulture));
@@ -189,8 +193,8 @@ namespace Host
             return target + " = " + (value is InputField i ? i.text : value is Text t ? t.text : value is UnityEngine.Object o ? o.name : value);
         }
 
-        /// An object's active flag and UI state: text, sprite, slider; for `show`, also its position and
-        /// rotation and the clip that its AudioSource plays.
+        /// An object's active flag and UI state: text, sprite, slider; for `show`, also the clip that its
+        /// AudioSource plays.
         static string Print(GameObject o, bool always)
         {
             var parts = new List<string>();
@@ -204,7 +208,6 @@ namespace Host
                     case Slider s: parts.Add("slider " + s.value + "/" + s.maxValue); break;
                     case AudioSource a when always && a.clip && a.played.Count > 0: parts.Add("clip " + a.clip.name); break;
                 }
-            if (always) parts.Add("position " + o.transform.position + ", rotation " + o.transform.rotation.eulerAngles);
             if (parts.Count == 0 && !always) return null;
             var text = o.name + (o.activeSelf ? " active" : " inactive") + (parts.Count > 0 ? ": " + string.Join(", ", parts) : "");
             if (!always) Console.WriteLine(text);
