@@ -124,6 +124,7 @@ public class Enemy005Controller : MonoBehaviour {
 		// off in Update are enabled again.
 		Cur_Hp=Max_Hp;
 		Dead=false;
+		RespawnTime=true;
 		gameObject.SetActive (true);
 		bool_Give_Exp=false;
 		E_Blood_Particle.SetActive (false);

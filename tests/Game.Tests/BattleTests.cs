@@ -27,5 +27,27 @@ namespace Game.Tests
             Assert.NotEqual("0", host.Record("Player_Shizukana_Cur_Exp"));
             Assert.True(int.Parse(host.Record("PlayerData_Silver")) > 100);
         }
+
+        [Fact]
+        public void A_monster_hit_just_before_it_is_hidden_takes_hits_again_once_restored()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            var enemy = host.Object("Enemy_1").GetComponent<Enemy005Controller>();
+            enemy.Cur_Hp = 0;
+            host.Run("wait 3.8"); // the death hides it 4 s on: this hit lands 0.2 s before
+            host.Run("click Player_3d_Script.Click_Attack_Button");
+            host.Run("enter Main_AttackForce Enemy_1");
+            host.Run("wait 1");
+            Assert.False(host.Object("Enemy_1").activeSelf);
+
+            host.Run("click Chapter_1_1_Location.Restore_Enemy");
+            for (int i = 0; i < 10 && enemy.Cur_Hp == enemy.Max_Hp; i++)
+            {
+                host.Run("click Player_3d_Script.Click_Attack_Button");
+                host.Run("enter Main_AttackForce Enemy_1");
+                host.Run("wait 0.5");
+            }
+            Assert.True(enemy.Cur_Hp < enemy.Max_Hp);
+        }
     }
 }
