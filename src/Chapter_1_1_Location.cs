@@ -243,6 +243,7 @@ public class Chapter_1_1_Location : MonoBehaviour
         if (Cur_Claim == 1 && bool_Got_Item_1 == false)
         {
             void_Next_Items();
+            yield break;
         }
 
 
@@ -256,6 +257,7 @@ public class Chapter_1_1_Location : MonoBehaviour
         if (Cur_Claim == 2 && bool_Got_Item_2 == false)
         {
             void_Next_Items();
+            yield break;
         }
 
 
@@ -268,6 +270,7 @@ public class Chapter_1_1_Location : MonoBehaviour
         if (Cur_Claim == 3 && bool_Got_Item_3 == false)
         {
             void_Next_Items();
+            yield break;
         }
 
 

@@ -238,6 +238,7 @@ public class Chapter_1_2_Location : MonoBehaviour {
 		if(Cur_Claim == 1 && bool_Got_Item_1 == false)
 		{
 			void_Next_Items();
+			yield break;
 		}
 		if(Cur_Claim == 2 && bool_Got_Item_2 == true) //Got Hydra_Protection
 		{
@@ -247,6 +248,7 @@ public class Chapter_1_2_Location : MonoBehaviour {
 		if(Cur_Claim == 2 && bool_Got_Item_2 == false)
 		{
 			void_Next_Items();
+			yield break;
 		}
 		if(Cur_Claim == 3 && bool_Got_Item_3 == true) //Verdandi_Ring
 		{
@@ -255,6 +257,7 @@ public class Chapter_1_2_Location : MonoBehaviour {
 		if(Cur_Claim == 3 && bool_Got_Item_3 == false)
 		{
 			void_Next_Items();
+			yield break;
 		}
 		if(Cur_Claim == 4 && bool_Got_Item_4 == true)//Got Bronse
 		{

@@ -230,6 +230,7 @@ public class Chapter_1_3_Location : MonoBehaviour {
 		if(Cur_Claim == 1 && bool_Got_Item_1 == false)
 		{
 			void_Next_Items();
+			yield break;
 		}
 		if(Cur_Claim == 2 && bool_Got_Item_2 == true) //Got Weird_Weed
 		{
@@ -240,6 +241,7 @@ public class Chapter_1_3_Location : MonoBehaviour {
 		if(Cur_Claim == 2 && bool_Got_Item_2 == false)
 		{
 			void_Next_Items();
+			yield break;
 		}
 		if(Cur_Claim == 3 && bool_Got_Item_3 == true) //Got MagicIron
 		{
@@ -250,6 +252,7 @@ public class Chapter_1_3_Location : MonoBehaviour {
 		if(Cur_Claim == 3 && bool_Got_Item_3 == false)
 		{
 			void_Next_Items();
+			yield break;
 		}
 		if(Cur_Claim == 4 && bool_Got_Item_4 == true)//Got Bronse
 		{

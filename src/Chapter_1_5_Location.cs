@@ -240,6 +240,7 @@ public class Chapter_1_5_Location : MonoBehaviour {
         if (Cur_Claim == 1 && bool_Got_Item_1 == false)
         {
             void_Next_Items();
+            yield break;
         }
 
         if (Cur_Claim == 2 && bool_Got_Item_2 == true)
@@ -255,6 +256,7 @@ public class Chapter_1_5_Location : MonoBehaviour {
         if (Cur_Claim == 2 && bool_Got_Item_2 == false)
         {
             void_Next_Items();
+            yield break;
         }
 
         if (Cur_Claim == 3 && bool_Got_Item_3 == true)
@@ -269,6 +271,7 @@ public class Chapter_1_5_Location : MonoBehaviour {
         if (Cur_Claim == 3 && bool_Got_Item_3 == false)
         {
             void_Next_Items();
+            yield break;
         }
 
         if (Cur_Claim == 4 && bool_Got_Item_4 == true)

@@ -64,6 +64,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A_missed_first_drop_moves_on_to_the_second_which_is_granted_once()
+        {
+            using var host = InMission(3); // seed 1: slot 1 (MagicIron) misses, slot 2 (Weird_Weed) is won
+            for (int i = 1; i <= 8; i++)
+            {
+                host.Object("Enemy_" + i).GetComponent<Enemy005Controller>().Cur_Hp = 0;
+                host.Run("wait 0.7");
+            }
+            host.Run("wait 5");
+            Assert.Equal("None_Item", host.Object("Got_Item_1_Image").GetComponent<Image>().sprite.name);
+            Assert.Equal("Weird_Weed", Text(host, "Gain_Item_Name_Text"));
+            Assert.Equal("1", host.Record("Player_Inventory_Materials_Weird_Weed"));
+        }
+
+        [Fact]
         public void Surrender_asks_first_then_leaves_the_mission_without_progress()
         {
             using var host = InMission(2);
