@@ -440,6 +440,7 @@ public class MainMenu_System : MonoBehaviour
 
 	IEnumerator Read_Vip_Silver_Gold_Diamond_Player ()
 	{
+		WWW php_login; // Its own replies: the chapters start two of these reads in one frame, on the shared php_login.
 		Loading_MainMenu.gameObject.SetActive (true);
 
 		//Read_SUPER_VIP_PLAYER_PLEASE

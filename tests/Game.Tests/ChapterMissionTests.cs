@@ -11,7 +11,7 @@ namespace Game.Tests
     {
         static GameHost InMission(int mission)
         {
-            var host = Play.LoggedIn(Play.Shizukana.Concat(new[] { "PlayerData_Chapter_1=" + mission, "PlayerData_Silver=100", "PlayerData_Gold=10" }).ToArray());
+            var host = Play.LoggedIn(Play.Shizukana.Concat(new[] { "PlayerData_Chapter_1=" + mission, "PlayerData_Silver=100", "PlayerData_Gold=10", "PlayerData_Vip=2" }).ToArray());
             host.Run("click Story_Script.Click_Story");
             host.Run("wait 2");
             host.Run("click Story_Script.Click_Chapter_1");
@@ -49,6 +49,9 @@ namespace Game.Tests
             Assert.Equal((10 + int.Parse(Text(host, "Got_Gold_Text"))).ToString(), host.Record("PlayerData_Gold"));
             Assert.True(int.Parse(host.Record("PlayerData_Silver")) > 100 + int.Parse(Text(host, "Got_Silver_Text")));
             Assert.NotEqual("0", host.Record("Player_Shizukana_Cur_Exp"));
+            // The menu shows the stored VIP, silver and gold: the two rewards' reads each take their own reply.
+            Assert.Equal(2, host.Object("MainMenu_System").GetComponent<MainMenu_System>().int_Vip_Player);
+            Assert.Equal((host.Record("PlayerData_Silver"), host.Record("PlayerData_Gold")), (Text(host, "Silver_Text"), Text(host, "Gold_Text")));
             if (host.Object("Got_Item_1_Image").GetComponent<Image>().sprite.name == "Sprite_Item_1")
             {
                 Assert.Equal("MagicIron", Text(host, "Gain_Item_Name_Text"));
