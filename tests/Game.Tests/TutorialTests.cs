@@ -16,10 +16,10 @@ namespace Game.Tests
             }
         }
 
-        /// A new player picks Shizukana, names her and reads story 1 to page 14, back on the player canvas.
-        static GameHost Story1()
+        [Fact]
+        public void A_new_player_reads_story_1_beats_the_training_enemy_and_story_2_moves_her_to_the_Lyrasia_field()
         {
-            var host = LoginTests.LoggedIn(Play.User, Play.Password);
+            using var host = LoginTests.LoggedIn(Play.User, Play.Password);
             host.Run("click Player_3d_Script.FC_Shizukana");
             host.Run("click Player_3d_Script.FC_Choose");
             host.Run("wait 1");
@@ -38,12 +38,8 @@ namespace Game.Tests
             host.Run("wait 3.5");
             Assert.True(host.Object("Player_Canvas").activeSelf);
             Assert.False(host.Object("Chat_Canvas").activeSelf);
-            return host;
-        }
+            Assert.Equal("M_Lv_Text active: text \"1\"", host.Show("M_Lv_Text"));
 
-        /// Story 2 from the training enemy to page 10, in the Lyrasia field.
-        static void Story2(GameHost host)
-        {
             host.Run("set Enemy003Controller.Cur_Hp 20");
             for (int i = 0; i < 3; i++)
             {
@@ -58,24 +54,6 @@ namespace Game.Tests
             Next(host, 7);
             host.Run("wait 7");
             Assert.Equal("Why did you bring us here ?", host.Object("CP_Text").GetComponent<UnityEngine.UI.Text>().text);
-        }
-
-        [Fact]
-        public void The_training_enemy_stops_chasing_in_its_stop_zone_and_chases_again_when_the_player_leaves_its_reach()
-        {
-            using var host = Play.LoggedIn(Play.Shizukana);
-            host.Run("stay Enemy003_StopZone Player3d");
-            Assert.False(host.Object("Enemy003_CatchZone").activeSelf);
-            host.Run("exit Enemy003_AttackZone Player3d");
-            Assert.True(host.Object("Enemy003_CatchZone").activeSelf);
-        }
-
-        [Fact]
-        public void A_new_player_reads_story_1_beats_the_training_enemy_and_story_2_moves_her_to_the_Lyrasia_field()
-        {
-            using var host = Story1();
-            Assert.Equal("M_Lv_Text active: text \"1\"", host.Show("M_Lv_Text"));
-            Story2(host);
             Assert.False(host.Object("Training_Area").activeSelf);
             Assert.Equal("Lyrasia_Field", host.Record("PlayerData_Place"));
             Assert.Equal("1462.967", host.Record("Player_MainData_Pos_X"));
@@ -89,6 +67,16 @@ namespace Game.Tests
             Assert.Equal("Player_3d_Script.Chat_Page = 53", host.Show("Player_3d_Script.Chat_Page"));
             Assert.Equal("Location_Text active: text \"Lyrasia_Field\"", host.Show("Location_Text"));
             Assert.True(host.Object("Lyrasia_Field").activeSelf);
+        }
+
+        [Fact]
+        public void The_training_enemy_stops_chasing_in_its_stop_zone_and_chases_again_when_the_player_leaves_its_reach()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            host.Run("stay Enemy003_StopZone Player3d");
+            Assert.False(host.Object("Enemy003_CatchZone").activeSelf);
+            host.Run("exit Enemy003_AttackZone Player3d");
+            Assert.True(host.Object("Enemy003_CatchZone").activeSelf);
         }
     }
 }
