@@ -328,10 +328,6 @@ public class Angel_Blue_Ring_Script : MonoBehaviour {
 		Check_Level ();
 		yield return new WaitForSeconds (1f);
 		Item_Name.text = "Angel_Blue_Ring";
-		// The ability line is built from the Plus fields as they are at this moment; the level
-		// table further down in this method sets them only afterwards, so this text reflects
-		// whatever the Plus fields held before this run.
-		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense + " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy + " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 		Text_Item_Lv.text = "" + Cur_Item_Lv;
 		Text_Item_Cur_Exp.text = "" + Cur_Item_Exp;
 		// The slider maximum was set by Check_Level before the wait, so the value lands inside a
@@ -903,6 +899,7 @@ public class Angel_Blue_Ring_Script : MonoBehaviour {
 			Plus_Dark = 0;
 			Plus_Light = 40;
 		}
+		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense + " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy + " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 	}
 
 	/// <summary>
@@ -910,10 +907,8 @@ public class Angel_Blue_Ring_Script : MonoBehaviour {
 	/// maximum-experience texts and slider ranges to the next threshold.
 	/// </summary>
 	public void Check_Level () {
-		// The inventory receives Cur_Item_Lv as it is before this method recomputes it, so it gets
-		// the level from the previous check.
+		// The inventory receives Cur_Item_Lv after this method recomputes it.
 		Inventory_Rings_Script Inventory_Rings_Obj = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		Inventory_Rings_Obj.Write_Level_Item (Cur_Item_Lv);
 		// Ranges are closed at both ends, so a value equal to a threshold matches two branches;
 		// the later branch wins. Example: 10 experience matches level 0 and level 1, ends as level
 		// 1 with a maximum of 50. Item_Max_Exp_0 is never assigned and stays 0, so negative
@@ -1174,6 +1169,7 @@ public class Angel_Blue_Ring_Script : MonoBehaviour {
 			E_Text_Item_Max_Exp.text = "" + Item_Max_Exp_30;
 			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_30;
 		}
+		Inventory_Rings_Obj.Write_Level_Item (Cur_Item_Lv);
 	}
 
 	//For Equipment
@@ -1182,8 +1178,6 @@ public class Angel_Blue_Ring_Script : MonoBehaviour {
 		EquipSlot = EquipSlot_Value;
 		E_Lv_Item = Lv_Value;
 		E_Exp_Item = Exp_Value;
-		// E_Love_Item is stored, but the panel later shows Ring_Love, the value last given through
-		// Input_Ring_Love.
 		E_Love_Item = Love_Value;
 		BG_Equipment_Ring_Info.gameObject.SetActive (true);
 		StartCoroutine (Show_Info_Equipment ());
@@ -1777,13 +1771,12 @@ public class Angel_Blue_Ring_Script : MonoBehaviour {
 		yield return new WaitForSeconds (0.8f);
 		yield return new WaitForSeconds (1f);
 		E_Item_Name.text = "Angel_Blue_Ring";
-		// Written after the table, so unlike the inventory view this text matches the current
-		// level.
+		// Written after the table, so this text matches the current level.
 		E_Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense + " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy + " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 		E_Text_Item_Lv.text = "" + Cur_Item_Lv;
 		E_Text_Item_Cur_Exp.text = "" + Cur_Item_Exp;
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		E_Item_Love_Point_Text.text = "" + Ring_Love;
+		E_Item_Love_Point_Text.text = "" + E_Love_Item;
 	}
 
 	/// <summary>
@@ -2366,7 +2359,7 @@ public class Angel_Blue_Ring_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = "" + Cur_Item_Lv;
 		E_Text_Item_Cur_Exp.text = "" + Cur_Item_Exp;
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		E_Item_Love_Point_Text.text = "" + Ring_Love;
+		E_Item_Love_Point_Text.text = "" + E_Love_Item;
 	}
 
 	//Equip Ability
