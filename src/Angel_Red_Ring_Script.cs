@@ -345,8 +345,8 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Inventory panel refresh. It levels the ring first, waits one second, writes the labels, and
-	/// last updates the bonus fields for the new level.
+	/// Inventory panel refresh. It levels the ring first, waits one second, writes the labels,
+	/// updates the bonus fields for the new level, and last writes the ability text.
 	/// </summary>
 	IEnumerator Read_Info_Script() {
 
@@ -358,15 +358,6 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 		yield return new WaitForSeconds(1.0f);
 
 		this.Item_Name.text = "Angel_Red_Ring";
-
-		// Built from the Plus_ fields as they stand at this point. The level table further down
-		// updates them after the text is written, so that update appears on the next refresh or
-		// equip.
-		this.Item_Ability.text = "Hp + "+Plus_Max_Hp+" , Mp + "+Plus_Max_Mp+" , Atk + "+Plus_Attack+
-			" , Def + "+Plus_Defense+" , Speed + "+Plus_Speed+" , Luck + "+Plus_Luck+
-				" , Power + "+Plus_Power+" , Energy + "+Plus_Energy+" , Special + "+Plus_Special+
-				" , Fire + "+Plus_Fire+" , Water + "+Plus_Water+" , Thunder + "+Plus_Thunder+
-					" , Earth + "+Plus_Earth+" , Wind + "+Plus_Wind+" , Dark + "+Plus_Dark+" , Light + "+Plus_Light;
 
 		this.Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		this.Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
@@ -967,6 +958,12 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 			Plus_Dark = 0;
 			Plus_Light = 40;
 		}
+
+		this.Item_Ability.text = "Hp + "+Plus_Max_Hp+" , Mp + "+Plus_Max_Mp+" , Atk + "+Plus_Attack+
+			" , Def + "+Plus_Defense+" , Speed + "+Plus_Speed+" , Luck + "+Plus_Luck+
+				" , Power + "+Plus_Power+" , Energy + "+Plus_Energy+" , Special + "+Plus_Special+
+				" , Fire + "+Plus_Fire+" , Water + "+Plus_Water+" , Thunder + "+Plus_Thunder+
+					" , Earth + "+Plus_Earth+" , Wind + "+Plus_Wind+" , Dark + "+Plus_Dark+" , Light + "+Plus_Light;
 	}
 	
 	/// <summary>
@@ -976,10 +973,9 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 	/// </summary>
 	public void Check_Level() {
 
-		// Sends Cur_Item_Lv to the inventory before the recompute below, so the inventory gets the
-		// level held before this call. Needs an Inventory_Rings_Script on Inventory_Ring_GO.
+		// Cur_Item_Lv is sent to the inventory after the recompute below. Needs an
+		// Inventory_Rings_Script on Inventory_Ring_GO.
 		Inventory_Rings_Script Link = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		Link.Write_Level_Item(Cur_Item_Lv);
 
 		//Level
 		if( (Cur_Item_Exp >= Item_Max_Exp_0) && (Cur_Item_Exp <= Item_Max_Exp_1 ) ){
@@ -1267,6 +1263,8 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 			this.E_Text_Item_Max_Exp.text = Item_Max_Exp_30.ToString();
 			this.E_Exp_Ring_Slider.maxValue = Item_Max_Exp_30;
 		}
+
+		Link.Write_Level_Item(Cur_Item_Lv);
 
 	}
 	
@@ -1929,9 +1927,7 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 		this.E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		this.E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		this.E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		// Shows Ring_Love, the value set through Input_Ring_Love. Love_Value passed to this panel
-		// is stored in E_Love_Item but not displayed here.
-		this.E_Item_Love_Point_Text.text =  Ring_Love.ToString();
+		this.E_Item_Love_Point_Text.text =  E_Love_Item.ToString();
 	}
 
 	/// <summary>
@@ -2555,7 +2551,7 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 		this.E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		this.E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		this.E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		this.E_Item_Love_Point_Text.text =  Ring_Love.ToString();
+		this.E_Item_Love_Point_Text.text =  E_Love_Item.ToString();
 	}
 
 	/// <summary>
