@@ -15,6 +15,8 @@ namespace UnityEngine
     {
         static readonly HttpClient client = new HttpClient();
         public string text { get; private set; } = "";
+        /// Null when the reply came in; else what failed (no answer, or an HTTP error status).
+        public string error { get; private set; }
 
         public static string EscapeURL(string s) => System.Uri.EscapeDataString(s);
 
@@ -24,8 +26,9 @@ namespace UnityEngine
             {
                 var reply = client.PostAsync(url, new FormUrlEncodedContent(form.fields)).GetAwaiter().GetResult();
                 text = reply.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+                if (!reply.IsSuccessStatusCode) error = (int)reply.StatusCode + " " + reply.ReasonPhrase;
             }
-            catch (System.Exception e) { Debug.LogError("WWW " + url + ": " + e.Message); }
+            catch (System.Exception e) { error = e.Message; Debug.LogError("WWW " + url + ": " + e.Message); }
         }
     }
 }
