@@ -39,7 +39,7 @@ public class CameraRotation : MonoBehaviour
     {
         if(MaxRotate >= 0)
             {
-                transform.Rotate(-0.5f, 0, 0);
+                transform.RotateAround(point, transform.right, -0.5f);
                 MaxRotate = MaxRotate - 5;
             }
     }

@@ -14,6 +14,7 @@ namespace UnityEngine
         public Vector3 localScale = new Vector3(1, 1, 1);
         public Vector3 localEulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 forward => rotation * Vector3.forward;
+        public Vector3 right => rotation * Vector3.right;
 
         public void Rotate(float x, float y, float z) => rotation = rotation * Quaternion.Euler(x, y, z);
         public void Rotate(Vector3 euler) => Rotate(euler.x, euler.y, euler.z);
