@@ -62,6 +62,7 @@ public class Chujitsuna_Gloves_Script : MonoBehaviour
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (param_Have, php_form);
 		yield return php_login;
+		Loading_MainMenu.gameObject.SetActive (false);
 	}
 
 	public int Gain_Material, Total_Material;
@@ -79,6 +80,10 @@ public class Chujitsuna_Gloves_Script : MonoBehaviour
 		php_login = new WWW (Read_Player_Inventory_Materials_Chujitsuna_Gloves, php_form);
 		yield return php_login;
 		int.TryParse (php_login.text, out Have);
+		if (!string.IsNullOrEmpty (php_login.error)) {
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		Total_Material = Have + Gain_Material;
 		string param_TotalMaterial = Write_Player_Inventory_Materials_Chujitsuna_Gloves + "?var=" + Total_Material; 
 		php_form = new WWWForm ();
