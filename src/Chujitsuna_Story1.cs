@@ -38,6 +38,8 @@ public class Chujitsuna_Story1 : MonoBehaviour {
 
 	public GameObject BlackTexture;
 
+	private int Story1_Chat_Sent = -1;
+
 	public void Disable_Player_Camera()
 	{
 		PlayerCamera.gameObject.SetActive (false);
@@ -60,6 +62,7 @@ public class Chujitsuna_Story1 : MonoBehaviour {
 	public void Refresh_Animation()
 	{
 		Animation_Now = 0;
+		Story1_Chat_Sent = -1;
 	}
 
 	public void Begin_Animation()
@@ -171,8 +174,9 @@ public class Chujitsuna_Story1 : MonoBehaviour {
 			StoryTargetWalk.transform.position = new Vector3(1427.134f,21.079f,198.758f);
 		}
 
-		if (Animation_Now == 6) {
+		if (Animation_Now == 6 && Story1_Chat_Sent != 6) {
 
+			Story1_Chat_Sent = 6;
 			Walk = false;
 			Player_3d_Script IncreaseChatPage = GameObject.Find("Main_Camera").GetComponent<Player_3d_Script>();
 			IncreaseChatPage.void_ChatPage_Input (Animation_Now);
@@ -201,7 +205,8 @@ public class Chujitsuna_Story1 : MonoBehaviour {
 
 		}
 
-		if (Animation_Now == 13) {
+		if (Animation_Now == 13 && Story1_Chat_Sent != 13) {
+			Story1_Chat_Sent = 13;
 			Debug.Log ("Enable");
 			Enable_Player_Camera ();
 			Camera_1_0_4.gameObject.SetActive (false);
