@@ -20,6 +20,7 @@ public class Effect_Select_Character_Script : MonoBehaviour
 	{
 		Effect_Of = Effect_Of_Value;
 		ChooseTarget = string.Empty;
+		StopAllCoroutines ();
 		StartCoroutine (numerator_GiveEffectTo ());
 	}
 	/// <summary>

@@ -134,6 +134,12 @@ namespace UnityEngine
             return co;
         }
 
+        public void StopAllCoroutines()
+        {
+            foreach (var co in coroutines) { co.done = true; co.stack.Clear(); }
+            coroutines.Clear();
+        }
+
         public static void print(object message) => Debug.Log(message);
     }
 
