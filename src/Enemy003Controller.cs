@@ -91,6 +91,8 @@ public class Enemy003Controller : MonoBehaviour {
 	
 	private float _yvelocity = 0f;
 	
+	private bool _storyStarted = false;
+	
 	public Vector3 Movev3;
 	
 	public Vector3 direction;
@@ -177,7 +179,8 @@ public class Enemy003Controller : MonoBehaviour {
 	
 	void Update () {
 		
-		if (Dead) {
+		if (Dead && !_storyStarted) {
+			_storyStarted = true;
 			StartCoroutine (Go_To_Story2());
 		}
 		
