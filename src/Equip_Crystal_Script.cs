@@ -170,26 +170,27 @@ public class Equip_Crystal_Script: MonoBehaviour
 	public int F2_Movement_Slot_2;
 
 	/// <summary>
-	/// Both crystal slots share this single field. Calling a slot 1 setter and then a slot 2 setter
-	/// for different characters within half a second makes both sends use the second character.
+	/// Both crystal slots share this single field. Each send coroutine reads it once, when it is
+	/// started, so later setter calls for other characters do not change that send.
 	/// </summary>
 	public string Character = string.Empty;
 
 	/// <summary>
-	/// Sends slot 1 values only. The branch chosen depends on Character at the end of the wait, not
-	/// at the time of the call.
+	/// Sends slot 1 values only. The branch chosen depends on Character at the time of the call, not
+	/// at the end of the wait.
 	/// </summary>
 	IEnumerator Ability_Send_To_TF_1()
 	{
 	
 	
+		string C = Character;
 		// Stat fields are read after this wait, so values stored by later calls within the half
 		// second replace earlier ones before they are sent.
 		yield return new WaitForSeconds(0.5f);
 		
 		
 		
-		if(Character == "M")
+		if(C == "M")
 		{
 			All_Ability_Equipment_Script A = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
@@ -199,7 +200,7 @@ public class Equip_Crystal_Script: MonoBehaviour
 		
 		}
 		
-		if(Character == "F1")
+		if(C == "F1")
 		{
 			All_Ability_Equipment_Script A2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
@@ -218,13 +219,14 @@ public class Equip_Crystal_Script: MonoBehaviour
 	{
 	
 	
+		string C = Character;
 		// This has the same half-second delay as slot 1, so when both slots are set in one frame
 		// they arrive in the order their coroutines were started.
 		yield return new WaitForSeconds(0.5f);
 		
 		
 		
-		if(Character == "M")
+		if(C == "M")
 		{
 			All_Ability_Equipment_Script A = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
@@ -234,7 +236,7 @@ public class Equip_Crystal_Script: MonoBehaviour
 		
 		}
 		
-		if(Character == "F1")
+		if(C == "F1")
 		{
 			All_Ability_Equipment_Script A2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
