@@ -148,13 +148,13 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 	/// it starts. Each setter call starts its own copy, so two quick calls lead to two sends.
 	/// </summary>
 	IEnumerator Ability_Send_To_TF_1() {
+		// Character is read before the half-second wait, so the send goes to the member whose
+		// setter started this coroutine, even if another setter runs during the wait.
+		string who = Character;
 		// The half-second delay runs on Unity's scaled time, so a time scale of zero holds the
 		// send back until time resumes.
 		yield return new WaitForSeconds(0.5f);
-		// Character is read only after the half-second wait, so it holds whichever member was set
-		// most recently, not necessarily the member whose setter started this coroutine. If F1 is
-		// set within half a second of M, both pending sends go to F1's slot-1 values.
-		if(Character == "M") {
+		if(who == "M") {
 			// The tracker component is looked up again on every send. If Equipment_GO is
 			// unassigned, or has no All_Ability_Equipment_Script, the next line throws and the
 			// coroutine ends without sending.
@@ -168,25 +168,26 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 		// The checks are separate ifs, but Character holds one value at a time, so at most one
 		// branch runs per wake-up. "F2", an empty string or any other value matches neither branch
 		// and sends nothing.
-		if(Character == "F1") {
+		if(who == "F1") {
 			All_Ability_Equipment_Script ama = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			ama.F1_Ability_From_MagicCard_Slot_1(F1_Max_Hp_Slot_1,F1_Max_Mp_Slot_1,F1_Atk_Slot_1,F1_Def_Slot_1,F1_Spd_Slot_1,F1_Lck_Slot_1,F1_Pow_Slot_1,F1_Eny_Slot_1,F1_Spc_Slot_1,F1_Fir_Slot_1,F1_Wtr_Slot_1,F1_Thd_Slot_1,F1_Ear_Slot_1,F1_Win_Slot_1,F1_Dar_Slot_1,F1_Lgt_Slot_1,F1_Critical_Slot_1,F1_Movement_Slot_1);
 		}
 	}
 
 	/// <summary>
-	/// Same as the slot-1 sender, but for slot 2. It also reads Character only after the wait, so
-	/// the member sent depends on the most recent setter of either slot.
+	/// Same as the slot-1 sender, but for slot 2. It also reads Character before the wait, so
+	/// the member sent is the one whose setter started it.
 	/// </summary>
 	IEnumerator Ability_Send_To_TF_2() {
+		string who = Character;
 		yield return new WaitForSeconds(0.5f);
-		if(Character == "M") {
+		if(who == "M") {
 			All_Ability_Equipment_Script ama = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			ama.M_Ability_From_MagicCard_Slot_2(M_Max_Hp_Slot_2,M_Max_Mp_Slot_2,M_Atk_Slot_2,M_Def_Slot_2,M_Spd_Slot_2,M_Lck_Slot_2,M_Pow_Slot_2,M_Eny_Slot_2,M_Spc_Slot_2,M_Fir_Slot_2,M_Wtr_Slot_2,M_Thd_Slot_2,M_Ear_Slot_2,M_Win_Slot_2,M_Dar_Slot_2,M_Lgt_Slot_2,M_Critical_Slot_2,M_Movement_Slot_2);
 		}
 		// The local is named differently from the one in the M branch, but it refers to the same
 		// tracker component.
-		if(Character == "F1") {
+		if(who == "F1") {
 			All_Ability_Equipment_Script arc = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			arc.F1_Ability_From_MagicCard_Slot_2(F1_Max_Hp_Slot_2,F1_Max_Mp_Slot_2,F1_Atk_Slot_2,F1_Def_Slot_2,F1_Spd_Slot_2,F1_Lck_Slot_2,F1_Pow_Slot_2,F1_Eny_Slot_2,F1_Spc_Slot_2,F1_Fir_Slot_2,F1_Wtr_Slot_2,F1_Thd_Slot_2,F1_Ear_Slot_2,F1_Win_Slot_2,F1_Dar_Slot_2,F1_Lgt_Slot_2,F1_Critical_Slot_2,F1_Movement_Slot_2);
 		}
@@ -287,8 +288,7 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Stores F1's slot-1 bonuses and schedules a send. This also switches Character to "F1" for
-	/// any send still waiting.
+	/// Stores F1's slot-1 bonuses and schedules a send. This also switches Character to "F1".
 	/// </summary>
 	public void F1_MagicCard_Slot_1_Ability(int Max_Hp_Value,
 	                                   int Max_Mp_Value,
@@ -331,8 +331,7 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Stores F1's slot-2 bonuses and schedules a slot-2 send. This also switches Character to "F1"
-	/// for any send still waiting.
+	/// Stores F1's slot-2 bonuses and schedules a slot-2 send. This also switches Character to "F1".
 	/// </summary>
 	public void F1_MagicCard_Slot_2_Ability(int Max_Hp_Value,
 	                                   int Max_Mp_Value,
@@ -376,7 +375,7 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 
 	/// <summary>
 	/// Stores F2's slot-1 bonuses. The coroutine it starts finds Character == "F2" and sends
-	/// nothing, unless another setter changes Character before the wait ends.
+	/// nothing.
 	/// </summary>
 	public void F2_MagicCard_Slot_1_Ability(int Max_Hp_Value,
 	                                        int Max_Mp_Value,
@@ -396,8 +395,8 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 	                                        int Lgt_Value,
 	                                        int Critical_Value,
 	                                        int Movement_Value) {
-		// Setting "F2" here also stops any pending M or F1 send from sending, because those
-		// coroutines check Character only after their wait.
+		// Setting "F2" here does not affect a pending M or F1 send, because those coroutines
+		// read Character before their wait.
 		Character = "F2";
 		F2_Max_Hp_Slot_1 = Max_Hp_Value;
 		F2_Max_Mp_Slot_1 = Max_Mp_Value;
@@ -421,8 +420,8 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Stores F2's slot-2 bonuses. As with slot 1, the send it schedules forwards nothing while
-	/// Character stays "F2".
+	/// Stores F2's slot-2 bonuses. As with slot 1, the send it schedules forwards nothing for
+	/// "F2".
 	/// </summary>
 	public void F2_MagicCard_Slot_2_Ability(int Max_Hp_Value,
 	                                        int Max_Mp_Value,
