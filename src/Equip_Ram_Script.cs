@@ -78,19 +78,20 @@ public class Equip_Ram_Script : MonoBehaviour {
 	public int F2_Movement_Slot_1;
 	
 	/// <summary>
-	/// Character is read after the delay, so the latest setter call within 0.5 s decides which
-	/// character's values are sent by every pending coroutine.
+	/// Character is read when the send is queued, so each pending coroutine sends the values of
+	/// the character whose setter started it.
 	/// </summary>
 	private IEnumerator Ability_Send_To_TF_1()
 	{
+		string Send_Character = Character;
 		yield return new WaitForSeconds(0.5f);
 		// Only "M" and "F1" reach the receiver; "F2" values are kept here only.
-		if(Character == "M")
+		if(Send_Character == "M")
 		{
 			All_Ability_Equipment_Script PL = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			PL.M_Ability_From_Ram_Slot(M_Max_Hp_Slot_1,M_Max_Mp_Slot_1,M_Atk_Slot_1,M_Def_Slot_1,M_Spd_Slot_1,M_Lck_Slot_1,M_Pow_Slot_1,M_Eny_Slot_1,M_Spc_Slot_1,M_Fir_Slot_1,M_Wtr_Slot_1,M_Thd_Slot_1,M_Ear_Slot_1,M_Win_Slot_1,M_Dar_Slot_1,M_Lgt_Slot_1,M_Critical_Slot_1,M_Movement_Slot_1);
 		}
-		if(Character == "F1")
+		if(Send_Character == "F1")
 		{
 			All_Ability_Equipment_Script PL2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			PL2.F1_Ability_From_Ram_Slot(F1_Max_Hp_Slot_1,F1_Max_Mp_Slot_1,F1_Atk_Slot_1,F1_Def_Slot_1,F1_Spd_Slot_1,F1_Lck_Slot_1,F1_Pow_Slot_1,F1_Eny_Slot_1,F1_Spc_Slot_1,F1_Fir_Slot_1,F1_Wtr_Slot_1,F1_Thd_Slot_1,F1_Ear_Slot_1,F1_Win_Slot_1,F1_Dar_Slot_1,F1_Lgt_Slot_1,F1_Critical_Slot_1,F1_Movement_Slot_1);
