@@ -124,13 +124,12 @@ public class Equip_Ring_Script : MonoBehaviour {
     /// </summary>
     IEnumerator Ability_Send_To_TF_1()
     {
-		// Character and the slot fields are read after this wait, not when the coroutine starts.
-		// If a setter for another character runs within the 0.5 s, this coroutine follows that
-		// later Character. It then sends that character's current slot-1 fields. Example: M slot 1
-		// set at t=0 and F1 slot 2 set at t=0.2 makes both coroutines take the F1 branch.
+		// Character is captured when the coroutine starts; the slot fields are read after this wait.
+		// A setter for another character within the 0.5 s does not change the branch taken here.
+		string Send_Character = Character;
 		yield return new WaitForSeconds (0.5f);
 
-		if (Character == "M") {
+		if (Send_Character == "M") {
 			// The component is looked up on every send. If Equipment_GO is unassigned or lacks
 			// All_Ability_Equipment_Script, the next line throws inside the coroutine.
 			All_Ability_Equipment_Script All_Ability = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
@@ -138,7 +137,7 @@ public class Equip_Ring_Script : MonoBehaviour {
 			// Swapping two stats here compiles but mixes them up.
 			All_Ability.M_Ability_From_Ring_Slot_1 (M_Max_Hp_Slot_1, M_Max_Mp_Slot_1, M_Atk_Slot_1, M_Def_Slot_1, M_Spd_Slot_1, M_Lck_Slot_1, M_Pow_Slot_1, M_Eny_Slot_1, M_Spc_Slot_1, M_Fir_Slot_1, M_Wtr_Slot_1, M_Thd_Slot_1, M_Ear_Slot_1, M_Win_Slot_1, M_Dar_Slot_1, M_Lgt_Slot_1, M_Critical_Slot_1, M_Movement_Slot_1);
 		}
-		if (Character == "F1") {
+		if (Send_Character == "F1") {
 			All_Ability_Equipment_Script All_Ability = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			All_Ability.F1_Ability_From_Ring_Slot_1 (F1_Max_Hp_Slot_1, F1_Max_Mp_Slot_1, F1_Atk_Slot_1, F1_Def_Slot_1, F1_Spd_Slot_1, F1_Lck_Slot_1, F1_Pow_Slot_1, F1_Eny_Slot_1, F1_Spc_Slot_1, F1_Fir_Slot_1, F1_Wtr_Slot_1, F1_Thd_Slot_1, F1_Ear_Slot_1, F1_Win_Slot_1, F1_Dar_Slot_1, F1_Lgt_Slot_1, F1_Critical_Slot_1, F1_Movement_Slot_1);
 
@@ -146,19 +145,20 @@ public class Equip_Ring_Script : MonoBehaviour {
     }
     /// <summary>
     /// This is the slot-2 counterpart of the coroutine above, with the same 0.5 s delay and the
-    /// same read-after-wait behaviour for Character.
+    /// same capture of Character before the wait.
     /// </summary>
     IEnumerator Ability_Send_To_TF_2()
 	{
+		string Send_Character = Character;
 		yield return new WaitForSeconds (0.5f);
 		
-		if (Character == "M") {
+		if (Send_Character == "M") {
 			All_Ability_Equipment_Script All_Ability = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
             // This uses the same positional order as slot 1, so keep both calls aligned if a stat
             // is added or reordered.
             All_Ability.M_Ability_From_Ring_Slot_2(M_Max_Hp_Slot_2, M_Max_Mp_Slot_2, M_Atk_Slot_2, M_Def_Slot_2, M_Spd_Slot_2, M_Lck_Slot_2, M_Pow_Slot_2, M_Eny_Slot_2, M_Spc_Slot_2, M_Fir_Slot_2, M_Wtr_Slot_2, M_Thd_Slot_2, M_Ear_Slot_2, M_Win_Slot_2, M_Dar_Slot_2, M_Lgt_Slot_2, M_Critical_Slot_2, M_Movement_Slot_2);
 		}
-		if (Character == "F1") {
+		if (Send_Character == "F1") {
 			All_Ability_Equipment_Script All_Ability = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			All_Ability.F1_Ability_From_Ring_Slot_2(F1_Max_Hp_Slot_2, F1_Max_Mp_Slot_2, F1_Atk_Slot_2, F1_Def_Slot_2, F1_Spd_Slot_2, F1_Lck_Slot_2, F1_Pow_Slot_2, F1_Eny_Slot_2, F1_Spc_Slot_2, F1_Fir_Slot_2, F1_Wtr_Slot_2, F1_Thd_Slot_2, F1_Ear_Slot_2, F1_Win_Slot_2, F1_Dar_Slot_2, F1_Lgt_Slot_2, F1_Critical_Slot_2, F1_Movement_Slot_2);
 
@@ -282,7 +282,7 @@ public class Equip_Ring_Script : MonoBehaviour {
 	/// </summary>
 	public void F2_Ring_Slot_1_Ability(int Max_Hp_Value, int Max_Mp_Value, int Atk_Value, int Def_Value, int Spd_Value, int Lck_Value, int Pow_Value, int Eny_Value, int Spc_Value, int Fir_Value, int Wtr_Value, int Thd_Value, int Ear_Value, int Win_Value, int Dar_Value, int Lgt_Value, int Critical_Value, int Movement_Value)
 	{
-		// Setting "F2" here also changes the branch taken by any send still waiting from an
+		// Setting "F2" here does not change the branch taken by any send still waiting from an
 		// earlier M or F1 call.
 		Character = "F2";
 		F2_Max_Hp_Slot_1 = Max_Hp_Value;
@@ -307,8 +307,8 @@ public class Equip_Ring_Script : MonoBehaviour {
 		StartCoroutine (Ability_Send_To_TF_1 ());
 	}	public void F2_Ring_Slot_2_Ability(int Max_Hp_Value, int Max_Mp_Value, int Atk_Value, int Def_Value, int Spd_Value, int Lck_Value, int Pow_Value, int Eny_Value, int Spc_Value, int Fir_Value, int Wtr_Value, int Thd_Value, int Ear_Value, int Win_Value, int Dar_Value, int Lgt_Value, int Critical_Value, int Movement_Value)
 	{
-		// Like the other setters, this overwrites Character, so the last setter called before a
-		// pending send fires decides that send.
+		// Like the other setters, this overwrites Character; each send keeps the value set when
+		// it was started.
 		Character = "F2";
 		F2_Max_Hp_Slot_2 = Max_Hp_Value;
 		F2_Max_Mp_Slot_2 = Max_Mp_Value;
