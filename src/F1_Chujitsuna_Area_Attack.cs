@@ -122,11 +122,15 @@ public class F1_Chujitsuna_Area_Attack : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update() {
-		// This runs every frame, after any earlier stay callbacks, and sets the catch zone active.
-		// A foe's stay callback can turn it off again.
-		AdaEnemy = false;
+		// This runs every frame and sets the catch zone active unless a foe stayed in the zone
+		// during the latest physics step.
 		if (AdaEnemy == false) {
 			Chujitsuna_Catchzone.gameObject.SetActive(true);
 		}
+	}
+
+	// Clears the foe flag before this physics step's stay callbacks set it again.
+	void FixedUpdate() {
+		AdaEnemy = false;
 	}
 }
