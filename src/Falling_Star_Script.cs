@@ -188,7 +188,7 @@ public class Falling_Star_Script : MonoBehaviour
 
             if (RandomDamage == 23)
             {
-                Damage = F1_Atk - (F1_Atk * 525 / 100) + (F1_Pow * 55 / 100) + (F1_Magic_Pow * 245 / 100) + (F1_Lgt * 150 / 100);
+                Damage = F1_Atk + (F1_Atk * 525 / 100) + (F1_Pow * 55 / 100) + (F1_Magic_Pow * 245 / 100) + (F1_Lgt * 150 / 100);
             }
 
             if (RandomDamage == 24)
@@ -203,7 +203,7 @@ public class Falling_Star_Script : MonoBehaviour
 
             if (RandomDamage == 26)
             {
-                Damage = F1_Atk - (F1_Atk * 230 / 100) + (F1_Pow * 25 / 100) + (F1_Magic_Pow * 132 / 100) + (F1_Lgt * 70 / 100);
+                Damage = F1_Atk + (F1_Atk * 230 / 100) + (F1_Pow * 25 / 100) + (F1_Magic_Pow * 132 / 100) + (F1_Lgt * 70 / 100);
             }
 
             if (RandomDamage == 27)
@@ -286,7 +286,7 @@ public class Falling_Star_Script : MonoBehaviour
 
             if (RandomDamage == 39)
             {
-                Damage = F1_Atk - (F1_Atk * 443 / 100) + (F1_Pow * 40 / 100) + (F1_Magic_Pow * 448 / 100) + (F1_Lgt * 65 / 100);
+                Damage = F1_Atk + (F1_Atk * 443 / 100) + (F1_Pow * 40 / 100) + (F1_Magic_Pow * 448 / 100) + (F1_Lgt * 65 / 100);
             }
 
             if (RandomDamage == 40)
