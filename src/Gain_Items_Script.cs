@@ -146,8 +146,10 @@ public class Gain_Items_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Gain_Item()
 	{
-		// Gain_Item and Number_Item are read only after this wait. A second call within 0.5
-		// seconds overwrites both fields, so both pending coroutines would apply the later values.
+		// Gain_Item and Number_Item are copied into locals before this wait, so a second call
+		// within 0.5 seconds does not change the values this coroutine applies.
+		string Gain_Item = this.Gain_Item;
+		int Number_Item = this.Number_Item;
 		yield return new WaitForSeconds (0.5f);
 
 		if (Gain_Item == "Chocolate_Coin") {
