@@ -170,6 +170,8 @@ public class Gold_Script : MonoBehaviour
 		php_login = new WWW (param_Have,php_form);
 		//(PHP) Read_Database
 		yield return php_login;
+		
+		Loading_MainMenu.gameObject.SetActive(false);
 	}
 	
 	//void_Gain_Material
@@ -201,6 +203,11 @@ public class Gold_Script : MonoBehaviour
 
 		
 		//บวกเพิ่ม
+		if(!string.IsNullOrEmpty(php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive(false);
+			yield break;
+		}
 		Total_Material = Have + Gain_Material;
 		string param_TotalMaterial = Write_Player_Inventory_Materials_Gold + "?var=" + Total_Material;
 		//Check_Database_Money
