@@ -28,9 +28,14 @@ public partial class Inventory_Armor_Script : MonoBehaviour
      // Waits until the response is complete. The level request is sent only after this, so the two
      // reads run one after the other, never in parallel.
      yield return php_login;
+     if (!string.IsNullOrEmpty(php_login.error))
+     {
+         Loading_MainMenu.gameObject.SetActive(false);
+         yield break;
+     }
 
-     // Raw response text, kept untrimmed. Whatever the server returns, including an empty body,
-     // becomes the item value.
+     // Raw response text, kept untrimmed. Whatever a successful request returns, including an
+     // empty body, becomes the item value.
      Item = php_login.text;
 
       ///Read Items Lv
@@ -39,6 +44,11 @@ public partial class Inventory_Armor_Script : MonoBehaviour
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_15, php_form);
      yield return php_login;
+     if (!string.IsNullOrEmpty(php_login.error))
+     {
+         Loading_MainMenu.gameObject.SetActive(false);
+         yield break;
+     }
 
       // On an empty or non-numeric reply, TryParse sets Lv_Item to 0, and its false result is
       // ignored. Surrounding whitespace is allowed, so "12\n" gives 12, while "12a" gives 0.
