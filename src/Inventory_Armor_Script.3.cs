@@ -8,9 +8,10 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     private IEnumerator numerator_Read_33_Item()
     {
         // Selected_Item, Item, Lv_Item, php_form and php_login are fields shared by every slot
-        // coroutine and are read again after each yield. A tap on another slot while this one
-        // waits writes the same fields, so the values recorded below come from whichever run wrote
-        // last.
+        // coroutine; the replies below are read through local references to this run's own
+        // requests, and the other fields are read again after each yield. A tap on another slot
+        // while this one waits writes the same fields, so the values recorded below come from
+        // whichever run wrote last.
         Selected_Item = 33;
         // The panel is shown before the two server round trips. In this method only the non-sort
         // path and the Number_1 path hide it again.
@@ -23,12 +24,13 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_33, php_form);
-        // Yielding the WWW suspends the coroutine until the download finishes, so php_login.text
+        WWW slotRequest = php_login;
+        // Yielding the WWW suspends the coroutine until the download finishes, so slotRequest.text
         // is complete on the next line.
-        yield return php_login;
+        yield return slotRequest;
         // Item must be copied out here, because php_login is replaced by the level request below.
         // The text is kept exactly as returned, without trimming.
-        Item = php_login.text;
+        Item = slotRequest.text;
 
         // The level is requested only after the name has arrived, so the two requests run one
         // after the other, never in parallel.
@@ -36,11 +38,12 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_33, php_form);
-        yield return php_login;
+        WWW levelRequest = php_login;
+        yield return levelRequest;
         // If the reply is not a plain integer, TryParse sets Lv_Item to 0 and its result is
         // ignored, so a failed level read looks like level 0. Example: 12 gives 12, 12 with
         // surrounding spaces also gives 12, 12a gives 0.
-        int.TryParse(php_login.text, out Lv_Item);
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         // Outside sorting mode the tap only shows details. Info_Item runs after both Item and
