@@ -16,5 +16,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
     public void Cancel_Sort()
     {
         Sort_Mode = false;
+        BG_Button_Inventory.gameObject.SetActive(true);
+        Materials_Button.gameObject.SetActive(true);
     }
 }
