@@ -25,6 +25,11 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_login = new WWW (Read_Player_Inventory_Slot_15, php_form);
 		// The coroutine resumes once the request has finished, whether it succeeded or not.
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		// The raw reply body is kept as the item name, with no trimming.
 		Item = php_login.text;
 		
@@ -35,6 +40,11 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_15, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		// When the reply is empty or not an integer, TryParse sets Lv_Item to 0. Surrounding
 		// whitespace is accepted, so "12\n" gives 12 and "abc" gives 0.
 		int.TryParse(php_login.text, out Lv_Item);
