@@ -26,6 +26,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 			Click_Button_1_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -51,6 +52,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_2_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -76,6 +78,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_3_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -99,6 +102,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_4_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -122,6 +126,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_5_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -146,6 +151,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_6_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -169,6 +175,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_7_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -195,6 +202,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_8_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -219,6 +227,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_9_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -244,6 +253,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_10_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -268,6 +278,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_11_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -292,6 +303,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_12_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -316,6 +328,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_13_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -339,6 +352,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_14_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -364,6 +378,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_15_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -388,6 +403,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_16_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -412,6 +428,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_17_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -437,6 +454,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_18_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -461,6 +479,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_19_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -485,6 +504,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_20_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -508,6 +528,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_21_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -533,6 +554,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_22_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -557,6 +579,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_23_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -585,6 +608,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_24_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -610,6 +634,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_25_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -635,6 +660,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_26_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -659,6 +685,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_27_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -684,6 +711,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_28_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -709,6 +737,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_29_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -733,6 +762,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_30_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -756,6 +786,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_31_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -780,6 +811,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_32_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -805,6 +837,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_33_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -829,6 +862,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_34_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -852,6 +886,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_35_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -876,6 +911,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_36_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -901,6 +937,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_37_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -925,6 +962,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_38_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -950,6 +988,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_39_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -974,6 +1013,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_40_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -997,6 +1037,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_41_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -1022,6 +1063,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_42_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -1046,6 +1088,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_43_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -1069,6 +1112,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_44_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
@@ -1093,6 +1137,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 			php_login = new UnityEngine.WWW(param_Have, php_form);
 			
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item-1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			
 			Click_Button_45_Item();
 			Loading_MainMenu.gameObject.SetActive(false);
