@@ -450,12 +450,13 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 
 	/// <summary>
 	/// Maps the item name in Item to its sprite. A name that matches none of the four cases,
-	/// including an empty string, leaves TargetSprite as it was, so the slot shows the previous
-	/// slot's icon rather than None_Item.
+	/// including an empty string, gives None_Item.
 	/// </summary>
 	public void Give_Image_To_Item(){
 		
 		
+		TargetSprite = None_Item;
+
 		// Names are compared exactly, so a server reply with extra whitespace or different case
 		// falls through every branch.
 		if (Item == "INVALID") {
