@@ -345,7 +345,7 @@ public class Inventory_Materials_Script : MonoBehaviour
 	{
 		if (Materials_Active == true && Inventory_Page == 1)
 		{
-			Item_Select = "Chocalate_Coin";
+			Item_Select = "Chocolate_Coin";
 			Chocolate_Coin_Script Do = All_Materials_Info.GetComponent<Chocolate_Coin_Script>();
 			Do.Open_Material_Select();
 		}
