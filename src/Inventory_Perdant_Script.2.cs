@@ -25,6 +25,11 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		// The level request starts only after this one completes, so the two round trips run one
 		// after the other.
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		// The response text is stored as the item name exactly as it arrives.
 		Item = php_login.text;
 
@@ -33,6 +38,11 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_11, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		// If the reply is not a whole number, TryParse sets Lv_Item to 0. An empty or unexpected
 		// reply therefore reads as level 0 instead of throwing.
 		int.TryParse (php_login.text, out Lv_Item);
