@@ -885,8 +885,33 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		yield return php_login;
 		int.TryParse (php_login.text, out Lv_Item);
 
-		Info_Item ();
-		Loading_MainMenu.gameObject.SetActive (false);
+		if(Sort_Mode == false)
+		{
+			Info_Item ();
+			Loading_MainMenu.gameObject.SetActive (false);
+		}
+
+		if(Sort_Mode)
+		{
+			if(Sort_Number == "Number_1")
+			{
+				Sort_1_Position = Selected_Item; 
+				Sort_1_Name = Item;
+				Sort_1_Lv = Lv_Item;
+				Loading_MainMenu.gameObject.SetActive (false);
+			}
+			if(Sort_Number == "Number_2")
+			{
+				Sort_2_Position = Selected_Item; 
+				Sort_2_Name = Item;
+				Sort_2_Lv = Lv_Item;
+				
+				yield return new WaitForSeconds(0.4f);
+				StartCoroutine(numerator_Doing_Sort_For_Sort_1());
+			}
+			yield return new WaitForSeconds(0.4f);
+			Sort_Number = "Number_2";
+		}
 	}
 
 	// -----
