@@ -20,7 +20,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 2) {
+		else if (Selected_Item == 2) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_2 + "?var=" + Lv_Item;
@@ -34,7 +34,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 3) {
+		else if (Selected_Item == 3) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_3 + "?var=" + Lv_Item;
@@ -48,7 +48,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 4) {
+		else if (Selected_Item == 4) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_4 + "?var=" + Lv_Item;
@@ -62,7 +62,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 5) {
+		else if (Selected_Item == 5) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_5 + "?var=" + Lv_Item;
@@ -76,7 +76,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 6) {
+		else if (Selected_Item == 6) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_6 + "?var=" + Lv_Item;
@@ -90,7 +90,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 7) {
+		else if (Selected_Item == 7) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_7 + "?var=" + Lv_Item;
@@ -104,7 +104,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 8) {
+		else if (Selected_Item == 8) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_8 + "?var=" + Lv_Item;
@@ -118,7 +118,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 9) {
+		else if (Selected_Item == 9) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_9 + "?var=" + Lv_Item;
@@ -132,7 +132,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 10) {
+		else if (Selected_Item == 10) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_10 + "?var=" + Lv_Item;
@@ -146,7 +146,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 11) {
+		else if (Selected_Item == 11) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_11 + "?var=" + Lv_Item;
@@ -160,7 +160,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 12) {
+		else if (Selected_Item == 12) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_12 + "?var=" + Lv_Item;
@@ -174,7 +174,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 13) {
+		else if (Selected_Item == 13) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_13 + "?var=" + Lv_Item;
@@ -188,7 +188,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 14) {
+		else if (Selected_Item == 14) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_14 + "?var=" + Lv_Item;
@@ -202,7 +202,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 15) {
+		else if (Selected_Item == 15) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_15 + "?var=" + Lv_Item;
@@ -216,7 +216,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 16) {
+		else if (Selected_Item == 16) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_16 + "?var=" + Lv_Item;
@@ -230,7 +230,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 17) {
+		else if (Selected_Item == 17) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_17 + "?var=" + Lv_Item;
@@ -244,7 +244,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 18) {
+		else if (Selected_Item == 18) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_18 + "?var=" + Lv_Item;
@@ -258,7 +258,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 19) {
+		else if (Selected_Item == 19) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_19 + "?var=" + Lv_Item;
@@ -272,7 +272,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 20) {
+		else if (Selected_Item == 20) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_20 + "?var=" + Lv_Item;
@@ -286,7 +286,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 21) {
+		else if (Selected_Item == 21) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_21 + "?var=" + Lv_Item;
@@ -300,7 +300,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 22) {
+		else if (Selected_Item == 22) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_22 + "?var=" + Lv_Item;
@@ -314,7 +314,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 23) {
+		else if (Selected_Item == 23) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_23 + "?var=" + Lv_Item;
@@ -328,7 +328,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 24) {
+		else if (Selected_Item == 24) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_24 + "?var=" + Lv_Item;
@@ -342,7 +342,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 25) {
+		else if (Selected_Item == 25) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_25 + "?var=" + Lv_Item;
@@ -356,7 +356,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 26) {
+		else if (Selected_Item == 26) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_26 + "?var=" + Lv_Item;
@@ -370,7 +370,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 27) {
+		else if (Selected_Item == 27) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_27 + "?var=" + Lv_Item;
@@ -384,7 +384,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 28) {
+		else if (Selected_Item == 28) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_28 + "?var=" + Lv_Item;
@@ -398,7 +398,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 29) {
+		else if (Selected_Item == 29) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_29 + "?var=" + Lv_Item;
@@ -412,7 +412,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 30) {
+		else if (Selected_Item == 30) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_30 + "?var=" + Lv_Item;
@@ -426,7 +426,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 31) {
+		else if (Selected_Item == 31) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_31 + "?var=" + Lv_Item;
@@ -440,7 +440,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 32) {
+		else if (Selected_Item == 32) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_32 + "?var=" + Lv_Item;
@@ -454,7 +454,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 33) {
+		else if (Selected_Item == 33) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_33 + "?var=" + Lv_Item;
@@ -468,7 +468,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 34) {
+		else if (Selected_Item == 34) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_34 + "?var=" + Lv_Item;
@@ -482,7 +482,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 35) {
+		else if (Selected_Item == 35) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_35 + "?var=" + Lv_Item;
@@ -496,7 +496,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 36) {
+		else if (Selected_Item == 36) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_36 + "?var=" + Lv_Item;
@@ -510,7 +510,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 37) {
+		else if (Selected_Item == 37) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_37 + "?var=" + Lv_Item;
@@ -524,7 +524,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 38) {
+		else if (Selected_Item == 38) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_38 + "?var=" + Lv_Item;
@@ -538,7 +538,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 39) {
+		else if (Selected_Item == 39) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_39 + "?var=" + Lv_Item;
@@ -552,7 +552,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 40) {
+		else if (Selected_Item == 40) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_40 + "?var=" + Lv_Item;
@@ -566,7 +566,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 41) {
+		else if (Selected_Item == 41) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_41 + "?var=" + Lv_Item;
@@ -580,7 +580,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 42) {
+		else if (Selected_Item == 42) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_42 + "?var=" + Lv_Item;
@@ -594,7 +594,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 43) {
+		else if (Selected_Item == 43) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_43 + "?var=" + Lv_Item;
@@ -608,7 +608,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 44) {
+		else if (Selected_Item == 44) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_44 + "?var=" + Lv_Item;
@@ -622,7 +622,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			yield return new WaitForSeconds (7.0f);
 			Button_Echance.gameObject.SetActive (true);
 		}
-		if (Selected_Item == 45) {
+		else if (Selected_Item == 45) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item = Lv_Item + 1;
 			string param_Have = Write_Player_Inventory_Lv_45 + "?var=" + Lv_Item;
