@@ -776,8 +776,8 @@ StartCoroutine(numerator_Read_Inventory());
 //Read Inventory
 
 IEnumerator numerator_Read_Inventory () {
-// The loading overlay stays up for the whole sequence and is hidden only after slot 15 has been
-// applied, so it covers all fifteen requests.
+// The loading overlay stays up for the whole sequence and is hidden after slot 15 has been
+// applied, or as soon as a request fails, so it covers all fifteen requests.
 Loading_MainMenu.gameObject.SetActive(true);
 			
 			
@@ -794,6 +794,7 @@ php_form = new WWWForm();
 		// Yielding on the request holds the coroutine until this reply arrives, so the slots load
 		// strictly one after another, in order.
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		// The whole reply text becomes the item name and must match one of the names in
 		// Give_Image_To_Item exactly, with no trimming, for an icon to change. Item keeps the last
@@ -814,6 +815,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_2, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -829,6 +831,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_3, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -844,6 +847,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_4, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -859,6 +863,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_5, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -874,6 +879,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_6, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -889,6 +895,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_7, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -904,6 +911,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_8, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -919,6 +927,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_9, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 		Item = php_login.text;
 		
@@ -936,6 +945,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_10, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -951,6 +961,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_11, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -966,6 +977,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_12, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -981,6 +993,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_13, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -996,6 +1009,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_14, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -1011,6 +1025,7 @@ php_form = new WWWForm();
 		php_form.AddField("unity_pass", txtPassword.text);
 php_login = new WWW(Read_Player_Inventory_Slot_15, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		
 		Item = php_login.text;
 		
@@ -1019,7 +1034,7 @@ php_login = new WWW(Read_Player_Inventory_Slot_15, php_form);
 		//Inventory Button 15	
 		Inventory_Button_15.image.sprite = TargetSprite;
 
-// Hidden only on the normal path, after all fifteen slots have been processed in sequence.
+// Hidden here on the normal path, after all fifteen slots have been processed in sequence.
 Loading_MainMenu.gameObject.SetActive(false);
 }
 
