@@ -30,11 +30,13 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_27, php_form);
+		WWW slot_27_request = new WWW (Read_Player_Inventory_Slot_27, php_form);
+		php_login = slot_27_request;
 		// Yielding on the WWW resumes this coroutine on a later frame, once the download has
 		// finished. Item holds the raw response text.
-		yield return php_login;
-		Item = php_login.text;
+		yield return slot_27_request;
+		Item = slot_27_request.text;
+		Selected_Item = 27;
 
 		// Sort_Mode is read after the response arrives, not at tap time. Toggling it during the
 		// request changes which branch runs.
