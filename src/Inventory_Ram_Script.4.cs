@@ -38,6 +38,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
             if (Gain_From_Event == false)
 			{
@@ -60,6 +61,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -81,6 +83,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -102,6 +105,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -123,6 +127,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -144,6 +149,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -164,6 +170,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -185,6 +192,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -206,6 +214,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -227,6 +236,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -248,6 +258,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -269,6 +280,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -290,6 +302,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -311,6 +324,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -332,6 +346,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -353,6 +368,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -374,6 +390,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -395,6 +412,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -416,6 +434,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -437,6 +456,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -458,6 +478,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -479,6 +500,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -500,6 +522,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -521,6 +544,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -542,6 +566,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -563,6 +588,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -584,6 +610,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -605,6 +632,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -626,6 +654,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -647,6 +676,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -668,6 +698,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -689,6 +720,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -710,6 +742,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -731,6 +764,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -752,6 +786,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -773,6 +808,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -794,6 +830,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -815,6 +852,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -836,6 +874,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -857,6 +896,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -878,6 +918,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -899,6 +940,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -920,6 +962,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -941,6 +984,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
@@ -962,6 +1006,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             php_form.AddField("unity_pass", txtPassword.text);
             php_login = new WWW(Place_Equipment, php_form);
             yield return php_login;
+            if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 
             if (Gain_From_Event == false)
