@@ -201,12 +201,19 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_pass", txtPassword.text);
 		
 		// The form carries no slot number; only the endpoint field differs between slots.
-		php_login = new WWW(Read_Player_Inventory_Slot_2, php_form); //delayer
+		WWW slot_2_request = new WWW(Read_Player_Inventory_Slot_2, php_form); //delayer
+		php_login = slot_2_request;
         // The coroutine resumes only once the request has finished, so Item below holds the
-        // complete reply. Another tap during this wait rewrites Selected_Item, and the position
-        // saved below then belongs to that later tap.
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+        // complete reply. Another tap during this wait rewrites the shared fields, so this run
+        // reads its own request and sets Selected_Item again.
+        yield return slot_2_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_2_request.error))
+        {
+            Loading_MainMenu.gameObject.SetActive(false);
+            yield break;
+        }
+        Item = slot_2_request.text;
+        Selected_Item = 2;
 		
 		//Normal
         if (Sort_Mode == false)
