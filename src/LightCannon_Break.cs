@@ -15,6 +15,14 @@ public class LightCannon_Break : MonoBehaviour
     public GameObject LightCannon_Position;
     public GameObject LightCannon_Break_Position;
 
+    private Coroutine breakRoutine;
+
+    void OnDisable()
+    {
+        // Unity stops coroutines on disable, so the sequence may run again once re-enabled.
+        breakRoutine = null;
+    }
+
     void Start()
     {
         // Everything starts hidden, so nothing shows until the break sequence activates it.
@@ -29,7 +37,10 @@ public class LightCannon_Break : MonoBehaviour
         // The break effect is moved onto the cannon's current position every frame.
         LightCannon_Break_Position.transform.position = LightCannon_Position.transform.position;
 
-        StartCoroutine(Break_Numerator());
+        if (breakRoutine == null)
+        {
+            breakRoutine = StartCoroutine(Break_Numerator());
+        }
     }
 
     /// <summary>
