@@ -186,7 +186,7 @@ public class LightCannon_Script : MonoBehaviour
 
             if (RandomDamage == 23)
             {
-                Damage = F1_Atk - (F1_Atk * 325 / 100) + (F1_Pow * 55 / 100) + (F1_Magic_Pow * 245 / 100) + (F1_Lgt * 55 / 100);
+                Damage = F1_Atk + (F1_Atk * 325 / 100) + (F1_Pow * 55 / 100) + (F1_Magic_Pow * 245 / 100) + (F1_Lgt * 55 / 100);
             }
 
             if (RandomDamage == 24)
@@ -201,7 +201,7 @@ public class LightCannon_Script : MonoBehaviour
 
             if (RandomDamage == 26)
             {
-                Damage = F1_Atk - (F1_Atk * 103 / 100) + (F1_Pow * 25 / 100) + (F1_Magic_Pow * 132 / 100) + (F1_Lgt * 100 / 100);
+                Damage = F1_Atk + (F1_Atk * 103 / 100) + (F1_Pow * 25 / 100) + (F1_Magic_Pow * 132 / 100) + (F1_Lgt * 100 / 100);
             }
 
             if (RandomDamage == 27)
@@ -283,7 +283,7 @@ public class LightCannon_Script : MonoBehaviour
 
             if (RandomDamage == 39)
             {
-                Damage = F1_Atk - (F1_Atk * 343 / 100) + (F1_Pow * 40 / 100) + (F1_Magic_Pow * 448 / 100) + (F1_Lgt * 125 / 100);
+                Damage = F1_Atk + (F1_Atk * 343 / 100) + (F1_Pow * 40 / 100) + (F1_Magic_Pow * 448 / 100) + (F1_Lgt * 125 / 100);
             }
 
             if (RandomDamage == 40)
