@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
+using System.Globalization;
 
 /// <summary>
 /// Loads the saved area and transform from the server, shows that area with its music, and writes
@@ -293,7 +294,7 @@ public class Location : MonoBehaviour
 
 
 		// The parse result is ignored; unparsable or empty text leaves the value at 0.
-		float.TryParse(php_login.text, out Main_Pos_X);
+		float.TryParse(php_login.text, NumberStyles.Float, CultureInfo.InvariantCulture, out Main_Pos_X);
 		Debug.Log ("Pos X = " + Main_Pos_X);
 		// Reads are chained X, Y, Z, then rotation X, Y, Z, because they share one form and
 		// request field and must not overlap.
@@ -307,7 +308,7 @@ public class Location : MonoBehaviour
 		php_login = new WWW(Read_Player_MainData_Pos_Y_URL, php_form);
 		yield return php_login; 
 
-		float.TryParse(php_login.text, out Main_Pos_Y);
+		float.TryParse(php_login.text, NumberStyles.Float, CultureInfo.InvariantCulture, out Main_Pos_Y);
 		Debug.Log ("Pos Y = " + Main_Pos_Y);
 		StartCoroutine(numerator_Read_Pos_Z());
 	}
@@ -319,7 +320,7 @@ public class Location : MonoBehaviour
 		php_login = new WWW(Read_Player_MainData_Pos_Z_URL, php_form);
 		yield return php_login; 
 
-		float.TryParse(php_login.text, out Main_Pos_Z);
+		float.TryParse(php_login.text, NumberStyles.Float, CultureInfo.InvariantCulture, out Main_Pos_Z);
 		Debug.Log ("Pos Z = " + Main_Pos_Z);
 		StartCoroutine(numerator_Read_Rot_X());
 	}
@@ -332,7 +333,7 @@ public class Location : MonoBehaviour
 		php_login = new WWW(Read_Player_MainData_Rot_X_URL, php_form);
 		yield return php_login; 
 
-		float.TryParse(php_login.text, out Main_Rot_X);
+		float.TryParse(php_login.text, NumberStyles.Float, CultureInfo.InvariantCulture, out Main_Rot_X);
 		Debug.Log ("Rot X = " + Main_Rot_X);
 		StartCoroutine(numerator_Read_Rot_Y());
 	}
@@ -344,7 +345,7 @@ public class Location : MonoBehaviour
 		php_login = new WWW(Read_Player_MainData_Rot_Y_URL, php_form);
 		yield return php_login; 
 
-		float.TryParse(php_login.text, out Main_Rot_Y);
+		float.TryParse(php_login.text, NumberStyles.Float, CultureInfo.InvariantCulture, out Main_Rot_Y);
 		Debug.Log ("Rot Y = " + Main_Rot_Y);
 		StartCoroutine(numerator_Read_Rot_Z());
 	}
@@ -355,7 +356,7 @@ public class Location : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_MainData_Rot_Z_URL, php_form);
 		yield return php_login; 
-		float.TryParse(php_login.text, out Main_Rot_Z);
+		float.TryParse(php_login.text, NumberStyles.Float, CultureInfo.InvariantCulture, out Main_Rot_Z);
 		Debug.Log ("Rot Z = " + Main_Rot_Z);
 		// Player is placed only after the last read; the loading screen then stays four seconds,
 		// fades out for one second, and is hidden.
@@ -415,9 +416,9 @@ public class Location : MonoBehaviour
 
 	IEnumerator numerator_Write_Pos_X()
 	{
-		// The float is turned into text with the current culture, so a comma decimal separator can
-		// be sent.
-		string param_Pos_X = Write_Player_MainData_Pos_X_URL  + "?var=" + Write_Pos_X;
+		// The float is turned into text with the invariant culture, so a dot decimal separator is
+		// always sent.
+		string param_Pos_X = Write_Player_MainData_Pos_X_URL  + "?var=" + Write_Pos_X.ToString(CultureInfo.InvariantCulture);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -437,7 +438,7 @@ public class Location : MonoBehaviour
 
 	IEnumerator numerator_Write_Pos_Y()
 	{
-		string param_Pos_Y = Write_Player_MainData_Pos_Y_URL  + "?var=" + Write_Pos_Y;
+		string param_Pos_Y = Write_Player_MainData_Pos_Y_URL  + "?var=" + Write_Pos_Y.ToString(CultureInfo.InvariantCulture);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -457,7 +458,7 @@ public class Location : MonoBehaviour
 
 	IEnumerator numerator_Write_Pos_Z()
 	{
-		string param_Pos_Z = Write_Player_MainData_Pos_Z_URL  + "?var=" + Write_Pos_Z;
+		string param_Pos_Z = Write_Player_MainData_Pos_Z_URL  + "?var=" + Write_Pos_Z.ToString(CultureInfo.InvariantCulture);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -477,7 +478,7 @@ public class Location : MonoBehaviour
 
 	IEnumerator numerator_Write_Rot_X()
 	{
-		string param_Rot_X = Write_Player_MainData_Rot_X_URL  + "?var=" + Write_Rot_X;
+		string param_Rot_X = Write_Player_MainData_Rot_X_URL  + "?var=" + Write_Rot_X.ToString(CultureInfo.InvariantCulture);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -497,7 +498,7 @@ public class Location : MonoBehaviour
 
 	IEnumerator numerator_Write_Rot_Y()
 	{
-		string param_Rot_Y = Write_Player_MainData_Rot_Y_URL  + "?var=" + Write_Rot_Y;
+		string param_Rot_Y = Write_Player_MainData_Rot_Y_URL  + "?var=" + Write_Rot_Y.ToString(CultureInfo.InvariantCulture);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -517,7 +518,7 @@ public class Location : MonoBehaviour
 
 	IEnumerator numerator_Write_Rot_Z()
 	{
-		string param_Rot_Z = Write_Player_MainData_Rot_Z_URL  + "?var=" + Write_Rot_Z;
+		string param_Rot_Z = Write_Player_MainData_Rot_Z_URL  + "?var=" + Write_Rot_Z.ToString(CultureInfo.InvariantCulture);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
