@@ -77,7 +77,7 @@ public class LovePinkFlower_Script: MonoBehaviour
 			
 			php_login = new WWW (param_Have, php_form); 
 			yield return php_login ; 
-			
+			Loading_MainMenu.gameObject.SetActive (false);
 		}
 
 		#endregion
