@@ -138,6 +138,17 @@ public class MagicIron_Script : MonoBehaviour
 	{
 		//Have Minus Mini_Material
 		Loading_MainMenu.gameObject.SetActive(true);
+		php_form = new WWWForm();
+		php_form.AddField("unity_user", txtUser.text);
+		php_form.AddField("unity_pass", txtPassword.text);
+		php_login = new WWW (Read_Player_Inventory_Materials_MagicIron,php_form);
+		yield return php_login;
+		int.TryParse(php_login.text,out Have);
+		if(!string.IsNullOrEmpty(php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive(false);
+			yield break;
+		}
 		Have = Have - Min_Material;
 		
 		string param_Have = Write_Player_Inventory_Materials_MagicIron + "?var=" + Have;
@@ -151,6 +162,8 @@ public class MagicIron_Script : MonoBehaviour
 		php_login = new WWW (param_Have,php_form);
 		//(PHP) Read_Database
 		yield return php_login;
+
+		Loading_MainMenu.gameObject.SetActive(false);
 	}
 	
 	//void_Gain_Material
@@ -179,6 +192,11 @@ public class MagicIron_Script : MonoBehaviour
 		
 		//Result_Match
 		int.TryParse(php_login.text,out Have);
+		if(!string.IsNullOrEmpty(php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive(false);
+			yield break;
+		}
 
 		//บวกเพิ่ม
 		Total_Material = Have + Gain_Material;
