@@ -211,7 +211,7 @@ public class Main_AttackForce : MonoBehaviour
 			}else if(RandomDamage == 14){
 				Damage = M_Atk_Main - (M_Atk_Main * 22/100) + (M_Pow_Main * 35/100);
 			}else if(RandomDamage == 15){
-				Damage = M_Atk_Main - (M_Atk_Main * 140/100) + (M_Pow_Main * 0/100);
+				Damage = Mathf.Max(0, M_Atk_Main - (M_Atk_Main * 140/100) + (M_Pow_Main * 0/100));
 			}else if(RandomDamage == 16){
 				Damage = M_Atk_Main + (M_Atk_Main * 35/100) + (M_Pow_Main * 5/100);
 			}else if(RandomDamage == 17){

@@ -150,6 +150,7 @@ namespace UnityEngine
         public static float Clamp(float v, float min, float max) => v < min ? min : v > max ? max : v;
         public static int Clamp(int v, int min, int max) => v < min ? min : v > max ? max : v;
         public static float Clamp01(float v) => Clamp(v, 0, 1);
+        public static int Max(int a, int b) => a > b ? a : b;
         public static float Repeat(float t, float length) => t - (float)Math.Floor(t / length) * length;
     }
 
