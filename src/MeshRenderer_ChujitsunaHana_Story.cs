@@ -15,6 +15,7 @@ public class MeshRenderer_ChujitsunaHana_Story : MonoBehaviour
 	public Texture MulutBicara;
 	
 	private SkinnedMeshRenderer S_Renderer;
+	private Coroutine ngomongRoutine;
 	
 	public bool Ngomong;
 	public bool MulutBuka;
@@ -45,9 +46,9 @@ public class MeshRenderer_ChujitsunaHana_Story : MonoBehaviour
 		}
 		if(Ngomong == true)
 		{
-			// Starts a new 0.25 s open-then-smile coroutine on every frame while Ngomong is true,
-			// so the coroutines overlap and the texture flickers between the two.
-			StartCoroutine(numeratorNgomong());
+			// While Ngomong is true one coroutine at a time runs, so the mouth is open 0.25 s, then smiles 0.25 s.
+			if(ngomongRoutine == null)
+				ngomongRoutine = StartCoroutine(numeratorNgomong());
 		}
 	}
 	
@@ -59,6 +60,13 @@ public class MeshRenderer_ChujitsunaHana_Story : MonoBehaviour
 		
 		S_Renderer = this.GetComponent<SkinnedMeshRenderer>();
 		S_Renderer.materials[3].mainTexture = MulutSenyum;
+		yield return new WaitForSeconds(0.25f);
+		ngomongRoutine = null;
+	}
+	
+	void OnDisable()
+	{
+		ngomongRoutine = null;
 	}
 	
 	public void Ngomong_TRUE()
