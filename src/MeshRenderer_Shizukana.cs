@@ -10,6 +10,7 @@ public class MeshRenderer_Shizukana : MonoBehaviour
 	public Texture MulutBicara;
 	SkinnedMeshRenderer S_Renderer;
 	public bool Ngomong;
+	bool NgomongBerjalan;
 	void Start () 
 	{
 		Ngomong = false;
@@ -23,10 +24,11 @@ public class MeshRenderer_Shizukana : MonoBehaviour
 			S_Renderer = GetComponent<SkinnedMeshRenderer> ();
 			S_Renderer.materials [5].mainTexture = MulutSenyum;
 		}
-		// While Ngomong is true a coroutine starts every frame, so the mouth flickers about every
+		// While Ngomong is true one coroutine at a time runs, so the mouth alternates about every
 		// 0.5 s.
-		if (Ngomong == true) 
+		if (Ngomong == true && NgomongBerjalan == false) 
 		{
+			NgomongBerjalan = true;
 			StartCoroutine (numeratorNgomong ());
 		}
 	}
@@ -37,6 +39,12 @@ public class MeshRenderer_Shizukana : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 		S_Renderer = GetComponent<SkinnedMeshRenderer> ();
 		S_Renderer.materials [5].mainTexture = MulutSenyum;
+		yield return new WaitForSeconds (0.5f);
+		NgomongBerjalan = false;
+	}
+	void OnDisable ()
+	{
+		NgomongBerjalan = false;
 	}
 	public void Ngomong_TRUE()
 	{
