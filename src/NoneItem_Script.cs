@@ -22,6 +22,7 @@ public class NoneItem_Script: MonoBehaviour
 	public Text   Material_Have_Text;
 	public Text   Material_Ability;
 	public int   Have;
+	private bool Have_Read_Ok;
 	public string Read_Player_Inventory_Materials_NoneItem  ;
 
 	public Button Perdant_Mat_1_Button;
@@ -59,6 +60,12 @@ public class NoneItem_Script: MonoBehaviour
 			
 			int.TryParse (php_login.text, out Have);
 			
+			Have_Read_Ok = string.IsNullOrEmpty (php_login.error);
+			if (!Have_Read_Ok) {
+				Material_Have_Text.text = string.Empty;
+				Loading_MainMenu.gameObject.SetActive (false);
+				yield break;
+			}
 			Material_Have_Text.text = Have.ToString () ; 
 			Loading_MainMenu.gameObject.SetActive (false);
 		}
@@ -81,6 +88,7 @@ public class NoneItem_Script: MonoBehaviour
 			
 			int.TryParse (php_login.text, out Have);
 
+			Have_Read_Ok = string.IsNullOrEmpty (php_login.error);
 			if(Write_To == "Perdant_Mat_1"){
 				Perdant_Mat_1_Button.image.sprite = ThisSprite;
 				Perdant_Mat_1_Text.text = Have.ToString() ; 
@@ -117,6 +125,10 @@ public class NoneItem_Script: MonoBehaviour
 
 			Loading_MainMenu.gameObject.SetActive (true);
 
+			if (!Have_Read_Ok) {
+				Loading_MainMenu.gameObject.SetActive (false);
+				yield break;
+			}
 			Have = Have - Min_Material;
 			string param_Have = Write_Player_Inventory_Materials_None  + "?var=" + Have  ; 
 			
@@ -126,6 +138,10 @@ public class NoneItem_Script: MonoBehaviour
 			
 			php_login = new WWW (param_Have, php_form); 
 			yield return php_login ; 
+			if (!string.IsNullOrEmpty (php_login.error)) {
+				Have = Have + Min_Material;
+			}
+			Loading_MainMenu.gameObject.SetActive (false);
 			
 		}
 
