@@ -735,7 +735,7 @@ public class Player_3d_Script : MonoBehaviour
 				////////// Camera
 				Camera2_0_0.gameObject.SetActive(true);
 				
-				StartCoroutine(Wait_Story2());
+				if (!Wait_Story2_Running) StartCoroutine(Wait_Story2());
 			}
 			
 			
@@ -1046,7 +1046,7 @@ public class Player_3d_Script : MonoBehaviour
 				Chisana_2d.gameObject.SetActive(false);
 				
 				Disable_Next_Chat_Button();
-				StartCoroutine(Wait_Story2_ChatPage35());
+				if (!Wait_Story2_ChatPage35_Running) StartCoroutine(Wait_Story2_ChatPage35());
 			}
 			
 			///SHOP
@@ -1235,7 +1235,7 @@ public class Player_3d_Script : MonoBehaviour
 				Oiwa_Riro.gameObject.SetActive(false);
 				
 				On_Player_Canvas = true;
-				StartCoroutine(Wait_Story2_ChatPage52());
+				if (!Wait_Story2_ChatPage52_Running) StartCoroutine(Wait_Story2_ChatPage52());
 				
 				///////////// PLAYER AREA
 				
@@ -2347,14 +2347,20 @@ public class Player_3d_Script : MonoBehaviour
 		Choose_M_Technique = false;
 	}
 	
+	private bool Wait_Story2_Running;
+	private bool Wait_Story2_ChatPage35_Running;
+	private bool Wait_Story2_ChatPage52_Running;
+	
 	IEnumerator Wait_Story2()
     {
+    	Wait_Story2_Running = true;
     	LoadingWorld.gameObject.SetActive(true);
     	yield return new WaitForSeconds(2.0f);
     	LoadingWorld.gameObject.SetActive(false);
     	
     	yield return new WaitForSeconds(1.0f);
     	Chat_Page = 2;
+    	Wait_Story2_Running = false;
     }
 	
 	public string Write_Value_Place = string.Empty;
@@ -2413,6 +2419,7 @@ public class Player_3d_Script : MonoBehaviour
 	
 	IEnumerator Wait_Story2_ChatPage35()
     {
+    	Wait_Story2_ChatPage35_Running = true;
     	NextPlace_Loading.gameObject.SetActive(true);
     	BlackScreen.gameObject.SetActive(true);
 		NextPlace_Text_Loading.gameObject.SetActive(true);
@@ -2436,12 +2443,14 @@ public class Player_3d_Script : MonoBehaviour
 		NextPlace_Text_Loading.gameObject.SetActive(false);
     	
     	Chat_Page = 36;
+    	Wait_Story2_ChatPage35_Running = false;
 		
 		LyrasiaField_Area.gameObject.SetActive(true);
     }
 	
 	IEnumerator Wait_Story2_ChatPage52()
     {
+    	Wait_Story2_ChatPage52_Running = true;
 		Player_Canvas.gameObject.SetActive(true);
 		
     	NextPlace_Loading.gameObject.SetActive(true);
@@ -2464,5 +2473,6 @@ public class Player_3d_Script : MonoBehaviour
 		NextPlace_Text_Loading.gameObject.SetActive(false);
 		
     	Chat_Page = 53;
+    	Wait_Story2_ChatPage52_Running = false;
     }
 }
