@@ -1147,7 +1147,8 @@ public class Read_Equipment_Script : MonoBehaviour {
 
 	/// <summary>
 	/// First step of the painting chain, started by Input_M_/Input_F1_All_Image_Equipment. Each
-	/// step shows the loading overlay again. The overlay is hidden only in the RAM step.
+	/// step shows the loading overlay again. The overlay is hidden in the RAM step, or in any step
+	/// that finds a hero with no stored slot fields.
 	/// </summary>
 	IEnumerator numerator_Give_Image_To_Equipment_At_TS(){
         yield return new WaitForSeconds (0.3f);
@@ -1169,6 +1170,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
         }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
+        }
 	}
 
     IEnumerator numerator_Give_Image_Perdant_Slot_2_At_TS(){
@@ -1186,6 +1190,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
         }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
+        }
 	}
     IEnumerator numerator_Give_Image_Ring_Slot_1_At_TS(){
         yield return new WaitForSeconds (0.3f);
@@ -1202,6 +1209,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
         }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
+        }
 	}
 	IEnumerator numerator_Give_Image_Ring_Slot_2_At_TS(){
         yield return new WaitForSeconds (0.3f);
@@ -1217,6 +1227,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             Equipment_Type = "Ring_Slot_2";
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
+        }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
         }
 	}
 	/// <summary>
@@ -1239,6 +1252,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
         }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
+        }
 	}
 	IEnumerator numerator_Give_Image_Crystal_Slot_2_At_TS(){
         yield return new WaitForSeconds (0.3f);
@@ -1256,6 +1272,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             Equipment_Type = "Crystal_Slot_2";
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
+        }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
         }
 	}
 	IEnumerator numerator_Give_Image_MagicCard_Slot_1_At_TS(){
@@ -1275,6 +1294,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
         }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
+        }
 	}
 	IEnumerator numerator_Give_Image_MagicCard_Slot_2_At_TS(){
         yield return new WaitForSeconds (0.3f);
@@ -1293,6 +1315,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
         }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
+        }
 	}
 	IEnumerator numerator_Give_Image_Armor_Slot_At_TS(){
         yield return new WaitForSeconds (0.3f);
@@ -1310,6 +1335,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             Equipment_Type = "Armor_Slot";
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
+        }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
+            Loading_MainMenu.gameObject.SetActive(false);
         }
 	}
 	/// <summary>
@@ -1334,6 +1362,9 @@ public class Read_Equipment_Script : MonoBehaviour {
             Equipment_Type = "Ram_Slot";
             yield return new WaitForSeconds (0.5f);
 			StartCoroutine (Give_Image_Sprite());
+            Loading_MainMenu.gameObject.SetActive(false);
+        }
+        if (Choose_Character != "M" && Choose_Character != "F1"){
             Loading_MainMenu.gameObject.SetActive(false);
         }
 	}
