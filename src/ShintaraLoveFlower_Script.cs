@@ -44,8 +44,12 @@ public class ShintaraLoveFlower_Script : MonoBehaviour {
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Materials_ShintaraLoveFlower, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Have);
-		Material_Have_Text.text = Have.ToString ();
+		if (string.IsNullOrEmpty (php_login.error)) {
+			int.TryParse (php_login.text, out Have);
+			Material_Have_Text.text = Have.ToString ();
+		} else {
+			Material_Have_Text.text = php_login.error;
+		}
 
 		Loading_MainMenu.gameObject.SetActive (false);
 
@@ -74,6 +78,8 @@ public class ShintaraLoveFlower_Script : MonoBehaviour {
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW(param_Have, php_form);
 		yield return php_login;
+
+		Loading_MainMenu.gameObject.SetActive (false);
 
 	}
 
