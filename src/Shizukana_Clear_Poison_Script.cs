@@ -103,8 +103,8 @@ public class Shizukana_Clear_Poison_Script : MonoBehaviour
 			NoDamageAnimation.Character_Mengeluarkan_Tech ();
 			TeamFormation_Script Decrease_Mp = TeamFormation_GO.GetComponent <TeamFormation_Script>();
 			Decrease_Mp.F1_Decrease_Cur_Mp (Tech_Magic);
-			// Only M_Shizukana_3d is animated, even when F1 casts.
-			M_Shizukana_3d.GetComponent<Animation>().Play(Shizukana_Tech2.name);
+			// F1's own model plays the cast animation.
+			F1_Shizukana_3d.GetComponent<Animation>().Play(Shizukana_Tech2.name);
 			Clear_Poison_Particle_F1.gameObject.SetActive(true);
 			yield return new WaitForSeconds (1.0f);
 			Clear_Poison_Portal_F1_TargetPosition.gameObject.SetActive(true);
