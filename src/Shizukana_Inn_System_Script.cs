@@ -233,6 +233,20 @@ public class Shizukana_Inn_System_Script : MonoBehaviour
     {
         Loading_Inn.gameObject.SetActive(true);
 
+        string param_Have = Write_Character_Have_URL + "?var=Have";
+        php_form = new WWWForm();
+        php_form.AddField("unity_user", txtUser.text);
+        php_form.AddField("unity_pass", txtPassword.text);
+        php_login = new WWW(param_Have, php_form);
+        yield return php_login;
+
+        if (!string.IsNullOrEmpty(php_login.error))
+        {
+            Debug.Log("Give request failed: " + php_login.error);
+            Loading_Inn.gameObject.SetActive(false);
+            yield break;
+        }
+
         LovePinkFlower_Script Lost_Mat = All_Materials_Info.GetComponent<LovePinkFlower_Script>();
         Lost_Mat.Start_Give();
 
@@ -244,13 +258,6 @@ public class Shizukana_Inn_System_Script : MonoBehaviour
 
         WhiteRabbit_HairBand_Script Lost_Mat4 = All_Materials_Info.GetComponent<WhiteRabbit_HairBand_Script>();
         Lost_Mat4.Start_Give();
-
-        string param_Have = Write_Character_Have_URL + "?var=Have";
-        php_form = new WWWForm();
-        php_form.AddField("unity_user", txtUser.text);
-        php_form.AddField("unity_pass", txtPassword.text);
-        php_login = new WWW(param_Have, php_form);
-        yield return php_login;
 
         yield return new WaitForSeconds(8.0f);
 
