@@ -293,9 +293,8 @@ public class Shizukana_LightProbe_Animation_Script : MonoBehaviour {
 	}
 	public void void_Input_Magic_Pow_Main(int Input_Magic_Pow_Value)
 	{
-		// The passed value is ignored and Magic_Pow always becomes 40, replacing the default of
-		// 200.
-		Magic_Pow = 40;
+		// The passed value replaces the default of 200.
+		Magic_Pow = Input_Magic_Pow_Value;
 	}
 
 	public void Damage_To_Enemy()
@@ -305,27 +304,6 @@ public class Shizukana_LightProbe_Animation_Script : MonoBehaviour {
 		RandomDamage = Random.Range (1, 51);
 		RandomCritical = Random.Range (1, 100);
 
-		// The hit object receives Damage as it stands before this roll, so each hit deals the
-		// value left by the previous roll, and the first call sends whatever Damage held before.
-		if(Which_Character == "M")
-		{
-			Shizukana_LightProbe_Script Input = M_Damage_LightProbe_GO.GetComponent<Shizukana_LightProbe_Script>();
-			Input.Input_Damage (Damage);
-		}
-		if(Which_Character == "F1")
-		{
-			Shizukana_LightProbe_Script Input = F1_Damage_LightProbe_GO.GetComponent<Shizukana_LightProbe_Script>();
-			Input.Input_Damage (Damage);
-		}
-
-		//cek critical
-		if(RandomCritical <= Critical)
-		{
-			Debug.Log ("Critical_Damage");
-			Damage = Damage + ((Luck * (Random.Range(25,100)))/100);
-			Debug.Log(Damage.ToString());
-		}
-		
 		//damage
 		if(RandomDamage == 1)
 		{
@@ -420,9 +398,7 @@ public class Shizukana_LightProbe_Animation_Script : MonoBehaviour {
 		}
 		if(RandomDamage == 23)
 		{
-			// This branch subtracts 325 percent of Atk, so with a high Atk and low Magic_Pow the
-			// result can be negative; Atk 100, Pow 0, Magic_Pow 40 gives 100 - 325 + 98 = -127.
-			Damage = (Atk - ((Atk*325)/100) + ((Pow*55)/100)+ ((Magic_Pow*245)/100)+((Element*(Random.Range (10, 50)))/100));
+			Damage = (Atk + ((Atk*325)/100) + ((Pow*55)/100)+ ((Magic_Pow*245)/100)+((Element*(Random.Range (10, 50)))/100));
 		}
 		if(RandomDamage == 24)
 		{
@@ -434,7 +410,7 @@ public class Shizukana_LightProbe_Animation_Script : MonoBehaviour {
 		}
 		if(RandomDamage == 26)
 		{
-			Damage = (Atk - ((Atk*103)/100) + ((Pow*25)/100)+ ((Magic_Pow*132)/100)+((Element*(Random.Range (10, 50)))/100));
+			Damage = (Atk + ((Atk*103)/100) + ((Pow*25)/100)+ ((Magic_Pow*132)/100)+((Element*(Random.Range (10, 50)))/100));
 		}
 		if(RandomDamage == 27)
 		{
@@ -500,7 +476,7 @@ public class Shizukana_LightProbe_Animation_Script : MonoBehaviour {
 		}
 		if(RandomDamage == 39)
 		{
-			Damage = (Atk - ((Atk*343)/100) + ((Pow*40)/100)+ ((Magic_Pow*448)/100)+((Element*(Random.Range (10, 50)))/100));
+			Damage = (Atk + ((Atk*343)/100) + ((Pow*40)/100)+ ((Magic_Pow*448)/100)+((Element*(Random.Range (10, 50)))/100));
 		}
 		if(RandomDamage == 40)
 		{
@@ -549,6 +525,26 @@ public class Shizukana_LightProbe_Animation_Script : MonoBehaviour {
 		if(RandomDamage == 51)
 		{
 			Damage = (Atk + ((Atk*316)/100) + ((Pow*65)/100)+ ((Magic_Pow*300)/100)+((Element*(Random.Range (10, 50)))/100));
+		}
+
+		//cek critical
+		if(RandomCritical <= Critical)
+		{
+			Debug.Log ("Critical_Damage");
+			Damage = Damage + ((Luck * (Random.Range(25,100)))/100);
+			Debug.Log(Damage.ToString());
+		}
+
+		// The hit object receives Damage from this roll, including any critical bonus.
+		if(Which_Character == "M")
+		{
+			Shizukana_LightProbe_Script Input = M_Damage_LightProbe_GO.GetComponent<Shizukana_LightProbe_Script>();
+			Input.Input_Damage (Damage);
+		}
+		if(Which_Character == "F1")
+		{
+			Shizukana_LightProbe_Script Input = F1_Damage_LightProbe_GO.GetComponent<Shizukana_LightProbe_Script>();
+			Input.Input_Damage (Damage);
 		}
 	}
 

@@ -18,8 +18,7 @@ public class Shizukana_LightProbe_Script : MonoBehaviour {
 		if(other.gameObject.tag == "Enemy")
 		{
 			Shizukana_LightProbe_Animation_Script Input_Damage = Shizukana_Technique_List.GetComponent<Shizukana_LightProbe_Animation_Script>();
-			// The roll here sends the next Damage back into this object; the enemy gets the value
-			// already stored, not the one rolled by this call.
+			// The roll here stores its Damage on this object, so the enemy gets this call's roll.
 			Input_Damage.Damage_To_Enemy();
 			Enemy005Controller Damage_Now = other.gameObject.GetComponentInChildren<Enemy005Controller>();
 			Damage_Now.void_Enemy_Damage (Damage);
