@@ -525,6 +525,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Read_Status_Shizukana() {
+        WWW php_login;
         //Back To Default
         Max_Hp = 100;
         Cur_Hp = 100;
@@ -709,6 +710,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Read_All_Technique() {
+        WWW php_login;
 				Loading_MainMenu.gameObject.SetActive (true);
 
         php_form = new WWWForm();
@@ -773,6 +775,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator Read_Technique1() {
+        WWW php_login;
 			Loading_MainMenu.gameObject.SetActive (true);
 
         php_form = new WWWForm();
@@ -786,6 +789,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
 				Loading_MainMenu.gameObject.SetActive (false);
     }
     private IEnumerator Read_Technique2() {
+        WWW php_login;
 			Loading_MainMenu.gameObject.SetActive (true);
 
         php_form = new WWWForm();
@@ -799,6 +803,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
 				Loading_MainMenu.gameObject.SetActive (false);
     }
     private IEnumerator Read_Technique3() {
+        WWW php_login;
 			Loading_MainMenu.gameObject.SetActive (true);
 
         php_form = new WWWForm();
@@ -812,6 +817,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
 				Loading_MainMenu.gameObject.SetActive (false);
     }
     private IEnumerator Read_Technique4() {
+        WWW php_login;
 			Loading_MainMenu.gameObject.SetActive (true);
 
         php_form = new WWWForm();
@@ -832,6 +838,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator Read_Technique1_TechButton() {
+        WWW php_login;
 				Loading_MainMenu.gameObject.SetActive (true);
 
         php_form = new WWWForm();
@@ -867,6 +874,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         StartCoroutine (Read_Technique2_TechButton ());
     }
     private IEnumerator Read_Technique2_TechButton() {
+        WWW php_login;
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
@@ -901,6 +909,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         StartCoroutine (Read_Technique3_TechButton ());
     }
     private IEnumerator Read_Technique3_TechButton() {
+        WWW php_login;
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
@@ -935,6 +944,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         StartCoroutine (Read_Technique4_TechButton ());
     }
     private IEnumerator Read_Technique4_TechButton() {
+        WWW php_login;
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
@@ -1051,6 +1061,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator M_Save_Character_Exp() {
+        WWW php_login;
         //Save Exp
         string param_Cur_Exp   = Write_Player_Cur_Exp  + "?var=" + Cur_Exp;
 
@@ -1082,6 +1093,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator F1_Save_Character_Exp() {
+        WWW php_login;
         //Save Exp
         string param_Cur_Exp   = Write_Player_Cur_Exp  + "?var=" + Cur_Exp;
 
@@ -1114,6 +1126,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator M_Save_Character_Lv() {
+        WWW php_login;
         //Save Lv
         string param_Lv = Write_Player_Lv + "?var=" + Lv;
         php_form = new WWWForm();
@@ -1584,6 +1597,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator F1_Save_Character_Lv() {
+        WWW php_login;
         //Save Lv
         string param_Lv = Write_Player_Lv + "?var=" + Lv;
         php_form = new WWWForm();
@@ -2053,6 +2067,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Increase_Max_Hp() {
+        WWW php_login;
         string param_Max_Hp = Write_Player_Max_Hp + "?var=" + Max_Hp;
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -2079,6 +2094,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Read_All_Equipment() {
+        WWW php_login;
 				Loading_MainMenu.gameObject.SetActive (true);
         //PERDANT SLOT I
         php_form = new WWWForm();
@@ -2538,6 +2554,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Remove_Equipment() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (EquipmentChoose == "Perdant_Slot_1") {
             string Remove_Slot = Write_Player_Perdant_Slot_1_URL + "?var=";
@@ -2611,6 +2628,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Equip_Equipment() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (EquipmentChoose == "Perdant_Slot_1") {
             string Remove_Slot = Write_Player_Perdant_Slot_1_URL + "?var=" + New_Equip_Name;
@@ -2678,6 +2696,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Remove_Ring() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (RingChoose == "Ring_Slot_1") {
             string Remove_Slot = Write_Player_Ring_Slot_1_URL + "?var=";
@@ -2783,6 +2802,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Equip_Ring() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (RingChoose == "Ring_Slot_1") {
             string Remove_Slot = Write_Player_Ring_Slot_1_URL + "?var=" + New_Ring_Name;
@@ -2878,6 +2898,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Remove_Crystal() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (CrystalChoose == "Crystal_Slot_1") {
             string Remove_Slot = Write_Player_Crystal_Slot_1_URL + "?var=";
@@ -2951,6 +2972,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Equip_Crystal() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (CrystalChoose == "Crystal_Slot_1") {
             string Remove_Slot = Write_Player_Crystal_Slot_1_URL + "?var=" + New_Crystal_Name;
@@ -3017,6 +3039,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Remove_MagicCard() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (MagicCardChoose == "MagicCard_Slot_1") {
             string Remove_Slot = Write_Player_MagicCard_Slot_1_URL + "?var=";
@@ -3122,6 +3145,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Equip_MagicCard() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (MagicCardChoose == "MagicCard_Slot_1") {
             string Remove_Slot = Write_Player_MagicCard_Slot_1_URL + "?var=" + New_MagicCard_Name;
@@ -3212,6 +3236,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Remove_Armor() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (ArmorChoose == "Armor_Slot") {
             string Remove_Slot = Write_Player_Armor_Slot_URL + "?var=";
@@ -3259,6 +3284,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Equip_Armor() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (ArmorChoose == "Armor_Slot") {
             string Remove_Slot = Write_Player_Armor_Slot_URL + "?var=" + New_Armor_Name;
@@ -3302,6 +3328,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Remove_Ram() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (RamChoose == "Ram_Slot") {
             string Remove_Slot = Write_Player_Ram_Slot_URL + "?var=";
@@ -3340,6 +3367,7 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     }
 
     private IEnumerator numerator_Equip_Ram() {
+        WWW php_login;
         yield return new WaitForSeconds (0.5f);
         if (RamChoose == "Ram_Slot") {
             string Remove_Slot = Write_Player_Ram_Slot_URL + "?var=" + New_Ram_Name;
