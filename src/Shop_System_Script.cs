@@ -604,7 +604,7 @@ public class Shop_System_Script : MonoBehaviour
 		// the Sp item buttons for Normal.
 		if (Result_Gacha <= 25)
 		{
-			Random_Sp_Item = UnityEngine.Random.Range(1, 5);
+			Random_Sp_Item = UnityEngine.Random.Range(1, 6);
 			yield return new WaitForSeconds(0.5f);
 			if (Random_Sp_Item == 1)
 			{
@@ -634,7 +634,7 @@ public class Shop_System_Script : MonoBehaviour
 			// yield break keeps a special draw from also running the common-pool roll below.
 			yield break;
 		}
-		Random_Normal_Item = UnityEngine.Random.Range(1, 15);
+		Random_Normal_Item = UnityEngine.Random.Range(1, 16);
 		yield return new WaitForSeconds(0.5f);
 		if (Random_Normal_Item >= 1 && Random_Normal_Item <= 3)
 		{
@@ -679,7 +679,7 @@ public class Shop_System_Script : MonoBehaviour
 		// common pool below.
 		if (Result_Gacha <= 30)
 		{
-			Random_Sp_Item = UnityEngine.Random.Range(1, 5);
+			Random_Sp_Item = UnityEngine.Random.Range(1, 6);
 			yield return new WaitForSeconds(0.5f);
 			if (Random_Sp_Item == 1)
 			{
@@ -708,7 +708,7 @@ public class Shop_System_Script : MonoBehaviour
 			}
 			yield break;
 		}
-		Random_Normal_Item = UnityEngine.Random.Range(1, 15);
+		Random_Normal_Item = UnityEngine.Random.Range(1, 16);
 		yield return new WaitForSeconds(0.5f);
 		if (Random_Normal_Item >= 1 && Random_Normal_Item <= 3)
 		{
@@ -782,7 +782,7 @@ public class Shop_System_Script : MonoBehaviour
 			}
 			yield break;
 		}
-		Random_Normal_Item = UnityEngine.Random.Range(1, 15);
+		Random_Normal_Item = UnityEngine.Random.Range(1, 16);
 		yield return new WaitForSeconds(0.5f);
 		if (Random_Normal_Item >= 1 && Random_Normal_Item <= 2)
 		{
@@ -866,7 +866,7 @@ public class Shop_System_Script : MonoBehaviour
 			}
 			yield break;
 		}
-		Random_Normal_Item = UnityEngine.Random.Range(1, 15);
+		Random_Normal_Item = UnityEngine.Random.Range(1, 16);
 		yield return new WaitForSeconds(0.5f);
 		if (Random_Normal_Item >= 1 && Random_Normal_Item <= 2)
 		{
