@@ -133,6 +133,8 @@ public class SpiderFang_Script : MonoBehaviour {
 		php_login = new WWW(param_Have, php_form);
 		yield return php_login;
 
+		Loading_MainMenu.gameObject.SetActive (false);
+
 	}
 
 	public void void_Gain_Material(int Gain_Value){
@@ -150,6 +152,10 @@ public class SpiderFang_Script : MonoBehaviour {
 		php_login = new WWW (Read_Player_Inventory_Materials_SpiderFang, php_form);
 		yield return php_login;
 		int.TryParse (php_login.text, out Have);
+		if (!string.IsNullOrEmpty (php_login.error)) {
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 
 		Total_Material = Have + Gain_Material;
 
