@@ -111,7 +111,7 @@ public class Styling_Wing_4_Script : MonoBehaviour {
                 Damage = F1_Atk + F1_Atk * 224/100 + F1_Pow * 100/100 + F1_Magic_Pow * 220/100 + F1_Win * 40/100;
             }
             if(RandomDamage == 23){
-                Damage = F1_Atk - F1_Atk * 325/100 + F1_Pow * 55/100 + F1_Magic_Pow * 245/100 + F1_Win * 55/100;
+                Damage = F1_Atk + F1_Atk * 325/100 + F1_Pow * 55/100 + F1_Magic_Pow * 245/100 + F1_Win * 55/100;
             }
             if(RandomDamage == 24){
                 Damage = F1_Atk + F1_Atk * 185/100 + F1_Pow * 65/100 + F1_Magic_Pow * 290/100 + F1_Win * 60/100;
@@ -120,7 +120,7 @@ public class Styling_Wing_4_Script : MonoBehaviour {
                 Damage = F1_Atk + F1_Atk * 298/100 + F1_Pow * 40/100 + F1_Magic_Pow * 300/100 + F1_Win * 29/100;
             }
             if(RandomDamage == 26){
-                Damage = F1_Atk - F1_Atk * 103/100 + F1_Pow * 25/100 + F1_Magic_Pow * 132/100 + F1_Win * 100/100;
+                Damage = F1_Atk + F1_Atk * 103/100 + F1_Pow * 25/100 + F1_Magic_Pow * 132/100 + F1_Win * 100/100;
             }
             if(RandomDamage == 27){
                 Damage = F1_Atk + F1_Atk * 80/100 + F1_Pow * 20/100 + F1_Magic_Pow * 268/100 + F1_Win * 100/100;
@@ -168,7 +168,7 @@ public class Styling_Wing_4_Script : MonoBehaviour {
                 Damage = F1_Atk + F1_Atk * 262/100 + F1_Pow * 45/100 + F1_Magic_Pow * 397/100 + F1_Win * 105/100;
             }
             if(RandomDamage == 39){
-                Damage = F1_Atk - F1_Atk * 343/100 + F1_Pow * 40/100 + F1_Magic_Pow * 448/100 + F1_Win * 125/100;
+                Damage = F1_Atk + F1_Atk * 343/100 + F1_Pow * 40/100 + F1_Magic_Pow * 448/100 + F1_Win * 125/100;
             }
             if(RandomDamage == 40){
                 Damage = F1_Atk + F1_Atk * 280/100 + F1_Pow * 45/100 + F1_Magic_Pow * 135/100 + F1_Win * 150/100;
