@@ -107,6 +107,17 @@ public class Super_Iron_Script : MonoBehaviour {
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
+		php_form = new WWWForm ();
+		php_form.AddField ("unity_user", txtUser.text);
+		php_form.AddField ("unity_pass", txtPassword.text);
+		php_login = new WWW (Read_Player_Inventory_Materials_Super_Iron, php_form);
+		yield return php_login;
+		int.TryParse (php_login.text, out Have);
+		if (!string.IsNullOrEmpty (php_login.error)) {
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
+
 		Have = Have - Min_Material;
 
 		string param_Have = Write_Player_Inventory_Materials_Super_Iron + "?var=" + Have;
@@ -116,6 +127,8 @@ public class Super_Iron_Script : MonoBehaviour {
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW(param_Have, php_form);
 		yield return php_login;
+
+		Loading_MainMenu.gameObject.SetActive (false);
 
 	}
 
@@ -135,6 +148,10 @@ public class Super_Iron_Script : MonoBehaviour {
 		php_login = new WWW (Read_Player_Inventory_Materials_Super_Iron, php_form);
 		yield return php_login;
 		int.TryParse (php_login.text, out Have);
+		if (!string.IsNullOrEmpty (php_login.error)) {
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 
 		Total_Material = Have + Gain_Material;
 
