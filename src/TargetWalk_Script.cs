@@ -30,8 +30,10 @@ public class TargetWalk_Script : MonoBehaviour {
             myRay = Camera.main.ScreenPointToRay(Input.mousePosition); // คำสั่งยิงเลเซอร์
             // Clicks that miss, or that hit anything not tagged "MoveZone", leave the target and
             // the movement unchanged.
-            if (Physics.Raycast(myRay, out myRightClick) && myRightClick.transform.tag == "MoveZone") // myRightClick ชี้ไปที่แท็ค "MoveZone"
+            RaycastHit hit;
+            if (Physics.Raycast(myRay, out hit) && hit.transform.tag == "MoveZone") // myRightClick ชี้ไปที่แท็ค "MoveZone"
             {
+                myRightClick = hit;
                 // The marker is placed 10 units above the hit point.
                 TargetWalk.transform.position = myRightClick.point + new Vector3(0,10,0); // ยิง ไอค่อน ไปหา
                 transform.LookAt(myRightClick.point);
