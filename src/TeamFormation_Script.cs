@@ -509,6 +509,8 @@ public class TeamFormation_Script : MonoBehaviour {
 	//Call Status
 	IEnumerator numerator_Call_Status()
 	{
+		string Transfer_To = this.Transfer_To;
+		string Character = this.Character;
 		//^^ Invalid
 		if(Character == "INVALID")
 		{
@@ -1725,8 +1727,8 @@ public void M_Refresh_Transfer_Attack_And_Power_To_AttackZone()
 	}
 
 	/// <summary>
-	/// Pushes the companion's values into the companion attack zone. In the Shizukana branch, the
-	/// technique scripts receive the leader's M_ values instead of the F1_ values.
+	/// Pushes the companion's values into the companion attack zone. The technique scripts also
+	/// receive the companion's F1_ values.
 	/// </summary>
 	public void F1_Transfer_Attack_And_Power_To_AttackZone()
 	{
@@ -1741,34 +1743,34 @@ public void M_Refresh_Transfer_Attack_And_Power_To_AttackZone()
 			F1_Input_M_Pow .void_Input_Pow_Main(F1_Pow);
 			
 			Shizukana_Rock_Void_Script InputStatus_Rock = Shizukana_Technique_List.GetComponent<Shizukana_Rock_Void_Script>();
-			InputStatus_Rock.void_Input_Atk_Main(M_Atk_Main);
+			InputStatus_Rock.void_Input_Atk_Main(F1_Atk);
 			
 			Shizukana_Rock_Void_Script InputStatus_Rock1 = Shizukana_Technique_List.GetComponent<Shizukana_Rock_Void_Script>();
-			InputStatus_Rock1.void_Input_Pow_Main(M_Pow_Main);
+			InputStatus_Rock1.void_Input_Pow_Main(F1_Pow);
 			
 			Shizukana_Rock_Void_Script InputStatus_Rock2 = Shizukana_Technique_List.GetComponent<Shizukana_Rock_Void_Script>();
-			InputStatus_Rock2.void_Input_Element_Main(M_Ear_Main);
+			InputStatus_Rock2.void_Input_Element_Main(F1_Ear);
 			
 			Shizukana_Rock_Void_Script InputStatus_Rock3 = Shizukana_Technique_List.GetComponent<Shizukana_Rock_Void_Script>();
-			InputStatus_Rock3.void_Input_Critical_Main(M_Critical_Main);
+			InputStatus_Rock3.void_Input_Critical_Main(F1_Critical);
 			
 			Shizukana_Rock_Void_Script InputStatus_Rock4 = Shizukana_Technique_List.GetComponent<Shizukana_Rock_Void_Script>();
-			InputStatus_Rock4.void_Input_Luck_Main(M_Lck_Main);
+			InputStatus_Rock4.void_Input_Luck_Main(F1_Lck);
 			
 			Shizukana_LightProbe_Animation_Script InputStatus_Rock5 = Shizukana_Technique_List.GetComponent<Shizukana_LightProbe_Animation_Script>();
-			InputStatus_Rock5.void_Input_Atk_Main(M_Atk_Main);
+			InputStatus_Rock5.void_Input_Atk_Main(F1_Atk);
 			
 			Shizukana_LightProbe_Animation_Script InputStatus_Rock6 = Shizukana_Technique_List.GetComponent<Shizukana_LightProbe_Animation_Script>();
-			InputStatus_Rock6.void_Input_Pow_Main(M_Pow_Main);
+			InputStatus_Rock6.void_Input_Pow_Main(F1_Pow);
 			
 			Shizukana_LightProbe_Animation_Script InputStatus_Rock7 = Shizukana_Technique_List.GetComponent<Shizukana_LightProbe_Animation_Script>();
-			InputStatus_Rock7.void_Input_Element_Main(M_Ear_Main);
+			InputStatus_Rock7.void_Input_Element_Main(F1_Ear);
 			
 			Shizukana_LightProbe_Animation_Script InputStatus_Rock8 = Shizukana_Technique_List.GetComponent<Shizukana_LightProbe_Animation_Script>();
-			InputStatus_Rock8.void_Input_Critical_Main(M_Critical_Main);
+			InputStatus_Rock8.void_Input_Critical_Main(F1_Critical);
 			
 			Shizukana_LightProbe_Animation_Script InputStatus_Rock9 = Shizukana_Technique_List.GetComponent<Shizukana_LightProbe_Animation_Script>();
-			InputStatus_Rock9.void_Input_Luck_Main(M_Lck_Main);
+			InputStatus_Rock9.void_Input_Luck_Main(F1_Lck);
 			
 		}
 		
