@@ -228,14 +228,12 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 	//---------------------------------------------
 	IEnumerator Read_Info_Script()
 	{
-		// The level is computed at once. The ability text is written only after the one second
-		// wait, from the Plus values held at that moment. The level table below then updates those
-		// values for the next display or equip.
+		// The level is computed at once. After the one second wait the level table below sets the
+		// Plus values for this level, and the ability text is then written from them.
 		Check_Level();
 		//----------------
 		yield return new WaitForSeconds(1f);
 		Item_Name.text = "VerdandiBlowRing";
-		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense +  " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy + " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 		Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		Exp_Ring_Slider.value = Cur_Item_Exp;
@@ -640,14 +638,13 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 			Plus_Dark = 0;
 			Plus_Light = 8;
 		}
+		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense +  " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy + " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 	}
 	//----------------------
 	public void Check_Level()
 	{
-		// The level sent to the inventory is the value held on entry, before the checks below
-		// recompute it.
+		// The level sent to the inventory is the one computed by the checks below.
 		Inventory_Rings_Script Write_Inventory_Script_GO = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		Write_Inventory_Script_GO.Write_Level_Item(Cur_Item_Lv);
 		//------------------------------ Check Level
 		if (Cur_Item_Exp >= Item_Max_Exp_0 && Cur_Item_Exp <= Item_Max_Exp_1 )
 		{
@@ -883,6 +880,7 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_20;
 			//--------------------
 		}
+		Write_Inventory_Script_GO.Write_Level_Item(Cur_Item_Lv);
 	}
 	//=======================================
 	//==================================
@@ -1331,8 +1329,8 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		// The love value shown is Ring_Love, not the E_Love_Item stored by Go_To_Equipment.
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		// The love value shown is the E_Love_Item stored by Go_To_Equipment.
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 	}
 	/// <summary>
 	/// Same display as Show_Info_Equipment, but it also pushes the bonuses to the character's ring
@@ -1758,7 +1756,7 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 	}
 	//=============EQUIPMENT================
 	//----------------------
