@@ -198,10 +198,6 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 		Check_Level ();
 		yield return new WaitForSeconds (1);
 		Item_Name.text = "VerdandiRing";
-		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense
-			+ " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy
-				+ " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth 
-				+ " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark+ " , Light + " + Plus_Light ;
 
 		Text_Item_Lv.text = Cur_Item_Lv.ToString ();
 		Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString () ;
@@ -423,13 +419,16 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 			Plus_Light = 6 ;
 		}
 		
+		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense
+			+ " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy
+				+ " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth 
+				+ " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark+ " , Light + " + Plus_Light ;
 	}
 	public void Check_Level ()
 	{
 		// Inventory_Ring_GO must carry an Inventory_Rings_Script, and it is looked up on every
 		// check.
 		Inventory_Rings_Script Inventory_Rings_Level_Item  = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		Inventory_Rings_Level_Item.Write_Level_Item (Cur_Item_Lv);
 		// Both bounds are inclusive, so neighbouring bands share their edge value, and because the
 		// tests are not chained with else, the later match wins. Example: 10 exp passes the
 		// level-0 and level-1 tests and ends at level 1 with a bar maximum of 50. Likewise 50 exp
@@ -527,6 +526,7 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
 			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
 		}
+		Inventory_Rings_Level_Item.Write_Level_Item (Cur_Item_Lv);
 	}
 
 	public string Character = string.Empty ;
@@ -840,7 +840,7 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 		// E_Check_Level already set the equipment bar's maximum for this exp, so the value is not
 		// clamped to an earlier, smaller range.
 		E_Exp_Ring_Slider.value = (float)Cur_Item_Exp ;
-		E_Item_Love_Point_Text.text = Ring_Love.ToString() ;
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString() ;
 	}
 	private IEnumerator Read_Info_Equipment ()
 	{
@@ -1070,7 +1070,7 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString ();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString () ;
 		E_Exp_Ring_Slider.value = (float)Cur_Item_Exp ;
-		E_Item_Love_Point_Text.text = Ring_Love.ToString() ;
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString() ;
 	}
 	
 	/// <summary>
