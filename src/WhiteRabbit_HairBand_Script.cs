@@ -76,6 +76,8 @@ public class WhiteRabbit_HairBand_Script : MonoBehaviour {
 		php_login = new WWW(param_Have, php_form);
 		yield return php_login;
 
+		Loading_MainMenu.gameObject.SetActive (false);
+
 	}
 
 
