@@ -234,6 +234,20 @@ public class Chujitsuna_Inn_System_Script : MonoBehaviour {
 	{
 		Loading_Inn.gameObject.SetActive (true);
 
+		string param_Have = Write_Character_Have_URL + "?var=Have";
+
+		php_form = new WWWForm ();
+		php_form.AddField ("unity_user", txtUser.text);
+		php_form.AddField ("unity_pass", txtPassword.text);
+		php_login = new WWW (param_Have, php_form);
+		yield return php_login;
+
+		if (!string.IsNullOrEmpty (php_login.error)) {
+			Debug.Log ("Give request failed: " + php_login.error);
+			Loading_Inn.gameObject.SetActive (false);
+			yield break;
+		}
+
 		Chujitsuna_Gloves_Script Lost_Mat = All_Materials_Info.GetComponent<Chujitsuna_Gloves_Script>();
 		Lost_Mat.Start_Give ();
 
@@ -245,14 +259,6 @@ public class Chujitsuna_Inn_System_Script : MonoBehaviour {
 
 		Chujitsuna_Ribbon_Script Lost_Mat4 = All_Materials_Info.GetComponent<Chujitsuna_Ribbon_Script>();
 		Lost_Mat4.Start_Give ();
-
-		string param_Have = Write_Character_Have_URL + "?var=Have";
-
-		php_form = new WWWForm ();
-		php_form.AddField ("unity_user", txtUser.text);
-		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (param_Have, php_form);
-		yield return php_login;
 
 		yield return new WaitForSeconds (8);
 		Check_Material ();
