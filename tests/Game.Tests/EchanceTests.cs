@@ -82,5 +82,26 @@ namespace Game.Tests
             Assert.Equal("2", host.Record("Player_Inventory_Materials_MagicIron"));
             Assert.Equal(exp, host.Record("Player_Inventory_" + type + "_Exp_1"));
         }
+
+        [Theory]
+        [InlineData("MagicIron", 1)]
+        [InlineData("MoonStar_Iron", 5)]
+        public void Irons_gained_while_the_panel_is_open_are_kept_when_irons_are_spent(string iron, int slot)
+        {
+            using var host = Play.LoggedIn(Play.Shizukana.Concat(new[] { "Player_Inventory_Ring_Slot_1=NormalRing",
+                "Player_Inventory_Materials_" + iron + "=5" }).ToArray());
+            host.Run("click Inventory_Script.Open_Inventory_Ring");
+            host.Run("wait 2");
+            host.Run("click Inventory_Script.Click1_Button");
+            host.Run("wait 2");
+            host.Run("click Exp_Echance_Button.Click_Echance_Ring");
+            host.Run("wait 2");
+            host.Run("click Gain_Items_Script.void_Gain_Materials_Item " + iron + " 3");
+            host.Run("type Ring_Input_Slot_" + slot + " 1");
+            host.Run("wait 1");
+            host.Run("click Exp_Echance_Button.Start_Doing_Echance");
+            host.Run("wait 3");
+            Assert.Equal("7", host.Record("Player_Inventory_Materials_" + iron));
+        }
     }
 }
