@@ -100,5 +100,16 @@ namespace Game.Tests
             Assert.Equal("Gain_Items_Script.From_Event = False", host.Show("Gain_Items_Script.From_Event"));
             Assert.Equal("INVALID", host.Record("Player_Inventory_Ring_Slot_1"));
         }
+
+        [Fact]
+        public void Two_materials_gained_at_once_are_both_counted()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana.Append("Player_Inventory_Materials_MagicIron=2").ToArray());
+            host.Run("click Gain_Items_Script.void_Gain_Materials_Item MagicIron 3");
+            host.Run("click Gain_Items_Script.void_Gain_Materials_Item Bronze 1");
+            host.Run("wait 1");
+            Assert.Equal("5", host.Record("Player_Inventory_Materials_MagicIron"));
+            Assert.Equal("1", host.Record("Player_Inventory_Materials_Bronze"));
+        }
     }
 }
