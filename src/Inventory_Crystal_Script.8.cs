@@ -13,11 +13,10 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		Materials_Button.gameObject.SetActive(false);
 	}
 	
-	/// <summary>
-	/// Only clears the flag; the background and materials button stay hidden here.
-	/// </summary>
 	public void Cancel_Sort()
 	{
 		Sort_Mode = false;
+		BG_Button_Inventory.gameObject.SetActive(true);
+		Materials_Button.gameObject.SetActive(true);
 	}
 }
