@@ -12,11 +12,10 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
         Materials_Button.gameObject.SetActive(false);
     }
 
-    /// <summary>
-    /// Only clears the flag; the buttons hidden by Click_Sort stay inactive here.
-    /// </summary>
     public void Cancel_Sort()
     {
         Sort_Mode = false;
+        BG_Button_Inventory.gameObject.SetActive(true);
+        Materials_Button.gameObject.SetActive(true);
     }
 }
