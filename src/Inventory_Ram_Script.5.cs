@@ -48,6 +48,8 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 	public void Cancel_Sort ()
 	{
 		Sort_Mode = false;
+		BG_Button_Inventory.gameObject.SetActive (true);
+		Materials_Button.gameObject.SetActive (true);
 	}
 
 	//Delete
