@@ -215,6 +215,8 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
     }
     public void Cancel_Sort ( ) {
         Sort_Mode = false;
+        BG_Button_Inventory.gameObject.SetActive ( true );
+        Materials_Button.gameObject.SetActive ( true );
     }
     /// <summary>
     /// Swaps the two picked slots: each gets the other's name, level, EXP and love. Then sorting
