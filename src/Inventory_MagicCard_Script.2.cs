@@ -280,6 +280,8 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 	public void Cancel_Sort () {
 
 		Sort_Mode = false;
+		BG_Button_Inventory.gameObject.SetActive(true);
+		Materials_Button.gameObject.SetActive(true);
 
 	}
 
