@@ -316,8 +316,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
     public void Give_Image_To_Item ( ) {
         // Maps the item name in Item to its sprite in TargetSprite. Only the three exact,
         // case-sensitive names below are matched. Any other text, including an empty string,
-        // leaves TargetSprite holding whatever the previous call assigned, so a slot can show the
-        // picture of the slot read before it.
+        // gives None_Item.
+        TargetSprite = None_Item;
         if ( Item == "INVALID" ) {
             TargetSprite = None_Item;
         }
