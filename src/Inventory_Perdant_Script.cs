@@ -720,10 +720,12 @@ Place_Button.gameObject.SetActive(false);
 
 
 /// <summary>
-/// Maps the current Item name to its sprite. Only the five exact names listed change TargetSprite;
-/// any other text, including an empty string, leaves it as it was.
+/// Maps the current Item name to its sprite. Only the five exact names listed are matched; any
+/// other text, including an empty string, gives None_Item.
 /// </summary>
 public void Give_Image_To_Item () {
+
+TargetSprite = None_Item;
 
 // INVALID is the reply that maps to the empty-slot icon.
 if (Item == "INVALID") {
