@@ -90,11 +90,13 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Maps the name in Item to its sprite. Any other text, including an empty string, leaves
-	/// TargetSprite as it was.
+	/// Maps the name in Item to its sprite. Any other text, including an empty string, gives
+	/// None_Item.
 	/// </summary>
 	public void Give_Image_To_Item ()
 	{
+		TargetSprite = None_Item;
+
 		if (Item == "INVALID")
 		{
 			TargetSprite = None_Item;
