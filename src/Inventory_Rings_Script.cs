@@ -494,8 +494,9 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
     }
     public void Give_Image_To_Item ( ) {
         // Maps the ring name in Item to its sprite in TargetSprite. An empty slot reads "INVALID",
-        // or nothing once a ring has been taken out of it. Any other unknown name leaves
-        // TargetSprite as the previous call set it.
+        // or nothing once a ring has been taken out of it. Any other unknown name gives None_Item
+        // too.
+        TargetSprite = None_Item;
         if ( Item == "INVALID" || Item == String.Empty ) {
             TargetSprite = None_Item;
         }
