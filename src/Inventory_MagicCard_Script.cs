@@ -600,9 +600,11 @@ public bool Gain_From_Event;
 	}
 
 	/// <summary>
-	/// Maps the current Item name to its sprite. Any other name leaves TargetSprite as it was.
+	/// Maps the current Item name to its sprite. Any other name gives None_Item.
 	/// </summary>
 	public void Give_Image_To_Item () {
+
+		TargetSprite = None_Item;
 
 		if (Item == "INVALID" || Item == string.Empty) {
 
