@@ -25,7 +25,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 2) {
+		else if (Selected_Item == 2) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_2 + "?var=" + Lv_Item;
@@ -40,7 +40,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 3) {
+		else if (Selected_Item == 3) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_3 + "?var=" + Lv_Item;
@@ -55,7 +55,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 4) {
+		else if (Selected_Item == 4) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_4 + "?var=" + Lv_Item;
@@ -70,7 +70,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 5) {
+		else if (Selected_Item == 5) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_5 + "?var=" + Lv_Item;
@@ -85,7 +85,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 6) {
+		else if (Selected_Item == 6) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_6 + "?var=" + Lv_Item;
@@ -100,7 +100,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 7) {
+		else if (Selected_Item == 7) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_7 + "?var=" + Lv_Item;
@@ -115,7 +115,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 8) {
+		else if (Selected_Item == 8) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_8 + "?var=" + Lv_Item;
@@ -130,7 +130,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 9) {
+		else if (Selected_Item == 9) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_9 + "?var=" + Lv_Item;
@@ -145,7 +145,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 10) {
+		else if (Selected_Item == 10) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_10 + "?var=" + Lv_Item;
@@ -160,7 +160,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 11) {
+		else if (Selected_Item == 11) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_11 + "?var=" + Lv_Item;
@@ -175,7 +175,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 12) {
+		else if (Selected_Item == 12) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_12 + "?var=" + Lv_Item;
@@ -190,7 +190,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 13) {
+		else if (Selected_Item == 13) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_13 + "?var=" + Lv_Item;
@@ -205,7 +205,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 14) {
+		else if (Selected_Item == 14) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_14 + "?var=" + Lv_Item;
@@ -220,7 +220,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 15) {
+		else if (Selected_Item == 15) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_15 + "?var=" + Lv_Item;
@@ -235,7 +235,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 16) {
+		else if (Selected_Item == 16) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_16 + "?var=" + Lv_Item;
@@ -250,7 +250,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 17) {
+		else if (Selected_Item == 17) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_17 + "?var=" + Lv_Item;
@@ -265,7 +265,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 18) {
+		else if (Selected_Item == 18) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_18 + "?var=" + Lv_Item;
@@ -280,7 +280,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 19) {
+		else if (Selected_Item == 19) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_19 + "?var=" + Lv_Item;
@@ -295,7 +295,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 20) {
+		else if (Selected_Item == 20) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_20 + "?var=" + Lv_Item;
@@ -310,7 +310,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 21) {
+		else if (Selected_Item == 21) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_21 + "?var=" + Lv_Item;
@@ -325,7 +325,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 22) {
+		else if (Selected_Item == 22) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_22 + "?var=" + Lv_Item;
@@ -340,7 +340,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 23) {
+		else if (Selected_Item == 23) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_23 + "?var=" + Lv_Item;
@@ -355,7 +355,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 24) {
+		else if (Selected_Item == 24) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_24 + "?var=" + Lv_Item;
@@ -370,7 +370,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 25) {
+		else if (Selected_Item == 25) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_25 + "?var=" + Lv_Item;
@@ -385,7 +385,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 26) {
+		else if (Selected_Item == 26) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_26 + "?var=" + Lv_Item;
@@ -400,7 +400,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 27) {
+		else if (Selected_Item == 27) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_27 + "?var=" + Lv_Item;
@@ -415,7 +415,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 28) {
+		else if (Selected_Item == 28) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_28 + "?var=" + Lv_Item;
@@ -430,7 +430,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 29) {
+		else if (Selected_Item == 29) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_29 + "?var=" + Lv_Item;
@@ -445,7 +445,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 30) {
+		else if (Selected_Item == 30) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_30 + "?var=" + Lv_Item;
@@ -460,7 +460,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 31) {
+		else if (Selected_Item == 31) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_31 + "?var=" + Lv_Item;
@@ -475,7 +475,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 32) {
+		else if (Selected_Item == 32) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_32 + "?var=" + Lv_Item;
@@ -490,7 +490,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 33) {
+		else if (Selected_Item == 33) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_33 + "?var=" + Lv_Item;
@@ -505,7 +505,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 34) {
+		else if (Selected_Item == 34) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_34 + "?var=" + Lv_Item;
@@ -520,7 +520,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 35) {
+		else if (Selected_Item == 35) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_35 + "?var=" + Lv_Item;
@@ -535,7 +535,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 36) {
+		else if (Selected_Item == 36) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_36 + "?var=" + Lv_Item;
@@ -550,7 +550,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 37) {
+		else if (Selected_Item == 37) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_37 + "?var=" + Lv_Item;
@@ -565,7 +565,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 38) {
+		else if (Selected_Item == 38) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_38 + "?var=" + Lv_Item;
@@ -580,7 +580,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 39) {
+		else if (Selected_Item == 39) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_39 + "?var=" + Lv_Item;
@@ -595,7 +595,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 40) {
+		else if (Selected_Item == 40) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_40 + "?var=" + Lv_Item;
@@ -610,7 +610,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 41) {
+		else if (Selected_Item == 41) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_41 + "?var=" + Lv_Item;
@@ -625,7 +625,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 42) {
+		else if (Selected_Item == 42) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_42 + "?var=" + Lv_Item;
@@ -640,7 +640,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 43) {
+		else if (Selected_Item == 43) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_43 + "?var=" + Lv_Item;
@@ -655,7 +655,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 44) {
+		else if (Selected_Item == 44) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_44 + "?var=" + Lv_Item;
@@ -670,7 +670,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			Button_Echance.gameObject.SetActive (true);
 		}
 
-		if (Selected_Item == 45) {
+		else if (Selected_Item == 45) {
 			Loading_MainMenu.gameObject.SetActive (true);
 			Lv_Item++;
 			string param_Have =   Write_Player_Inventory_Lv_45 + "?var=" + Lv_Item;
