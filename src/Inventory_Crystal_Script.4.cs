@@ -38,7 +38,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 2)
+		else if (Selected_Item == 2)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -64,7 +64,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 3)
+		else if (Selected_Item == 3)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -88,7 +88,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 4)
+		else if (Selected_Item == 4)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -112,7 +112,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 5)
+		else if (Selected_Item == 5)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -137,7 +137,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 6)
+		else if (Selected_Item == 6)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -161,7 +161,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 7)
+		else if (Selected_Item == 7)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -188,7 +188,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 8)
+		else if (Selected_Item == 8)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -213,7 +213,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 9)
+		else if (Selected_Item == 9)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -239,7 +239,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 10)
+		else if (Selected_Item == 10)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -264,7 +264,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 11)
+		else if (Selected_Item == 11)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -289,7 +289,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 12)
+		else if (Selected_Item == 12)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -314,7 +314,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 13)
+		else if (Selected_Item == 13)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -338,7 +338,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 14)
+		else if (Selected_Item == 14)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -364,7 +364,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 15)
+		else if (Selected_Item == 15)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -389,7 +389,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 16)
+		else if (Selected_Item == 16)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -414,7 +414,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 17)
+		else if (Selected_Item == 17)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -440,7 +440,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 18)
+		else if (Selected_Item == 18)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -465,7 +465,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 19)
+		else if (Selected_Item == 19)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -490,7 +490,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 20)
+		else if (Selected_Item == 20)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -514,7 +514,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 21)
+		else if (Selected_Item == 21)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -540,7 +540,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 22)
+		else if (Selected_Item == 22)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -565,7 +565,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 23)
+		else if (Selected_Item == 23)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -594,7 +594,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 24)
+		else if (Selected_Item == 24)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -620,7 +620,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 25)
+		else if (Selected_Item == 25)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -646,7 +646,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 26)
+		else if (Selected_Item == 26)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -671,7 +671,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 27)
+		else if (Selected_Item == 27)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -697,7 +697,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 28)
+		else if (Selected_Item == 28)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -723,7 +723,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 29)
+		else if (Selected_Item == 29)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -748,7 +748,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 30)
+		else if (Selected_Item == 30)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -772,7 +772,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 31)
+		else if (Selected_Item == 31)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -797,7 +797,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 32)
+		else if (Selected_Item == 32)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -823,7 +823,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 33)
+		else if (Selected_Item == 33)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -848,7 +848,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 34)
+		else if (Selected_Item == 34)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -872,7 +872,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 35)
+		else if (Selected_Item == 35)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -897,7 +897,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 36)
+		else if (Selected_Item == 36)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -923,7 +923,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 37)
+		else if (Selected_Item == 37)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -948,7 +948,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 38)
+		else if (Selected_Item == 38)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -974,7 +974,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 39)
+		else if (Selected_Item == 39)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -999,7 +999,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 40)
+		else if (Selected_Item == 40)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -1023,7 +1023,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 41)
+		else if (Selected_Item == 41)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -1049,7 +1049,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		
 		
 		
-		if (Selected_Item == 42)
+		else if (Selected_Item == 42)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -1074,7 +1074,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 43)
+		else if (Selected_Item == 43)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -1098,7 +1098,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 
 		}
 		
-		if (Selected_Item == 44)
+		else if (Selected_Item == 44)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
@@ -1123,7 +1123,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour{
 		}
 		
 		
-		if (Selected_Item == 45)
+		else if (Selected_Item == 45)
 		{
 			Loading_MainMenu.gameObject.SetActive(true);
 			
