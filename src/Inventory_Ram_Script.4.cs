@@ -53,7 +53,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             
 		}
 
-        if (Selected_Item == 2)
+        else if (Selected_Item == 2)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_2 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -75,7 +75,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             
         }
 
-        if (Selected_Item == 3)
+        else if (Selected_Item == 3)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_3 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -97,7 +97,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             
         }
 
-        if (Selected_Item == 4)
+        else if (Selected_Item == 4)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_4 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -119,7 +119,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 5)
+        else if (Selected_Item == 5)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_5 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -141,7 +141,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 6)
+        else if (Selected_Item == 6)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_6 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -162,7 +162,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
             }
         }
 
-        if (Selected_Item == 7)
+        else if (Selected_Item == 7)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_7 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -184,7 +184,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 8)
+        else if (Selected_Item == 8)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_8 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -206,7 +206,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 9)
+        else if (Selected_Item == 9)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_9 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -228,7 +228,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 10)
+        else if (Selected_Item == 10)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_10 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -250,7 +250,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 11)
+        else if (Selected_Item == 11)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_11 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -272,7 +272,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 12)
+        else if (Selected_Item == 12)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_12 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -294,7 +294,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 13)
+        else if (Selected_Item == 13)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_13 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -316,7 +316,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 14)
+        else if (Selected_Item == 14)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_14 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -338,7 +338,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 15)
+        else if (Selected_Item == 15)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_15 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -360,7 +360,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 16)
+        else if (Selected_Item == 16)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_16 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -382,7 +382,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 17)
+        else if (Selected_Item == 17)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_17 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -404,7 +404,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 18)
+        else if (Selected_Item == 18)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_18 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -426,7 +426,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 19)
+        else if (Selected_Item == 19)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_19 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -448,7 +448,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 20)
+        else if (Selected_Item == 20)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_20 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -470,7 +470,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 21)
+        else if (Selected_Item == 21)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_21 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -492,7 +492,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 22)
+        else if (Selected_Item == 22)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_22 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -514,7 +514,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 23)
+        else if (Selected_Item == 23)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_23 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -536,7 +536,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 24)
+        else if (Selected_Item == 24)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_24 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -558,7 +558,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 25)
+        else if (Selected_Item == 25)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_25 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -580,7 +580,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 26)
+        else if (Selected_Item == 26)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_26 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -602,7 +602,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 27)
+        else if (Selected_Item == 27)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_27 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -624,7 +624,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 28)
+        else if (Selected_Item == 28)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_28 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -646,7 +646,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 29)
+        else if (Selected_Item == 29)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_29 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -668,7 +668,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 30)
+        else if (Selected_Item == 30)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_30 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -690,7 +690,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 31)
+        else if (Selected_Item == 31)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_31 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -712,7 +712,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 32)
+        else if (Selected_Item == 32)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_32 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -734,7 +734,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 33)
+        else if (Selected_Item == 33)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_33 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -756,7 +756,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 34)
+        else if (Selected_Item == 34)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_34 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -778,7 +778,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 35)
+        else if (Selected_Item == 35)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_35 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -800,7 +800,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 36)
+        else if (Selected_Item == 36)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_36 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -822,7 +822,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 37)
+        else if (Selected_Item == 37)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_37 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -844,7 +844,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 38)
+        else if (Selected_Item == 38)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_38 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -866,7 +866,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 39)
+        else if (Selected_Item == 39)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_39 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -888,7 +888,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 40)
+        else if (Selected_Item == 40)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_40 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -910,7 +910,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 41)
+        else if (Selected_Item == 41)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_41 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -932,7 +932,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 42)
+        else if (Selected_Item == 42)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_42 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -954,7 +954,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 43)
+        else if (Selected_Item == 43)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_43 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -976,7 +976,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 44)
+        else if (Selected_Item == 44)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_44 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
@@ -998,7 +998,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
         }
 
-        if (Selected_Item == 45)
+        else if (Selected_Item == 45)
         {
             string Place_Equipment = (Write_Player_Inventory_Slot_45 + "?var=" + Gain_Equip_Name);
             php_form = new WWWForm();
