@@ -19,10 +19,8 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
 
 
-        // The checks are separate ifs, not an else chain, and each one reads Sort_2_Position
-        // afresh after the previous block has yielded. If the field stays unchanged, only one
-        // block runs. If other code sets it to another slot number during the request or the
-        // half-second wait, a later block with that number also runs and sends a second request.
+        // The checks form an else chain, so only the block of the position read at the start
+        // runs, even if other code sets Sort_2_Position during the request or the wait.
         if(Sort_2_Position == 1){
 
             // The slot's base address decides where the item goes, and the item name is put into
@@ -74,7 +72,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         // From here on, each block repeats the steps and ordering of position 1. Only the slot
         // address changes with the number.
-        if(Sort_2_Position == 2){
+        else if(Sort_2_Position == 2){
             string Place_Equipment = Write_Player_Inventory_Slot_2 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -98,7 +96,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 3){
+        else if(Sort_2_Position == 3){
             string Place_Equipment = Write_Player_Inventory_Slot_3 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -122,7 +120,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 4){
+        else if(Sort_2_Position == 4){
             string Place_Equipment = Write_Player_Inventory_Slot_4 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -146,7 +144,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 5){
+        else if(Sort_2_Position == 5){
             string Place_Equipment = Write_Player_Inventory_Slot_5 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -170,7 +168,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 6){
+        else if(Sort_2_Position == 6){
             string Place_Equipment = Write_Player_Inventory_Slot_6 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -194,7 +192,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 7){
+        else if(Sort_2_Position == 7){
             string Place_Equipment = Write_Player_Inventory_Slot_7 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -218,7 +216,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 8){
+        else if(Sort_2_Position == 8){
             string Place_Equipment = Write_Player_Inventory_Slot_8 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -242,7 +240,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 9){
+        else if(Sort_2_Position == 9){
             string Place_Equipment = Write_Player_Inventory_Slot_9 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -266,7 +264,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 10){
+        else if(Sort_2_Position == 10){
             string Place_Equipment = Write_Player_Inventory_Slot_10 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -290,7 +288,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 11){
+        else if(Sort_2_Position == 11){
             string Place_Equipment = Write_Player_Inventory_Slot_11 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -314,7 +312,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 12){
+        else if(Sort_2_Position == 12){
             string Place_Equipment = Write_Player_Inventory_Slot_12 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -338,7 +336,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 13){
+        else if(Sort_2_Position == 13){
             string Place_Equipment = Write_Player_Inventory_Slot_13 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -362,7 +360,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 14){
+        else if(Sort_2_Position == 14){
             string Place_Equipment = Write_Player_Inventory_Slot_14 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -386,7 +384,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 15){
+        else if(Sort_2_Position == 15){
             string Place_Equipment = Write_Player_Inventory_Slot_15 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -410,7 +408,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 16){
+        else if(Sort_2_Position == 16){
             string Place_Equipment = Write_Player_Inventory_Slot_16 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -434,7 +432,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 17){
+        else if(Sort_2_Position == 17){
             string Place_Equipment = Write_Player_Inventory_Slot_17 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -458,7 +456,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 18){
+        else if(Sort_2_Position == 18){
             string Place_Equipment = Write_Player_Inventory_Slot_18 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -482,7 +480,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 19){
+        else if(Sort_2_Position == 19){
             string Place_Equipment = Write_Player_Inventory_Slot_19 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -506,7 +504,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 20){
+        else if(Sort_2_Position == 20){
             string Place_Equipment = Write_Player_Inventory_Slot_20 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -530,7 +528,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 21){
+        else if(Sort_2_Position == 21){
             string Place_Equipment = Write_Player_Inventory_Slot_21 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -554,7 +552,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 22){
+        else if(Sort_2_Position == 22){
             string Place_Equipment = Write_Player_Inventory_Slot_22 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -578,7 +576,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 23){
+        else if(Sort_2_Position == 23){
             string Place_Equipment = Write_Player_Inventory_Slot_23 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -602,7 +600,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 24){
+        else if(Sort_2_Position == 24){
             string Place_Equipment = Write_Player_Inventory_Slot_24 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -626,7 +624,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 25){
+        else if(Sort_2_Position == 25){
             string Place_Equipment = Write_Player_Inventory_Slot_25 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -650,7 +648,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 26){
+        else if(Sort_2_Position == 26){
             string Place_Equipment = Write_Player_Inventory_Slot_26 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -674,7 +672,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 27){
+        else if(Sort_2_Position == 27){
             string Place_Equipment = Write_Player_Inventory_Slot_27 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -698,7 +696,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 28){
+        else if(Sort_2_Position == 28){
             string Place_Equipment = Write_Player_Inventory_Slot_28 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -722,7 +720,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 29){
+        else if(Sort_2_Position == 29){
             string Place_Equipment = Write_Player_Inventory_Slot_29 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -746,7 +744,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 30){
+        else if(Sort_2_Position == 30){
             string Place_Equipment = Write_Player_Inventory_Slot_30 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -770,7 +768,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 31){
+        else if(Sort_2_Position == 31){
             string Place_Equipment = Write_Player_Inventory_Slot_31 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -794,7 +792,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 32){
+        else if(Sort_2_Position == 32){
             string Place_Equipment = Write_Player_Inventory_Slot_32 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -818,7 +816,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 33){
+        else if(Sort_2_Position == 33){
             string Place_Equipment = Write_Player_Inventory_Slot_33 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -842,7 +840,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 34){
+        else if(Sort_2_Position == 34){
             string Place_Equipment = Write_Player_Inventory_Slot_34 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -866,7 +864,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 35){
+        else if(Sort_2_Position == 35){
             string Place_Equipment = Write_Player_Inventory_Slot_35 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -890,7 +888,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 36){
+        else if(Sort_2_Position == 36){
             string Place_Equipment = Write_Player_Inventory_Slot_36 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -914,7 +912,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 37){
+        else if(Sort_2_Position == 37){
             string Place_Equipment = Write_Player_Inventory_Slot_37 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -938,7 +936,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 38){
+        else if(Sort_2_Position == 38){
             string Place_Equipment = Write_Player_Inventory_Slot_38 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -962,7 +960,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 39){
+        else if(Sort_2_Position == 39){
             string Place_Equipment = Write_Player_Inventory_Slot_39 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -986,7 +984,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 40){
+        else if(Sort_2_Position == 40){
             string Place_Equipment = Write_Player_Inventory_Slot_40 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -1010,7 +1008,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 41){
+        else if(Sort_2_Position == 41){
             string Place_Equipment = Write_Player_Inventory_Slot_41 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -1034,7 +1032,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 42){
+        else if(Sort_2_Position == 42){
             string Place_Equipment = Write_Player_Inventory_Slot_42 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -1058,7 +1056,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 43){
+        else if(Sort_2_Position == 43){
             string Place_Equipment = Write_Player_Inventory_Slot_43 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -1082,7 +1080,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         }//Comeback To Inventory
 
-        if(Sort_2_Position == 44){
+        else if(Sort_2_Position == 44){
             string Place_Equipment = Write_Player_Inventory_Slot_44 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
@@ -1108,7 +1106,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour {
 
         // 45 is the highest position handled. A larger value fails every check, and the routine
         // ends without sending anything or restoring the screen.
-        if(Sort_2_Position == 45){
+        else if(Sort_2_Position == 45){
             string Place_Equipment = Write_Player_Inventory_Slot_45 + "?var=" + Sort_1_Name;
 
             php_form = new WWWForm();
