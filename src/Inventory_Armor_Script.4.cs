@@ -19,6 +19,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_1_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -34,6 +35,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_2_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -49,6 +51,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_3_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -64,6 +67,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_4_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -79,6 +83,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_5_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -94,6 +99,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_6_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -109,6 +115,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_7_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -124,6 +131,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_8_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -139,6 +147,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_9_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -154,6 +163,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_10_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -169,6 +179,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_11_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -184,6 +195,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_12_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -199,6 +211,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_13_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -214,6 +227,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_14_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -229,6 +243,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_15_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -244,6 +259,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_16_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -259,6 +275,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_17_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -274,6 +291,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_18_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -289,6 +307,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_19_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -304,6 +323,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_20_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -319,6 +339,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_21_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -334,6 +355,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_22_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -349,6 +371,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_23_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -364,6 +387,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_24_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -379,6 +403,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_25_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -394,6 +419,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_26_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -409,6 +435,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_27_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -424,6 +451,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_28_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -439,6 +467,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_29_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -454,6 +483,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_30_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -469,6 +499,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_31_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -484,6 +515,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_32_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -499,6 +531,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_33_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -514,6 +547,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_34_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -529,6 +563,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_35_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -544,6 +579,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_36_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -559,6 +595,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_37_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -574,6 +611,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_38_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -589,6 +627,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_39_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -604,6 +643,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_40_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -619,6 +659,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_41_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -634,6 +675,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_42_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -649,6 +691,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_43_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -664,6 +707,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_44_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
@@ -679,6 +723,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item--; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_45_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7f);
