@@ -15,6 +15,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_1_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -29,6 +30,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_2_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -43,6 +45,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_3_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -57,6 +60,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_4_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -71,6 +75,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_5_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -85,6 +90,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_6_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -99,6 +105,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_7_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -113,6 +120,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_8_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -127,6 +135,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_9_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -141,6 +150,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_10_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -155,6 +165,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_11_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -169,6 +180,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_12_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -183,6 +195,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_13_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -197,6 +210,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_14_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -211,6 +225,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_15_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -225,6 +240,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_16_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -239,6 +255,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_17_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -253,6 +270,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_18_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -267,6 +285,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_19_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -281,6 +300,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_20_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -295,6 +315,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_21_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -309,6 +330,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_22_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -323,6 +345,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_23_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -337,6 +360,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_24_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -351,6 +375,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_25_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -365,6 +390,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_26_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -379,6 +405,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_27_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -393,6 +420,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_28_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -407,6 +435,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_29_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -421,6 +450,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_30_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -435,6 +465,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_31_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -449,6 +480,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_32_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -463,6 +495,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_33_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -477,6 +510,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_34_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -491,6 +525,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_35_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -505,6 +540,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_36_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -519,6 +555,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_37_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -533,6 +570,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_38_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -547,6 +585,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_39_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -561,6 +600,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_40_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -575,6 +615,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_41_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -589,6 +630,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_42_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -603,6 +645,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_43_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -617,6 +660,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_44_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
@@ -631,6 +675,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (param_Have, php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Lv_Item = Lv_Item - 1; Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Click_Button_45_Item ();
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield return new WaitForSeconds (7.0f);
