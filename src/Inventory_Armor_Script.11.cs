@@ -280,6 +280,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
     IEnumerator numerator_Gain_Fiture ( ) {
         yield return new WaitForSeconds ( 1 );
         yield return StartCoroutine ( numerator_Write_Slot ( Selected_Item, Gain_Equip_Name, 0 ) );
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         if ( Gain_From_Event == false ) {
             Gain_Items_Script Gain_Items = Gain_Items_GO.GetComponent < Gain_Items_Script> ( );
             Gain_Items.Done_Claim_From_Shop ( );
