@@ -330,6 +330,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Place_Equipment, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 		if (Gain_From_Event == false)
 		{
