@@ -211,6 +211,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		yield return new WaitForSeconds (1);
 
 		yield return StartCoroutine (numerator_Write_Slot (Selected_Item, Gain_Equip_Name, 0));
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 
 		if (Gain_From_Event == false)
 		{
