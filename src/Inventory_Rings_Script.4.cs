@@ -29,6 +29,7 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         yield return new WaitForSeconds ( 1 );
         if ( Selected_Item >= 1 && Selected_Item <= 45 ) {
             yield return StartCoroutine ( numerator_Write_Ring_To_Slot ( Selected_Item, Gain_Equip_Name, 0, 0, 0 ) );
+            if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
             if ( Gain_From_Event == false ) {
                 Gain_Items_Script Gain_Items = Gain_Items_GO.GetComponent < Gain_Items_Script > ( );
                 Gain_Items.Done_Claim_From_Shop ( );
