@@ -259,6 +259,7 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Write_Slot_URL()[Selected_Item - 1] + "?var=" + Gain_Equip_Name, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 		if (Gain_From_Event == false) {
 
