@@ -28,6 +28,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         // Yielding the WWW suspends the coroutine until the download finishes, so slotRequest.text
         // is complete on the next line.
         yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
         // Item must be copied out here, because php_login is replaced by the level request below.
         // The text is kept exactly as returned, without trimming.
         Item = slotRequest.text;
@@ -40,8 +41,9 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_login = new WWW(Read_Player_Inventory_Lv_33, php_form);
         WWW levelRequest = php_login;
         yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
         // If the reply is not a plain integer, TryParse sets Lv_Item to 0 and its result is
-        // ignored, so a failed level read looks like level 0. Example: 12 gives 12, 12 with
+        // ignored, so a level never written looks like level 0. Example: 12 gives 12, 12 with
         // surrounding spaces also gives 12, 12a gives 0.
         int.TryParse(levelRequest.text, out Lv_Item);
 
@@ -115,15 +117,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_34, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_34, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -177,15 +183,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_35, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_35, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -239,15 +249,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_36, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_36, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -301,15 +315,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_37, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_37, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -363,15 +381,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_38, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_38, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -425,15 +447,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_39, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_39, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -487,15 +513,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_40, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_40, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -549,15 +579,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_41, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_41, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -611,15 +645,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_42, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_42, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -673,15 +711,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_43, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_43, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -735,15 +777,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_44, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_44, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -797,15 +843,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_45, php_form);
-        yield return php_login;
-        Item = php_login.text;
+        WWW slotRequest = php_login;
+        yield return slotRequest;
+        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slotRequest.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_45, php_form);
-        yield return php_login;
-        int.TryParse(php_login.text, out Lv_Item);
+        WWW levelRequest = php_login;
+        yield return levelRequest;
+        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(levelRequest.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
