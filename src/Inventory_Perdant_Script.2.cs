@@ -22,30 +22,24 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_11, php_form);
+		WWW slotRequest = php_login;
 		// The level request starts only after this one completes, so the two round trips run one
 		// after the other.
-		yield return php_login;
-		if (!string.IsNullOrEmpty (php_login.error))
-		{
-			Loading_MainMenu.gameObject.SetActive (false);
-			yield break;
-		}
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// The response text is stored as the item name exactly as it arrives.
-		Item = php_login.text;
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_11, php_form);
-		yield return php_login;
-		if (!string.IsNullOrEmpty (php_login.error))
-		{
-			Loading_MainMenu.gameObject.SetActive (false);
-			yield break;
-		}
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// If the reply is not a whole number, TryParse sets Lv_Item to 0. An empty or unexpected
 		// reply therefore reads as level 0 instead of throwing.
-		int.TryParse (php_login.text, out Lv_Item);
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -112,15 +106,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_12, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_12, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -169,15 +167,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_13, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_13, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -226,15 +228,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_14, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_14, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -283,15 +289,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_15, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_15, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -340,15 +350,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_16, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_16, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -397,15 +411,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_17, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_17, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -454,15 +472,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_18, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_18, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -511,15 +533,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_19, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_19, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -568,15 +594,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_20, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_20, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -625,15 +655,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_21, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_21, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -682,15 +716,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_22, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_22, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -739,15 +777,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_23, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_23, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -796,15 +838,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_24, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_24, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -853,15 +899,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_25, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_25, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -910,15 +960,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_26, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_26, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -967,15 +1021,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_27, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_27, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
@@ -1024,15 +1082,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_28, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_28, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
