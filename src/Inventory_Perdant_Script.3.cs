@@ -27,24 +27,27 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_29, php_form);
+		WWW slotRequest = php_login;
 		// Yielding a WWW resumes the coroutine once that download finishes. The level request
 		// below therefore starts only after the name reply arrives, giving two round trips in
 		// sequence per tap.
-		yield return php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// Item keeps the raw reply text, including any trailing newline, because only the level
-		// reply is parsed. No error or status check happens here, so whatever text the request
-		// returned becomes the item name.
-		Item = php_login.text;
+		// reply is parsed.
+		Item = slotRequest.text;
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_29, php_form);
-		yield return php_login;
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// TryParse leaves Lv_Item at 0 when the reply is not a plain whole number. " 7\n" gives 7
-		// because surrounding white space is allowed, while "" or "Lv7" gives 0. A failed or empty
-		// level reply therefore reads as level 0.
-		int.TryParse (php_login.text, out Lv_Item);
+		// because surrounding white space is allowed, while "" or "Lv7" gives 0. An empty level
+		// reply therefore reads as level 0.
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		// Outside sort mode the item is shown and the loader hidden. The Sort_1 and Sort_2 fields
 		// are left untouched on this path.
@@ -61,10 +64,9 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 			// still sees "Number_1" and replaces pick one instead of filling pick two.
 			if(Sort_Number == "Number_1")
 			{
-				// Selected_Item, Item, Lv_Item, php_form and php_login are fields shared by every
-				// slot coroutine, and this runs after two server waits. If another slot is tapped
-				// meanwhile, these fields hold the latest tap's values, not necessarily this
-				// slot's.
+				// Selected_Item, Item and Lv_Item are fields shared by every slot coroutine, and
+				// this runs after two server waits. If another slot is tapped meanwhile, these
+				// fields hold the latest tap's values, not necessarily this slot's.
 				Sort_1_Position = Selected_Item; 
 				Sort_1_Name = Item;
 				Sort_1_Lv = Lv_Item;
@@ -117,15 +119,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_30, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_30, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -173,15 +179,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_31, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_31, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -227,15 +237,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_32, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_32, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -281,15 +295,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_33, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_33, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -335,15 +353,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_34, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_34, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -389,15 +411,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_35, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_35, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -443,15 +469,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_36, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_36, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -497,15 +527,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_37, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_37, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -551,15 +585,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_38, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_38, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -605,15 +643,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_39, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_39, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -659,15 +701,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_40, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_40, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -713,15 +759,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_41, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_41, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -767,15 +817,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_42, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_42, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -821,15 +875,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_43, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_43, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -875,15 +933,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_44, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_44, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 		if(Sort_Mode == false)
 		{
@@ -929,15 +991,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_45, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_45, php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
