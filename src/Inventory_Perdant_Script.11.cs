@@ -73,15 +73,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Slot_URL (Slot), php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Lv_URL (Slot), php_form);
-		yield return php_login;
-		int.TryParse (php_login.text, out Lv_Item);
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (levelRequest.text, out Lv_Item);
 
 
 
