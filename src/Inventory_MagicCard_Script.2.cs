@@ -200,30 +200,38 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Slot_URL()[Slot - 1], php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slotRequest = php_login;
+		yield return slotRequest;
+		if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		Item = slotRequest.text;
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Lv_URL()[Slot - 1], php_form);
-		yield return php_login;
+		WWW levelRequest = php_login;
+		yield return levelRequest;
+		if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		// A reply that is not a whole number (INVALID) reads as 0.
-		int.TryParse(php_login.text, out Lv_Item);
+		int.TryParse(levelRequest.text, out Lv_Item);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Exp_URL()[Slot - 1], php_form);
-		yield return php_login;
-		int.TryParse(php_login.text, out Exp_Item);
+		WWW expRequest = php_login;
+		yield return expRequest;
+		if (!string.IsNullOrEmpty(expRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		int.TryParse(expRequest.text, out Exp_Item);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Love_URL()[Slot - 1], php_form);
-		yield return php_login;
-		int.TryParse(php_login.text, out Love_Item);
+		WWW loveRequest = php_login;
+		yield return loveRequest;
+		if (!string.IsNullOrEmpty(loveRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		int.TryParse(loveRequest.text, out Love_Item);
 
 		if (Sort_Mode == false) {
 
