@@ -292,9 +292,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_3, php_form); //delayer
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+		WWW slot_3_request = new WWW(Read_Player_Inventory_Slot_3, php_form); //delayer
+		php_login = slot_3_request;
+        yield return slot_3_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_3_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_3_request.text;
+        Selected_Item = 3;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -356,9 +359,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_4, php_form); //delayer
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+		WWW slot_4_request = new WWW(Read_Player_Inventory_Slot_4, php_form); //delayer
+		php_login = slot_4_request;
+        yield return slot_4_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_4_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_4_request.text;
+        Selected_Item = 4;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -420,9 +426,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_5, php_form); //delayer
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+		WWW slot_5_request = new WWW(Read_Player_Inventory_Slot_5, php_form); //delayer
+		php_login = slot_5_request;
+        yield return slot_5_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_5_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_5_request.text;
+        Selected_Item = 5;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -484,9 +493,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_6, php_form); //delayer
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+		WWW slot_6_request = new WWW(Read_Player_Inventory_Slot_6, php_form); //delayer
+		php_login = slot_6_request;
+        yield return slot_6_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_6_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_6_request.text;
+        Selected_Item = 6;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -548,9 +560,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_7, php_form); //delayer
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+		WWW slot_7_request = new WWW(Read_Player_Inventory_Slot_7, php_form); //delayer
+		php_login = slot_7_request;
+        yield return slot_7_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_7_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_7_request.text;
+        Selected_Item = 7;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -612,9 +627,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_8, php_form); //delayer
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+		WWW slot_8_request = new WWW(Read_Player_Inventory_Slot_8, php_form); //delayer
+		php_login = slot_8_request;
+        yield return slot_8_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_8_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_8_request.text;
+        Selected_Item = 8;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -676,9 +694,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_9, php_form); //delayer
-        yield return php_login;                                      //delayer
-        Item = php_login.text;
+		WWW slot_9_request = new WWW(Read_Player_Inventory_Slot_9, php_form); //delayer
+		php_login = slot_9_request;
+        yield return slot_9_request;                                 //delayer
+        if (!string.IsNullOrEmpty(slot_9_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_9_request.text;
+        Selected_Item = 9;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -740,9 +761,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_10, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_10_request = new WWW(Read_Player_Inventory_Slot_10, php_form); //delayer
+		php_login = slot_10_request;
+        yield return slot_10_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_10_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_10_request.text;
+        Selected_Item = 10;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -804,9 +828,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_11, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_11_request = new WWW(Read_Player_Inventory_Slot_11, php_form); //delayer
+		php_login = slot_11_request;
+        yield return slot_11_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_11_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_11_request.text;
+        Selected_Item = 11;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -868,9 +895,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_12, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_12_request = new WWW(Read_Player_Inventory_Slot_12, php_form); //delayer
+		php_login = slot_12_request;
+        yield return slot_12_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_12_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_12_request.text;
+        Selected_Item = 12;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -932,9 +962,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_13, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_13_request = new WWW(Read_Player_Inventory_Slot_13, php_form); //delayer
+		php_login = slot_13_request;
+        yield return slot_13_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_13_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_13_request.text;
+        Selected_Item = 13;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -996,9 +1029,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_14, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_14_request = new WWW(Read_Player_Inventory_Slot_14, php_form); //delayer
+		php_login = slot_14_request;
+        yield return slot_14_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_14_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_14_request.text;
+        Selected_Item = 14;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1060,9 +1096,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_15, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_15_request = new WWW(Read_Player_Inventory_Slot_15, php_form); //delayer
+		php_login = slot_15_request;
+        yield return slot_15_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_15_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_15_request.text;
+        Selected_Item = 15;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1124,9 +1163,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_16, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_16_request = new WWW(Read_Player_Inventory_Slot_16, php_form); //delayer
+		php_login = slot_16_request;
+        yield return slot_16_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_16_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_16_request.text;
+        Selected_Item = 16;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1188,9 +1230,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_17, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_17_request = new WWW(Read_Player_Inventory_Slot_17, php_form); //delayer
+		php_login = slot_17_request;
+        yield return slot_17_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_17_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_17_request.text;
+        Selected_Item = 17;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1252,9 +1297,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_18, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_18_request = new WWW(Read_Player_Inventory_Slot_18, php_form); //delayer
+		php_login = slot_18_request;
+        yield return slot_18_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_18_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_18_request.text;
+        Selected_Item = 18;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1316,9 +1364,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_19, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_19_request = new WWW(Read_Player_Inventory_Slot_19, php_form); //delayer
+		php_login = slot_19_request;
+        yield return slot_19_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_19_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_19_request.text;
+        Selected_Item = 19;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1380,9 +1431,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_20, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_20_request = new WWW(Read_Player_Inventory_Slot_20, php_form); //delayer
+		php_login = slot_20_request;
+        yield return slot_20_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_20_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_20_request.text;
+        Selected_Item = 20;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1444,9 +1498,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_21, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_21_request = new WWW(Read_Player_Inventory_Slot_21, php_form); //delayer
+		php_login = slot_21_request;
+        yield return slot_21_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_21_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_21_request.text;
+        Selected_Item = 21;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1508,9 +1565,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_22, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_22_request = new WWW(Read_Player_Inventory_Slot_22, php_form); //delayer
+		php_login = slot_22_request;
+        yield return slot_22_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_22_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_22_request.text;
+        Selected_Item = 22;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1572,9 +1632,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_23, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_23_request = new WWW(Read_Player_Inventory_Slot_23, php_form); //delayer
+		php_login = slot_23_request;
+        yield return slot_23_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_23_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_23_request.text;
+        Selected_Item = 23;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1636,9 +1699,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_24, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_24_request = new WWW(Read_Player_Inventory_Slot_24, php_form); //delayer
+		php_login = slot_24_request;
+        yield return slot_24_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_24_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_24_request.text;
+        Selected_Item = 24;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1700,9 +1766,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_25, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_25_request = new WWW(Read_Player_Inventory_Slot_25, php_form); //delayer
+		php_login = slot_25_request;
+        yield return slot_25_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_25_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_25_request.text;
+        Selected_Item = 25;
 		
 		//Normal
         if (Sort_Mode == false)
@@ -1765,9 +1834,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
 		
-		php_login = new WWW(Read_Player_Inventory_Slot_26, php_form); //delayer
-        yield return php_login;                                       //delayer
-        Item = php_login.text;
+		WWW slot_26_request = new WWW(Read_Player_Inventory_Slot_26, php_form); //delayer
+		php_login = slot_26_request;
+        yield return slot_26_request;                                //delayer
+        if (!string.IsNullOrEmpty(slot_26_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_26_request.text;
+        Selected_Item = 26;
 		
 		//Normal
         if (Sort_Mode == false)
