@@ -35,6 +35,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		// Yielding on the WWW resumes this coroutine on a later frame, once the download has
 		// finished. Item holds the raw response text.
 		yield return slot_27_request;
+		if (!string.IsNullOrEmpty (slot_27_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		Item = slot_27_request.text;
 		Selected_Item = 27;
 
@@ -93,9 +94,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_28, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_28_request = new WWW (Read_Player_Inventory_Slot_28, php_form);
+		php_login = slot_28_request;
+		yield return slot_28_request;
+		if (!string.IsNullOrEmpty (slot_28_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_28_request.text;
+		Selected_Item = 28;
 
 		if (Sort_Mode == false) 
 		{
@@ -142,9 +146,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_29, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_29_request = new WWW (Read_Player_Inventory_Slot_29, php_form);
+		php_login = slot_29_request;
+		yield return slot_29_request;
+		if (!string.IsNullOrEmpty (slot_29_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_29_request.text;
+		Selected_Item = 29;
 
 		if (Sort_Mode == false) 
 		{
@@ -190,9 +197,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_30, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_30_request = new WWW (Read_Player_Inventory_Slot_30, php_form);
+		php_login = slot_30_request;
+		yield return slot_30_request;
+		if (!string.IsNullOrEmpty (slot_30_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_30_request.text;
+		Selected_Item = 30;
 
 		if (Sort_Mode == false) 
 		{
@@ -238,9 +248,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_31, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_31_request = new WWW (Read_Player_Inventory_Slot_31, php_form);
+		php_login = slot_31_request;
+		yield return slot_31_request;
+		if (!string.IsNullOrEmpty (slot_31_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_31_request.text;
+		Selected_Item = 31;
 
 		if (Sort_Mode == false) 
 		{
@@ -286,9 +299,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_32, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_32_request = new WWW (Read_Player_Inventory_Slot_32, php_form);
+		php_login = slot_32_request;
+		yield return slot_32_request;
+		if (!string.IsNullOrEmpty (slot_32_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_32_request.text;
+		Selected_Item = 32;
 
 		if (Sort_Mode == false) 
 		{
@@ -334,9 +350,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_33, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_33_request = new WWW (Read_Player_Inventory_Slot_33, php_form);
+		php_login = slot_33_request;
+		yield return slot_33_request;
+		if (!string.IsNullOrEmpty (slot_33_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_33_request.text;
+		Selected_Item = 33;
 
 		if (Sort_Mode == false) 
 		{
@@ -382,9 +401,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_34, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_34_request = new WWW (Read_Player_Inventory_Slot_34, php_form);
+		php_login = slot_34_request;
+		yield return slot_34_request;
+		if (!string.IsNullOrEmpty (slot_34_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_34_request.text;
+		Selected_Item = 34;
 
 		if (Sort_Mode == false) 
 		{
@@ -430,9 +452,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_35, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_35_request = new WWW (Read_Player_Inventory_Slot_35, php_form);
+		php_login = slot_35_request;
+		yield return slot_35_request;
+		if (!string.IsNullOrEmpty (slot_35_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_35_request.text;
+		Selected_Item = 35;
 
 		if (Sort_Mode == false) 
 		{
@@ -479,9 +504,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_36, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_36_request = new WWW (Read_Player_Inventory_Slot_36, php_form);
+		php_login = slot_36_request;
+		yield return slot_36_request;
+		if (!string.IsNullOrEmpty (slot_36_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_36_request.text;
+		Selected_Item = 36;
 
 		if (Sort_Mode == false) 
 		{
@@ -527,9 +555,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_37, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_37_request = new WWW (Read_Player_Inventory_Slot_37, php_form);
+		php_login = slot_37_request;
+		yield return slot_37_request;
+		if (!string.IsNullOrEmpty (slot_37_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_37_request.text;
+		Selected_Item = 37;
 
 		if (Sort_Mode == false) 
 		{
@@ -575,9 +606,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_38, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_38_request = new WWW (Read_Player_Inventory_Slot_38, php_form);
+		php_login = slot_38_request;
+		yield return slot_38_request;
+		if (!string.IsNullOrEmpty (slot_38_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_38_request.text;
+		Selected_Item = 38;
 
 		if (Sort_Mode == false) 
 		{
@@ -623,9 +657,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_39, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_39_request = new WWW (Read_Player_Inventory_Slot_39, php_form);
+		php_login = slot_39_request;
+		yield return slot_39_request;
+		if (!string.IsNullOrEmpty (slot_39_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_39_request.text;
+		Selected_Item = 39;
 
 		if (Sort_Mode == false) 
 		{
@@ -671,9 +708,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_40, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_40_request = new WWW (Read_Player_Inventory_Slot_40, php_form);
+		php_login = slot_40_request;
+		yield return slot_40_request;
+		if (!string.IsNullOrEmpty (slot_40_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_40_request.text;
+		Selected_Item = 40;
 
 		if (Sort_Mode == false) 
 		{
@@ -719,9 +759,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_41, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_41_request = new WWW (Read_Player_Inventory_Slot_41, php_form);
+		php_login = slot_41_request;
+		yield return slot_41_request;
+		if (!string.IsNullOrEmpty (slot_41_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_41_request.text;
+		Selected_Item = 41;
 
 		if (Sort_Mode == false) 
 		{
@@ -767,9 +810,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_42, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_42_request = new WWW (Read_Player_Inventory_Slot_42, php_form);
+		php_login = slot_42_request;
+		yield return slot_42_request;
+		if (!string.IsNullOrEmpty (slot_42_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_42_request.text;
+		Selected_Item = 42;
 
 		if (Sort_Mode == false) 
 		{
@@ -815,9 +861,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_43, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_43_request = new WWW (Read_Player_Inventory_Slot_43, php_form);
+		php_login = slot_43_request;
+		yield return slot_43_request;
+		if (!string.IsNullOrEmpty (slot_43_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_43_request.text;
+		Selected_Item = 43;
 
 		if (Sort_Mode == false) 
 		{
@@ -863,9 +912,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_44, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_44_request = new WWW (Read_Player_Inventory_Slot_44, php_form);
+		php_login = slot_44_request;
+		yield return slot_44_request;
+		if (!string.IsNullOrEmpty (slot_44_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_44_request.text;
+		Selected_Item = 44;
 
 		if (Sort_Mode == false) 
 		{
@@ -911,9 +963,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_45, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_45_request = new WWW (Read_Player_Inventory_Slot_45, php_form);
+		php_login = slot_45_request;
+		yield return slot_45_request;
+		if (!string.IsNullOrEmpty (slot_45_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_45_request.text;
+		Selected_Item = 45;
 
 		if (Sort_Mode == false) 
 		{
