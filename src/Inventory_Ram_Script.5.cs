@@ -242,9 +242,12 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 
-		php_login = new WWW (Read_Player_Inventory_Slot_1, php_form);
-		yield return php_login;
-		Item = php_login.text;
+		WWW slot_1_request = new WWW (Read_Player_Inventory_Slot_1, php_form);
+		php_login = slot_1_request;
+		yield return slot_1_request;
+		if (!string.IsNullOrEmpty (slot_1_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_1_request.text;
+		Selected_Item = 1;
 
 		//Normal
 		if (Sort_Mode == false)
