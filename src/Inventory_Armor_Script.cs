@@ -430,9 +430,10 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         // Read_Player_Inventory_Slot_1 is used as the request address. These Read_ strings must
         // hold full addresses, set from outside this class, before a read starts.
         php_login = new WWW ( Read_Player_Inventory_Slot_1, php_form );
-        // The coroutine pauses here until the server replies or the request fails. In both cases
-        // the code goes on to use the text it got back.
+        // The coroutine pauses here until the server replies or the request fails. A failed
+        // request ends the load at once, with the overlay hidden.
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         // The raw reply text is taken as the item name. Whitespace or extra characters around it
         // will stop it matching any name in Give_Image_To_Item.
         Item = php_login.text;
@@ -445,6 +446,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_2, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_2.image.sprite = TargetSprite;
@@ -453,6 +455,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_3, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_3.image.sprite = TargetSprite;
@@ -461,6 +464,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_4, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_4.image.sprite = TargetSprite;
@@ -469,6 +473,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_5, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_5.image.sprite = TargetSprite;
@@ -477,6 +482,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_6, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_6.image.sprite = TargetSprite;
@@ -485,6 +491,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_7, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_7.image.sprite = TargetSprite;
@@ -493,6 +500,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_8, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_8.image.sprite = TargetSprite;
@@ -501,6 +509,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_9, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_9.image.sprite = TargetSprite;
@@ -509,6 +518,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_10, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_10.image.sprite = TargetSprite;
@@ -517,6 +527,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_11, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_11.image.sprite = TargetSprite;
@@ -525,6 +536,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_12, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_12.image.sprite = TargetSprite;
@@ -533,6 +545,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_13, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_13.image.sprite = TargetSprite;
@@ -541,6 +554,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_14, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_14.image.sprite = TargetSprite;
@@ -549,11 +563,12 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_15, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_15.image.sprite = TargetSprite;
-        // The loading overlay is hidden only once all fifteen slots have been read. If the
-        // coroutine stops early, the overlay stays on screen.
+        // The loading overlay is hidden once all fifteen slots have been read, or as soon as a
+        // request fails.
         Loading_MainMenu.gameObject.SetActive ( false );
     }
     /// <summary>
@@ -576,6 +591,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         // Slot 16 is the first slot of page two and is drawn on button 1.
         php_login = new WWW ( Read_Player_Inventory_Slot_16, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_1.image.sprite = TargetSprite;
@@ -584,6 +600,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_17, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_2.image.sprite = TargetSprite;
@@ -592,6 +609,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_18, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_3.image.sprite = TargetSprite;
@@ -600,6 +618,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_19, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_4.image.sprite = TargetSprite;
@@ -608,6 +627,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_20, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_5.image.sprite = TargetSprite;
@@ -616,6 +636,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_21, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_6.image.sprite = TargetSprite;
@@ -624,6 +645,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_22, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_7.image.sprite = TargetSprite;
@@ -632,6 +654,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_23, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_8.image.sprite = TargetSprite;
@@ -640,6 +663,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_24, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_9.image.sprite = TargetSprite;
@@ -648,6 +672,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_25, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_10.image.sprite = TargetSprite;
@@ -656,6 +681,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_26, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_11.image.sprite = TargetSprite;
@@ -664,6 +690,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_27, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_12.image.sprite = TargetSprite;
@@ -672,6 +699,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_28, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_13.image.sprite = TargetSprite;
@@ -680,6 +708,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_29, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_14.image.sprite = TargetSprite;
@@ -688,6 +717,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Player_Inventory_Slot_30, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         Item = php_login.text;
         Give_Image_To_Item ( );
         this.Inventory_Button_15.image.sprite = TargetSprite;
