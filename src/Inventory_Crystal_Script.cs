@@ -663,8 +663,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	IEnumerator numerator_Read_Inventory(){
 		
 		
-		// The loading overlay stays up until all fifteen slots have been drawn and is hidden only
-		// after the last one.
+		// The loading overlay stays up until all fifteen slots have been drawn and is hidden
+		// after the last one, or as soon as a request fails.
 		Loading_MainMenu.gameObject.SetActive(true);
 		
 		//**************InventoryOne
@@ -679,10 +679,9 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		// item itself.
 		php_login = new WWW(Read_Player_Inventory_Slot_1,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
-		// The whole response body is taken as the item name. It is read without a check on
-		// php_login.error, so a failed request's text goes to Give_Image_To_Item like any other
-		// reply.
+		// The whole response body of a request that did not fail is taken as the item name.
 		Item = php_login.text;
 
 		Give_Image_To_Item();
@@ -697,6 +696,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_2,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -712,6 +712,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_3,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -727,6 +728,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_4,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -742,6 +744,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_5,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -757,6 +760,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_6,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -772,6 +776,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_7,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -787,6 +792,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_8,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -802,6 +808,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_9,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -817,6 +824,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_10,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -832,6 +840,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_11,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -847,6 +856,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_12,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -862,6 +872,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_13,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -877,6 +888,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_14,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -892,6 +904,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_15,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -899,8 +912,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 
 		Inventory_Button_15.image.sprite = TargetSprite;
 		
-		// Hidden only when the last slot is done; if the coroutine stops early the overlay stays
-		// shown.
+		// Hidden when the last slot is done, or as soon as a request fails.
 		Loading_MainMenu.gameObject.SetActive(false);
 
 		//********************************//
@@ -930,6 +942,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_16,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -945,6 +958,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_17,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -960,6 +974,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_18,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -975,6 +990,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_19,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -990,6 +1006,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_20,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1005,6 +1022,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_21,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1020,6 +1038,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_22,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1035,6 +1054,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_23,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1050,6 +1070,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_24,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1065,6 +1086,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_25,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1080,6 +1102,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_26,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1095,6 +1118,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_27,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1110,6 +1134,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_28,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1125,6 +1150,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_29,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
@@ -1140,6 +1166,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		
 		php_login = new WWW(Read_Player_Inventory_Slot_30,php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		
 		Item = php_login.text;
 
