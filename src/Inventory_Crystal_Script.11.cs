@@ -232,6 +232,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(Read_Slot_Address () [Slot],php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 			Item = php_login.text;
 			Give_Image_To_Item();
 			Inventory_Button[Slot - 31].image.sprite = TargetSprite;
