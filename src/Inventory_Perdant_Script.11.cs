@@ -148,6 +148,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(Read_Slot_URL (First_Slot + Button - 1), php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 
 			Item = php_login.text;
 
