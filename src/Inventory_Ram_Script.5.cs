@@ -211,6 +211,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 			php_form.AddField ("unity_pass", txtPassword.text);
 			php_login = new WWW (Read_Player_Inventory_Slot (First_Slot + Button_Number), php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty (php_login.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 
 			Item = php_login.text;
 
@@ -219,7 +220,7 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 			Inventory_Button[Button_Number].image.sprite = TargetSprite;
 		}//for
 
-		// Hidden only after the page's last slot has been drawn.
+		// Hidden after the page's last slot has been drawn, or as soon as a request fails.
 		Loading_MainMenu.gameObject.SetActive (false);
 	}
 
