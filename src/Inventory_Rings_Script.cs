@@ -648,6 +648,7 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
             php_form.AddField ( "unity_pass", txtPassword.text );
             php_login = new WWW ( Read_Slot [ First_Slot + Button_Number ], php_form );
             yield return php_login;
+            if ( !String.IsNullOrEmpty ( php_login.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
             Item = php_login.text;
             Give_Image_To_Item ( );
             Inventory_Button [ Button_Number ].image.sprite = TargetSprite;
