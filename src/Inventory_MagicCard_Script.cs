@@ -658,6 +658,7 @@ public bool Gain_From_Event;
 			php_form.AddField("unity_pass", txtPassword.text);
 			php_login = new WWW(Read_Slot_URL()[First_Slot + i - 1], php_form);
 			yield return php_login;
+			if (!string.IsNullOrEmpty(php_login.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
 			Item = php_login.text;
 
