@@ -158,5 +158,53 @@ namespace Game.Tests
             Assert.Equal("6", host.Record(inventory + "Lv_17"));
             Assert.Equal("6", Text(host, panel + "_Lv_Text"));
         }
+
+        /// Another slot tapped during the seven seconds after an upgrade is only shown, not upgraded too.
+        [Theory]
+        [InlineData("Armor", "Hydra_Protection")]
+        [InlineData("Crystal", "MellaCrystal")]
+        [InlineData("Perdant", "VerdandiNecklace")]
+        public void Write_Level_Item_leaves_a_slot_tapped_during_its_wait_alone(string type, string a)
+        {
+            var inventory = "Player_Inventory_" + type + "_";
+            using var host = Opened(type, inventory + "Slot_1=" + a, inventory + "Lv_1=3", inventory + "Slot_2=" + a, inventory + "Lv_2=5");
+            host.Run("click Inventory_Script.Click1_Button");
+            host.Run("wait 2");
+            host.Run("click Inventory_" + type + "_Script.Write_Level_Item");
+            host.Run("wait 2");
+            host.Run("click Inventory_Script.Click2_Button");
+            host.Run("wait 8");
+            Assert.Equal(("4", "5"), (host.Record(inventory + "Lv_1"), host.Record(inventory + "Lv_2")));
+        }
+
+        [Theory]
+        [InlineData("Armor")]
+        [InlineData("Crystal")]
+        [InlineData("Perdant")]
+        public void Cancelling_sort_shows_the_inventory_and_materials_buttons_again(string type)
+        {
+            using var host = Opened(type);
+            host.Run("click Inventory_" + type + "_Script.Click_Sort");
+            Assert.False(host.Object("BG_Button_Inventory").activeSelf);
+            host.Run("click Inventory_" + type + "_Script.Cancel_Sort");
+            Assert.True(host.Object("BG_Button_Inventory").activeSelf);
+            Assert.True(host.Object("Materials_Button").activeSelf);
+        }
+
+        [Fact]
+        public void Sort_swaps_the_perdant_in_slot_44()
+        {
+            using var host = Opened("Perdant", "Player_Inventory_Perdant_Slot_1=VerdandiNecklace", "Player_Inventory_Perdant_Slot_44=HotRubyPerdant");
+            host.Run("click Inventory_Perdant_Script.Click_Sort");
+            host.Run("click Inventory_Script.Click1_Button");
+            host.Run("wait 1");
+            host.Run("click Inventory_Script.Down_Click");
+            host.Run("wait 3");
+            host.Run("click Inventory_Script.Down_Click");
+            host.Run("wait 3");
+            host.Run("click Inventory_Script.Click14_Button");
+            host.Run("wait 4");
+            Assert.Equal(("HotRubyPerdant", "VerdandiNecklace"), (host.Record("Player_Inventory_Perdant_Slot_1"), host.Record("Player_Inventory_Perdant_Slot_44")));
+        }
     }
 }
