@@ -315,10 +315,6 @@ public class BlueStarRing_Script : MonoBehaviour {
 		yield return new WaitForSeconds(1f);
 		Item_Name.text = "BlueStarRing";
 
-		// The stat line is built from the Plus_ values held at this moment, before the level table
-		// below runs. The table only refreshes those values for the next read.
-		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense + " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy
-			+ " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 		
 		Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
@@ -950,6 +946,8 @@ public class BlueStarRing_Script : MonoBehaviour {
 			Plus_Dark= 0;
 			Plus_Light = 0;
 		}		
+		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense + " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power + " , Energy + " + Plus_Energy
+			+ " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 	
 				
 	}
@@ -964,9 +962,6 @@ public class BlueStarRing_Script : MonoBehaviour {
 	public void Check_Level()
 	{
 		Inventory_Rings_Script I_Ring_Script = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();	
-		// Passes on the level held before this check. A level change made below reaches the
-		// inventory only on the next call.
-		I_Ring_Script.Write_Level_Item(Cur_Item_Lv);
 		if (Cur_Item_Exp >= Item_Max_Exp_0 && Cur_Item_Exp <= Item_Max_Exp_1)
 		{
 			Cur_Item_Lv = 0;
@@ -1249,6 +1244,7 @@ public class BlueStarRing_Script : MonoBehaviour {
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_30.ToString();		
 			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_30;	
 		}
+		I_Ring_Script.Write_Level_Item(Cur_Item_Lv);
 	}
 
 	/// <summary>
@@ -1923,8 +1919,7 @@ public class BlueStarRing_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		// Shows Ring_Love, not E_Love_Item.
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 
 	}
 
@@ -2569,7 +2564,7 @@ public class BlueStarRing_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 	}
 
 	/// <summary>
