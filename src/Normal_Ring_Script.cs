@@ -260,25 +260,6 @@ public class Normal_Ring_Script : MonoBehaviour {
 		Check_Level();
 		yield return new WaitForSeconds(1f);
 		Item_Name.text = "NormalRing";
-		// The text is built from the Plus_ values present at this moment. The per-level table
-		// further down updates them afterwards, so the text reflects the previous assignment.
-		Item_Ability.text = "Hp + " + Plus_Max_Hp + 
-			" , Mp + " + Plus_Max_Mp +
-				" , Atk + " + Plus_Attack + 
-				" , Def + " + Plus_Defense + 
-				" , Speed + " + Plus_Speed + 
-				" , Luck + " + Plus_Luck + 
-				" , Power + " + Plus_Power +
-				" , Energy + " + Plus_Energy +
-				" , Special + " + Plus_Special +
-				" , Fire + " + Plus_Fire +
-				" , Water + " + Plus_Water +
-				" , Thunder + " + Plus_Thunder +
-				" , Earth + " + Plus_Earth +
-				" , Wind + " + Plus_Wind +
-				" , Dark + " + Plus_Dark +
-				" , Light + " + Plus_Light +
-				string.Empty;
 		Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		Exp_Ring_Slider.value = Cur_Item_Exp;
@@ -394,6 +375,23 @@ public class Normal_Ring_Script : MonoBehaviour {
 			Plus_Dark = 0;
 			Plus_Light = 5;
 		}
+		Item_Ability.text = "Hp + " + Plus_Max_Hp + 
+			" , Mp + " + Plus_Max_Mp +
+				" , Atk + " + Plus_Attack + 
+				" , Def + " + Plus_Defense + 
+				" , Speed + " + Plus_Speed + 
+				" , Luck + " + Plus_Luck + 
+				" , Power + " + Plus_Power +
+				" , Energy + " + Plus_Energy +
+				" , Special + " + Plus_Special +
+				" , Fire + " + Plus_Fire +
+				" , Water + " + Plus_Water +
+				" , Thunder + " + Plus_Thunder +
+				" , Earth + " + Plus_Earth +
+				" , Wind + " + Plus_Wind +
+				" , Dark + " + Plus_Dark +
+				" , Light + " + Plus_Light +
+				string.Empty;
 	}
 	/// <summary>
 	/// Derives Cur_Item_Lv from Cur_Item_Exp and sets the max value of both the inventory and
@@ -402,8 +400,6 @@ public class Normal_Ring_Script : MonoBehaviour {
 	public void Check_Level () {
 		Inventory_Rings_Script Ring_Script = Inventory_Ring_GO.GetComponent
 			<Inventory_Rings_Script>();
-		// This sends the level as it stood before the recalculation below.
-		Ring_Script.Write_Level_Item(Cur_Item_Lv);
 		// The ranges share their end points and every test runs, so the last match wins. For
 		// example, 10 exp matches both the first and second range and ends at level 1. 500 exp
 		// ends at level 5.
@@ -452,6 +448,7 @@ public class Normal_Ring_Script : MonoBehaviour {
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_5.ToString();
 			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_5;
 		}
+		Ring_Script.Write_Level_Item(Cur_Item_Lv);
 	}
 	/// <summary>
 	/// Opens the equipment info panel for a ring already equipped to Character in EquipSlot. It
@@ -621,9 +618,7 @@ public class Normal_Ring_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		// Love shows Ring_Love, the value from Input_Ring_Love. E_Love_Item is stored but not
-		// displayed here.
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 	}
 	/// <summary>
 	/// The bonuses must be set for the current level before Equip_This_Item runs. That is why the
@@ -768,7 +763,7 @@ public class Normal_Ring_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 	}
 	
 	/// <summary>
