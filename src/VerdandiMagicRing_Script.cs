@@ -203,9 +203,6 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 		
 		yield return new WaitForSeconds(1f);
 		Item_Name.text = "VerdandiMagicRing";
-		// The ability text is built from the bonus fields as they stand now, before the level
-		// table below assigns them. The level blocks come after this in the same call.
-		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense + " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power  + " , Energy + " + Plus_Energy + " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 		Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		// The slider's maxValue was set by Check_Level to the threshold above the current level.
@@ -806,6 +803,7 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 			Plus_Dark = 0;
 			Plus_Light = 15;
 		}
+		Item_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp + " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense + " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck + " , Power + " + Plus_Power  + " , Energy + " + Plus_Energy + " , Special + " + Plus_Special + " , Fire + " + Plus_Fire + " , Water + " + Plus_Water + " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth + " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 		
 	}
 	
@@ -816,10 +814,8 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 	/// </summary>
 	public void Check_Level()
 	{
-		// The inventory script is given Cur_Item_Lv as it is on entry, before the checks below
-		// recompute it.
+		// The inventory script is given Cur_Item_Lv after the checks below recompute it.
 		Inventory_Rings_Script scriptx  = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		scriptx.Write_Level_Item(Cur_Item_Lv);
 		
 		// The ranges share their end points and every if is tested, so the last matching block
 		// wins. For example, exp 10 matches levels 0 and 1 and ends as level 1; exp 50 ends as
@@ -1162,7 +1158,7 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_30.ToString();
 			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_30;
 		}
-		
+		scriptx.Write_Level_Item(Cur_Item_Lv);
 	}
 	
 	/// <summary>
@@ -1854,8 +1850,7 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		// The love label shows Ring_Love, not the E_Love_Item passed in.
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 	}
 	/// <summary>
 	/// Equip path: recomputes the level, sets the bonuses, and sends them to the character's ring
@@ -2473,7 +2468,7 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		E_Item_Love_Point_Text.text = Ring_Love.ToString();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString();
 	}
 	
 	/// <summary>
