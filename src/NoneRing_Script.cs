@@ -251,9 +251,7 @@ public class NoneRing_Script : MonoBehaviour {
 
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString ();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		// The love text shows Ring_Love, not the Love_Value passed in, which is only stored in
-		// E_Love_Item.
-		E_Item_Love_Point_Text.text = Ring_Love.ToString ();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString ();
 	}
 
 	/// <summary>
@@ -299,7 +297,7 @@ public class NoneRing_Script : MonoBehaviour {
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString ();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString ();
 		E_Exp_Ring_Slider.value = Cur_Item_Exp;
-		E_Item_Love_Point_Text.text = Ring_Love.ToString ();
+		E_Item_Love_Point_Text.text = E_Love_Item.ToString ();
 	}
 
 	/// <summary>
