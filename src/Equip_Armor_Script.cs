@@ -108,13 +108,14 @@ public class Equip_Armor_Script: MonoBehaviour
 	{
 	
 	
-		// Character and the stat fields are read only after this wait. If another setter runs
-		// during the half second, this pass sends that later character's values.
+		// Character is read before this wait and the stat fields after it, so a setter for another
+		// character during the half second does not change which character this pass sends.
+		string Send_Character = Character;
 		yield return new WaitForSeconds(0.5f);
 		
 		
 		
-		if(Character == "M")
+		if(Send_Character == "M")
 		{
 			All_Ability_Equipment_Script A = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
@@ -124,7 +125,7 @@ public class Equip_Armor_Script: MonoBehaviour
 		
 		}
 		
-		if(Character == "F1")
+		if(Send_Character == "F1")
 		{
 			All_Ability_Equipment_Script A2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
