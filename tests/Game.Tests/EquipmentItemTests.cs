@@ -44,6 +44,25 @@ namespace Game.Tests
             Assert.Equal("15", Field(host, "All_Ability_Equipment_Script.M_Atk_Ability"));
         }
 
+        /// Bonuses set for the main character and then, within half a second, for the companion each reach
+        /// their own character's slot in the totals.
+        [Theory]
+        [InlineData("Equip_Armor_Script", "Armor_Slot")]
+        [InlineData("Equip_Crystal_Script", "Crystal_Slot_1")]
+        [InlineData("Equip_MagicCard_Script", "MagicCard_Slot_2")]
+        [InlineData("Equip_Perdant_Script", "Perdant_Slot_2")]
+        [InlineData("Equip_Ram_Script", "Ram_Slot")]
+        [InlineData("Equip_Ring_Script", "Ring_Slot_2")]
+        public void Bonuses_set_for_two_characters_at_once_each_reach_their_own(string equip, string slot)
+        {
+            using var host = RamInventoryTests.Shizukana();
+            host.Run("click " + equip + ".M_" + slot + "_Ability 5");
+            host.Run("click " + equip + ".F1_" + slot + "_Ability 9");
+            host.Run("wait 1");
+            Assert.Equal("5", Field(host, "All_Ability_Equipment_Script.M_Max_Hp_" + slot));
+            Assert.Equal("9", Field(host, "All_Ability_Equipment_Script.F1_Max_Hp_" + slot));
+        }
+
         /// Each item sends its own bonus to the slot it is worn in; the totals add every slot's.
         [Fact]
         public void Every_worn_item_adds_its_bonus_through_its_own_slot()

@@ -88,6 +88,29 @@ namespace Game.Tests
             Assert.Equal("3", host.Record("Player_Inventory_Ring_Lv_1"));
         }
 
+        /// A worn ring's equipment panel shows that ring's love, not the love of the ring last shown in the inventory.
+        [Theory]
+        [InlineData("NormalRing")]
+        [InlineData("Angel_Blue_Ring")]
+        [InlineData("Angel_Red_Ring")]
+        [InlineData("BlueStarRing")]
+        [InlineData("VerdandiRing")]
+        [InlineData("VerdandiBlowRing")]
+        [InlineData("VerdandiMagicRing")]
+        public void A_worn_rings_panel_shows_its_own_love(string ring)
+        {
+            using var host = LoggedIn("Shizukana", "Player_Shizukana_Ring_Slot_1=" + ring, "Player_Shizukana_Ring_Love_1=7");
+            host.Run("click TeamStatus_Script.Open_TeamStatus");
+            host.Run("wait 2");
+            host.Run("click TeamStatus_Script.Open_TeamStatusEquipment");
+            host.Run("wait 25");
+            host.Run("click Read_Equipment_Script.void_Start_Equip_True");
+            host.Run("click Read_Equipment_Script.Click_E_Ring_Slot_1");
+            host.Run("wait 4");
+            Assert.True(host.Object("BG_Equipment_Ring_Info").activeSelf);
+            Assert.Equal("E_Item_Love_Point_Text active: text \"7\"", host.Show("E_Item_Love_Point_Text"));
+        }
+
         [Theory]
         [InlineData("Ring", "NormalRing")]
         [InlineData("MagicCard", "YellowCrow")]
