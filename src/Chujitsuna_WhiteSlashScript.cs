@@ -118,9 +118,7 @@ public class Chujitsuna_WhiteSlashScript : MonoBehaviour {
 				Damage =  F1_Atk + ((F1_Atk * 224) / 100) + ((F1_Pow * 100) / 100) + ((F1_Magic_Pow * 220) / 100) + ((F1_Lgt * 10) / 100);
 			}
 			if (RandomDamage == 23) {
-				// This formula subtracts the scaled Atk term, so a high Atk can make the result
-				// negative. With Atk 100 and the other stats at 0: 100 - 325 = -225.
-				Damage =  F1_Atk - ((F1_Atk * 325) / 100) + ((F1_Pow * 55) / 100) + ((F1_Magic_Pow * 245) / 100) + ((F1_Lgt * 15) / 100);
+				Damage =  F1_Atk + ((F1_Atk * 325) / 100) + ((F1_Pow * 55) / 100) + ((F1_Magic_Pow * 245) / 100) + ((F1_Lgt * 15) / 100);
 			}
 			if (RandomDamage == 24) {
 				Damage =  F1_Atk + ((F1_Atk * 185) / 100) + ((F1_Pow * 65) / 100) + ((F1_Magic_Pow * 290) / 100) + ((F1_Lgt * 40) / 100);
@@ -129,9 +127,7 @@ public class Chujitsuna_WhiteSlashScript : MonoBehaviour {
 				Damage =  F1_Atk + ((F1_Atk * 298) / 100) + ((F1_Pow * 40) / 100) + ((F1_Magic_Pow * 300) / 100) + ((F1_Lgt * 9) / 100);
 			}
 			if (RandomDamage == 26) {
-				// This formula also subtracts a scaled Atk term. With Atk 100 and the other stats
-				// at 0: 100 - 103 = -3.
-				Damage =  F1_Atk - ((F1_Atk * 103) / 100) + ((F1_Pow * 25) / 100) + ((F1_Magic_Pow * 132) / 100) + ((F1_Lgt * 10) / 100);
+				Damage =  F1_Atk + ((F1_Atk * 103) / 100) + ((F1_Pow * 25) / 100) + ((F1_Magic_Pow * 132) / 100) + ((F1_Lgt * 10) / 100);
 			}
 			if (RandomDamage == 27) {
 				Damage =  F1_Atk + ((F1_Atk * 80) / 100) + ((F1_Pow * 20) / 100) + ((F1_Magic_Pow * 268) / 100) + ((F1_Lgt * 10) / 100);
@@ -179,9 +175,7 @@ public class Chujitsuna_WhiteSlashScript : MonoBehaviour {
 				Damage =  F1_Atk + ((F1_Atk * 262) / 100) + ((F1_Pow * 45) / 100) + ((F1_Magic_Pow * 397) / 100) + ((F1_Lgt * 5) / 100);
 			}
 			if (RandomDamage == 39) {
-				// This formula subtracts too. With Atk 100 and Magic_Pow 100 it gives 100 - 343 +
-				// 448 = 205; with Magic_Pow 0 it gives -243.
-				Damage =  F1_Atk - ((F1_Atk * 343) / 100) + ((F1_Pow * 40) / 100) + ((F1_Magic_Pow * 448) / 100) + ((F1_Lgt * 5) / 100);
+				Damage =  F1_Atk + ((F1_Atk * 343) / 100) + ((F1_Pow * 40) / 100) + ((F1_Magic_Pow * 448) / 100) + ((F1_Lgt * 5) / 100);
 			}
 			if (RandomDamage == 40) {
 				Damage =  F1_Atk + ((F1_Atk * 280) / 100) + ((F1_Pow * 45) / 100) + ((F1_Magic_Pow * 135) / 100) + ((F1_Lgt * 50) / 100);
