@@ -263,7 +263,7 @@ public class Light_Slash_Animation_Script : MonoBehaviour
     }
 
     /// <summary>
-    /// Picks one of a set of damage formulas by a random row, after an optional critical bonus, and
+    /// Picks one of a set of damage formulas by a random row, adds an optional critical bonus, and
     /// hands a value to the side's damage display.
     /// </summary>
     public void Damage_To_Enemy()
@@ -284,17 +284,6 @@ public class Light_Slash_Animation_Script : MonoBehaviour
         {
                 Damage_Technique_White_Slash_Script TheDamageNow = F1_Damage_GO.GetComponent<Damage_Technique_White_Slash_Script>();
                 TheDamageNow.Input_Damage(Damage);
-        }
-
-        // A critical hits when the 1 to 99 roll is at most Critical: 0 never crits, 99 or more
-        // always does.
-        if(RandomCritical <= Critical)
-        {
-            Debug.Log("Critical_Damage");
-            // Adds 25 to 99 percent of Luck, using integer division; Luck 40 with a roll of 50
-            // adds 20.
-            Damage = Damage + ((Luck * Random.Range(25,100))/100);
-            Debug.Log(Damage.ToString());
         }
 
         if(RandomDamage == 1)
@@ -412,9 +401,7 @@ public class Light_Slash_Animation_Script : MonoBehaviour
 
         if(RandomDamage == 23)
         {
-            // This row subtracts the scaled Atk, so a high Atk lowers the result and can make it
-            // negative.
-            Damage = Atk - ((Atk*325)/100) + ((Pow*55)/100) + ((Magic_Pow*245)/100) + ((Element*Random.Range(10,50))/100);
+            Damage = Atk + ((Atk*325)/100) + ((Pow*55)/100) + ((Magic_Pow*245)/100) + ((Element*Random.Range(10,50))/100);
         }
 
         if(RandomDamage == 24)
@@ -429,7 +416,7 @@ public class Light_Slash_Animation_Script : MonoBehaviour
 
         if(RandomDamage == 26)
         {
-            Damage = Atk - ((Atk*103)/100) + ((Pow*25)/100) + ((Magic_Pow*132)/100) + ((Element*Random.Range(10,50))/100);
+            Damage = Atk + ((Atk*103)/100) + ((Pow*25)/100) + ((Magic_Pow*132)/100) + ((Element*Random.Range(10,50))/100);
         }
 
         if(RandomDamage == 27)
@@ -511,7 +498,7 @@ public class Light_Slash_Animation_Script : MonoBehaviour
 
         if(RandomDamage == 39)
         {
-            Damage = Atk - ((Atk*343)/100) + ((Pow*40)/100) + ((Magic_Pow*448)/100) + ((Element*Random.Range(10,50))/100);
+            Damage = Atk + ((Atk*343)/100) + ((Pow*40)/100) + ((Magic_Pow*448)/100) + ((Element*Random.Range(10,50))/100);
         }
 
         if(RandomDamage == 40)
@@ -572,6 +559,17 @@ public class Light_Slash_Animation_Script : MonoBehaviour
         if(RandomDamage == 51)
         {
             Damage = Atk + ((Atk*316)/100) + ((Pow*65)/100) + ((Magic_Pow*300)/100) + ((Element*Random.Range(10,50))/100);
+        }
+
+        // A critical hits when the 1 to 99 roll is at most Critical: 0 never crits, 99 or more
+        // always does.
+        if(RandomCritical <= Critical)
+        {
+            Debug.Log("Critical_Damage");
+            // Adds 25 to 99 percent of Luck, using integer division; Luck 40 with a roll of 50
+            // adds 20.
+            Damage = Damage + ((Luck * Random.Range(25,100))/100);
+            Debug.Log(Damage.ToString());
         }
     } //! Menambah Damage
 
