@@ -208,14 +208,6 @@ public class Shizukana_Rock_Void_Script : MonoBehaviour {
 		}//if(Which_Character=="F1"){
 		
 		
-		// A critical happens when RandomCritical <= Critical. Critical 0 never passes and Critical
-		// 99 or more always passes. With Luck 40 the bonus is 40*25/100=10 up to 40*99/100=39.
-		if(RandomCritical<=Critical){
-			Debug.Log("Critical_Damage");
-			Damage = Damage + (Luck * Random.Range(25,100)/100); //Critical Randomnize
-			Debug.Log(Damage.ToString());
-		}
-		
 		// Every branch uses integer division, so fractions are dropped. Example for roll 1 with
 		// Atk 10, Pow 50, Magic_Pow 40 and Element 20: 10+10 + 16 + 80 + (2..9) = 118..125.
 		if(RandomDamage==1){Damage = (Atk + (Atk*100)/100) + (Pow*32)/100 + (Magic_Pow*200)/100 + (Element * Random.Range(10,50)/100);}
@@ -240,10 +232,10 @@ public class Shizukana_Rock_Void_Script : MonoBehaviour {
 		if(RandomDamage==20){Damage = (Atk + (Atk*115)/100) + (Pow*40)/100  + (Magic_Pow*280)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==21){Damage = (Atk + (Atk*123)/100) + (Pow*50)/100  + (Magic_Pow*323)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==22){Damage = (Atk + (Atk*224)/100) + (Pow*100)/100 + (Magic_Pow*220)/100 + (Element * Random.Range(10,50)/100);}
-		if(RandomDamage==23){Damage = (Atk - (Atk*325)/100) + (Pow*55)/100  + (Magic_Pow*245)/100 + (Element * Random.Range(10,50)/100);}
+		if(RandomDamage==23){Damage = (Atk + (Atk*325)/100) + (Pow*55)/100  + (Magic_Pow*245)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==24){Damage = (Atk + (Atk*185)/100) + (Pow*65)/100  + (Magic_Pow*290)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==25){Damage = (Atk + (Atk*298)/100) + (Pow*40)/100  + (Magic_Pow*300)/100 + (Element * Random.Range(10,50)/100);}
-		if(RandomDamage==26){Damage = (Atk - (Atk*103)/100) + (Pow*25)/100  + (Magic_Pow*132)/100 + (Element * Random.Range(10,50)/100);}
+		if(RandomDamage==26){Damage = (Atk + (Atk*103)/100) + (Pow*25)/100  + (Magic_Pow*132)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==27){Damage = (Atk + (Atk*80)/100)  + (Pow*20)/100  + (Magic_Pow*268)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==28){Damage = (Atk + (Atk*167)/100) + (Pow*30)/100  + (Magic_Pow*210)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==29){Damage = (Atk + (Atk*240)/100) + (Pow*56)/100  + (Magic_Pow*185)/100 + (Element * Random.Range(10,50)/100);}
@@ -259,7 +251,7 @@ public class Shizukana_Rock_Void_Script : MonoBehaviour {
 		if(RandomDamage==36){Damage = (Atk + (Atk*135)/100) + (Pow*20)/100  + (Magic_Pow*100)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==37){Damage = (Atk + (Atk*238)/100) + (Pow*40)/100  + (Magic_Pow*175)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==38){Damage = (Atk + (Atk*262)/100) + (Pow*45)/100  + (Magic_Pow*397)/100 + (Element * Random.Range(10,50)/100);}
-		if(RandomDamage==39){Damage = (Atk - (Atk*343)/100) + (Pow*40)/100  + (Magic_Pow*448)/100 + (Element * Random.Range(10,50)/100);}
+		if(RandomDamage==39){Damage = (Atk + (Atk*343)/100) + (Pow*40)/100  + (Magic_Pow*448)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==40){Damage = (Atk + (Atk*280)/100) + (Pow*45)/100  + (Magic_Pow*135)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==41){Damage = (Atk + (Atk*252)/100) + (Pow*40)/100  + (Magic_Pow*265)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==42){Damage = (Atk + (Atk*153)/100) + (Pow*40)/100  + (Magic_Pow*438)/100 + (Element * Random.Range(10,50)/100);}
@@ -273,6 +265,13 @@ public class Shizukana_Rock_Void_Script : MonoBehaviour {
 		if(RandomDamage==50){Damage = (Atk + (Atk*210)/100) + (Pow*40)/100  + (Magic_Pow*258)/100 + (Element * Random.Range(10,50)/100);}
 		if(RandomDamage==51){Damage = (Atk + (Atk*316)/100) + (Pow*65)/100  + (Magic_Pow*300)/100 + (Element * Random.Range(10,50)/100);}
 		
+		// A critical happens when RandomCritical <= Critical. Critical 0 never passes and Critical
+		// 99 or more always passes. With Luck 40 the bonus is 40*25/100=10 up to 40*99/100=39.
+		if(RandomCritical<=Critical){
+			Debug.Log("Critical_Damage");
+			Damage = Damage + (Luck * Random.Range(25,100)/100); //Critical Randomnize
+			Debug.Log(Damage.ToString());
+		}
 		
 		
 	}//public void Damage_To_Enemy(){
