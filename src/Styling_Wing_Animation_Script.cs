@@ -355,15 +355,6 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 		WattoDamage_F1_PinkBlade_Styling_Wing_8.Input_Damage(Damage);
 		}
 
-		// A critical happens when RandomCritical is less than or equal to Critical. A Critical of
-		// 0 never crits, and 99 or more always does. The bonus is Luck times 25 to 99 percent. For
-		// example, Luck 40 with a roll of 50 adds 20.
-		if (RandomCritical <= Critical) {
-		Debug.Log ("Critical_Damage");
-			Damage = Damage + ((Luck * (Random.Range (25, 100))) / 100);
-		Debug.Log (Damage.ToString ());
-		}
-
 		// Each roll from 1 to 50 picks a weighting of Atk, Pow and Magic_Pow, plus Element times
 		// 10 to 49 percent. The divisions are integer divisions, so each term rounds toward zero.
 		// Example for roll 1 with Atk 100, Pow 50, Magic_Pow 420 and Element 20: 100 + 100 + 16 +
@@ -435,10 +426,8 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 		if (RandomDamage == 22) {
 		Damage = Atk + ((Atk * 224) / 100) + ((Pow * 100) / 100) + ((Magic_Pow * 220) / 100) + ((Element * (Random.Range (10, 50))) / 100);
 		}
-		// This roll subtracts 325% of Atk. With Atk 100 the Atk terms come to -225, so Damage can
-		// be negative when Magic_Pow and Pow are low.
 		if (RandomDamage == 23) {
-		Damage = Atk - ((Atk * 325) / 100) + ((Pow * 55) / 100) + ((Magic_Pow * 245) / 100) + ((Element * (Random.Range (10, 50))) / 100);
+		Damage = Atk + ((Atk * 325) / 100) + ((Pow * 55) / 100) + ((Magic_Pow * 245) / 100) + ((Element * (Random.Range (10, 50))) / 100);
 		}
 		if (RandomDamage == 24) {
 		Damage = Atk + ((Atk * 185) / 100) + ((Pow * 65) / 100) + ((Magic_Pow * 290) / 100) + ((Element * (Random.Range (10, 50))) / 100);
@@ -446,10 +435,8 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 		if (RandomDamage == 25) {
 		Damage = Atk + ((Atk * 298) / 100) + ((Pow * 40) / 100) + ((Magic_Pow * 300) / 100) + ((Element * (Random.Range (10, 50))) / 100);
 		}
-		// This roll subtracts 103% of Atk. With Atk 100 the Atk terms give -3, and the result
-		// rests almost entirely on Pow, Magic_Pow and Element.
 		if (RandomDamage == 26) {
-		Damage = Atk - ((Atk * 103) / 100) + ((Pow * 25) / 100) + ((Magic_Pow * 132) / 100) + ((Element * (Random.Range (10, 50))) / 100);
+		Damage = Atk + ((Atk * 103) / 100) + ((Pow * 25) / 100) + ((Magic_Pow * 132) / 100) + ((Element * (Random.Range (10, 50))) / 100);
 		}
 		if (RandomDamage == 27) {
 		Damage = Atk + ((Atk * 80) / 100) + ((Pow * 20) / 100) + ((Magic_Pow * 268) / 100) + ((Element * (Random.Range (10, 50))) / 100);
@@ -500,9 +487,7 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 		Damage = Atk + ((Atk * 262) / 100) + ((Pow * 45) / 100) + ((Magic_Pow * 397) / 100) + ((Element * (Random.Range (10, 50))) / 100);
 		}
 		if (RandomDamage == 39) {
-		// This roll subtracts 343% of Atk. With Atk 100 the Atk terms come to -243 before the 448%
-		// Magic_Pow term is added.
-		Damage = Atk - ((Atk * 343) / 100) + ((Pow * 40) / 100) + ((Magic_Pow * 448) / 100) + ((Element * (Random.Range (10, 50))) / 100);
+		Damage = Atk + ((Atk * 343) / 100) + ((Pow * 40) / 100) + ((Magic_Pow * 448) / 100) + ((Element * (Random.Range (10, 50))) / 100);
 		}
 		if (RandomDamage == 40) {
 		Damage = Atk + ((Atk * 280) / 100) + ((Pow * 45) / 100) + ((Magic_Pow * 135) / 100) + ((Element * (Random.Range (10, 50))) / 100);
@@ -541,6 +526,14 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 		// RandomDamage never goes above 50, so this block is never entered.
 		if (RandomDamage == 51) {
 		Damage = Atk + ((Atk * 316) / 100) + ((Pow * 65) / 100) + ((Magic_Pow * 300) / 100) + ((Element * (Random.Range (10, 50))) / 100);
+		}
+		// A critical happens when RandomCritical is less than or equal to Critical. A Critical of
+		// 0 never crits, and 99 or more always does. The bonus is Luck times 25 to 99 percent. For
+		// example, Luck 40 with a roll of 50 adds 20.
+		if (RandomCritical <= Critical) {
+		Debug.Log ("Critical_Damage");
+			Damage = Damage + ((Luck * (Random.Range (25, 100))) / 100);
+		Debug.Log (Damage.ToString ());
 		}
 	}
 
