@@ -70,6 +70,17 @@ namespace Game.Tests
             Assert.True(Team<int>(host, stat) > Team<int>(host, basis));
         }
 
+        [Fact]
+        public void A_second_support_technique_s_picker_stays_open_for_its_own_time()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            host.Run("click Effect_Select_Character_Script.void_GiveEffectTo Rock_Body");
+            host.Run("wait 6");
+            host.Run("click Effect_Select_Character_Script.void_GiveEffectTo Curing_Heal");
+            host.Run("wait 6"); // the first picker's 10.5 s are over, the second's are not
+            Assert.True(host.Object("BG_Select_One_Target").activeSelf);
+        }
+
         [Theory]
         [InlineData("Shizukana", "Curing_Heal", 60)]
         [InlineData("Chujitsuna", "Chujitsuna_Healing", 120)]

@@ -69,6 +69,24 @@ namespace Game.Tests
             Assert.True(host.Object("Lyrasia_Field").activeSelf);
         }
 
+        [Theory]
+        [InlineData("Main_AttackForce", "M_Atk_Main", "Enemy003", 15)]
+        [InlineData("LightCannon_Script", "F1_Atk", "Enemy_1", 23)]
+        [InlineData("Falling_Star_Script", "F1_Atk", "Enemy_1", 26)]
+        [InlineData("Styling_Wing_4_Script", "F1_Atk", "Enemy_1", 39)]
+        public void A_hit_on_the_training_enemy_never_heals_it(string attack, string atk, string target, int roll)
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            var enemy = host.Object("Enemy003").GetComponent<Enemy003Controller>();
+            int hp = enemy.Cur_Hp;
+            host.Run("set " + attack + "." + atk + " 100");
+            int seed = 0;
+            do UnityEngine.Random.Seed(++seed); while (UnityEngine.Random.Range(1, 51) != roll);
+            UnityEngine.Random.Seed(seed); // the hit's damage roll comes up `roll`
+            host.Run("enter " + attack + " " + target);
+            Assert.True(enemy.Cur_Hp <= hp);
+        }
+
         [Fact]
         public void The_training_enemy_stops_chasing_in_its_stop_zone_and_chases_again_when_the_player_leaves_its_reach()
         {
