@@ -61,7 +61,7 @@ namespace Game.Tests
             Assert.True(host.Object("Lyrasia_Field").activeSelf);
 
             Next(host, 25);
-            host.Run("wait 6"); // page 35 starts a timer every frame: they set page 36 for about 5 s
+            host.Run("wait 6"); // page 35 fades to the shop, page 36, in 2.5 s
             Next(host, 16);
             host.Run("wait 3.5");
             Assert.Equal("Player_3d_Script.Chat_Page = 53", host.Show("Player_3d_Script.Chat_Page"));
@@ -85,6 +85,34 @@ namespace Game.Tests
             UnityEngine.Random.Seed(seed); // the hit's damage roll comes up `roll`
             host.Run("enter " + attack + " " + target);
             Assert.True(enemy.Cur_Hp <= hp);
+        }
+
+        /// Story 2's pages 1 and 35 move on by themselves once; the player then reads on undisturbed.
+        [Theory]
+        [InlineData(1, "3")]
+        [InlineData(35, "37")]
+        public void A_story_2_page_that_moves_on_by_itself_does_so_once(int page, string next)
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            host.Run("set Player_3d_Script.Number_Story 2");
+            host.Run("set Player_3d_Script.Chat_Page " + page);
+            host.Run("wait 3.5");
+            host.Run("click Player_3d_Script.Click_Next_Chat");
+            host.Run("wait 3");
+            Assert.Equal("Player_3d_Script.Chat_Page = " + next, host.Show("Player_3d_Script.Chat_Page"));
+        }
+
+        /// Story 1's last step hands over page 14 once: story 2, begun right after, stays at its first page.
+        [Fact]
+        public void Story_1_ends_once_so_story_2_begun_at_once_keeps_its_first_page()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            host.Run("set Chujitsuna_Story1.Story 1");
+            host.Run("set Chujitsuna_Story1.Animation_Now 13");
+            host.Run("wait 3.5");
+            host.Run("click Player_3d_Script.Go_To_Story 2");
+            host.Run("wait 1");
+            Assert.Equal("Player_3d_Script.Chat_Page = 1", host.Show("Player_3d_Script.Chat_Page"));
         }
 
         [Fact]
