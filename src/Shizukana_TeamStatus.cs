@@ -548,6 +548,16 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
+        php_login = new WWW(this.Read_Player_Max_Hp_URL, php_form);
+        yield return php_login;
+        int read_Max_Hp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Max_Hp)) {
+            Max_Hp = read_Max_Hp;
+        }
+
+        php_form = new WWWForm();
+        php_form.AddField("unity_user", txtUser.text);
+        php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Character_Name_URL, php_form);
         yield return php_login;
         this.Character_Name = php_login.text;
@@ -1076,7 +1086,10 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Cur_Exp_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Cur_Exp);
+        int read_Cur_Exp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Cur_Exp)) {
+            Cur_Exp = read_Cur_Exp;
+        }
 
         TeamFormation_Script Load_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
         Load_Exp_Value.void_input_Cur_Exp(Cur_Exp);
@@ -1108,7 +1121,10 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Cur_Exp_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Cur_Exp);
+        int read_Cur_Exp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Cur_Exp)) {
+            Cur_Exp = read_Cur_Exp;
+        }
 
         TeamFormation_Script Load_Exp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
         Load_Exp_Value.void_F1_input_Cur_Exp(Cur_Exp);
