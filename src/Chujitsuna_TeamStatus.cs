@@ -665,6 +665,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 	#region READ STATUS FROM DATABASE
 	IEnumerator numerator_Read_Status_Chujitsuna ()
 	{
+		WWW php_login;
 		Max_Hp = 120;
 		Cur_Hp = 120;
 		Max_Mp = 65;
@@ -899,6 +900,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Read_All_Technique()
 	{
+		WWW php_login;
 		Loading_MainMenu.gameObject.SetActive (true);
 
 		php_form = new WWWForm();
@@ -965,6 +967,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique1()
 	{
+		WWW php_login;
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -979,6 +982,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique2()
 	{
+		WWW php_login;
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -993,6 +997,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique3()
 	{
+		WWW php_login;
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1007,6 +1012,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique4()
 	{
+		WWW php_login;
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1027,6 +1033,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique1_TechButton()
 	{
+		WWW php_login;
 		Loading_MainMenu.gameObject.SetActive (true);
 
 		php_form = new WWWForm();
@@ -1065,6 +1072,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique2_TechButton()
 	{
+		WWW php_login;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
@@ -1101,6 +1109,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique3_TechButton()
 	{
+		WWW php_login;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
@@ -1137,6 +1146,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator Read_Technique4_TechButton()
 	{
+		WWW php_login;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
@@ -1249,6 +1259,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator M_Save_Character_Exp ()
 	{
+		WWW php_login;
 		string param_Cur_Exp = Write_Player_Cur_Exp + "?var=" + Cur_Exp;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1286,6 +1297,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator F1_Save_Character_Exp ()
 	{
+		WWW php_login;
 		string param_Cur_Exp = Write_Player_Cur_Exp + "?var=" + Cur_Exp;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1324,6 +1336,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator M_Save_Character_Lv()
 	{
+		WWW php_login;
 		string param_Lv = Write_Player_Lv + "?var=" + Lv;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1792,6 +1805,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator F1_Save_Character_Lv()
 	{
+		WWW php_login;
 		string param_Lv = Write_Player_Lv + "?var=" + Lv;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -2258,6 +2272,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Increase_Max_Hp()
 	{
+		WWW php_login;
 		string param_Max_Hp = Write_Player_Max_Hp + "?var=" + Max_Hp;
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -2285,6 +2300,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Read_All_Equipment ()
 	{
+		WWW php_login;
 		Loading_MainMenu.gameObject.SetActive (true);
 
 		php_form = new WWWForm();
@@ -2750,6 +2766,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Remove_Equipment()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (EquipmentChoose == "Perdant_Slot_1")
@@ -2828,6 +2845,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Equip_Equipment()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (EquipmentChoose == "Perdant_Slot_1")
@@ -2899,6 +2917,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Remove_Ring()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (RingChoose == "Ring_Slot_1")
@@ -3008,6 +3027,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Equip_Ring()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (RingChoose == "Ring_Slot_1")
@@ -3107,6 +3127,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Remove_Crystal()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (CrystalChoose == "Crystal_Slot_1")
@@ -3185,6 +3206,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Equip_Crystal()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (CrystalChoose == "Crystal_Slot_1")
@@ -3256,6 +3278,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Remove_MagicCard()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (MagicCardChoose == "MagicCard_Slot_1")
@@ -3365,6 +3388,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Equip_MagicCard()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (MagicCardChoose == "MagicCard_Slot_1")
@@ -3459,6 +3483,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Remove_Armor()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (ArmorChoose == "Armor_Slot")
@@ -3510,6 +3535,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Equip_Armor()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (ArmorChoose == "Armor_Slot")
@@ -3556,6 +3582,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Remove_Ram()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (RamChoose == "Ram_Slot")
@@ -3599,6 +3626,7 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 	IEnumerator numerator_Equip_Ram()
 	{
+		WWW php_login;
 		yield return new WaitForSeconds (0.5f);
 
 		if (RamChoose == "Ram_Slot")
