@@ -37,5 +37,32 @@ namespace Game.Tests
             var follower = host.Object("PengikutPlayer3d").transform;
             Assert.True(Vector3.Distance(follower.position, player.position) < Vector3.Distance(Vector3.zero, player.position));
         }
+
+        [Fact]
+        public void The_down_rotate_button_tilts_the_camera_for_good()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            var camera = host.Object("CameraRotation").transform;
+            camera.position = host.Object("Player3d").transform.position + new Vector3(0, 5, -10);
+            host.Run("wait 0.1");
+            var before = camera.rotation;
+            host.Run("click CameraRotation.Rotate_Down_Button");
+            host.Run("wait 0.1");
+            Assert.NotEqual(before, camera.rotation);
+        }
+
+        [Fact]
+        public void A_right_click_off_the_move_zone_keeps_the_marked_walk_going()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            var walker = host.Object("TargetWalk_Script").transform;
+            walker.position = Vector3.zero;
+            host.Run("set Player_3d_Script.Have_TargetWalk True");
+            host.Run("tap MoveZone 100 0 0");
+            host.Run("wait 0.1");
+            host.Run("tap ClickZone -100 0 0");
+            host.Run("wait 1");
+            Assert.True(walker.position.x > 0);
+        }
     }
 }

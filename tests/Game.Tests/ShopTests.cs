@@ -48,6 +48,19 @@ namespace Game.Tests
             Assert.False(host.Object("Gacha_Camera").activeSelf);
         }
 
+        /// The last prize of each normal pool comes up: White_Piece (common, 15) and Silver (special, 5).
+        [Theory]
+        [InlineData(6, "White_Piece")]
+        [InlineData(56, "Silver")]
+        public void The_last_prize_of_each_normal_pool_can_be_drawn(int seed, string prize)
+        {
+            using var host = InTheShop("PlayerData_Gold=1000");
+            UnityEngine.Random.Seed(seed);
+            host.Run("click Shop_System_Script.Click_Once_Gacha");
+            host.Run("wait 4");
+            Assert.Equal("Shop_System_Script.Gain_Item = " + prize, host.Show("Shop_System_Script.Gain_Item"));
+        }
+
         [Theory]
         [InlineData("Love", "PlayerData_Vip=0", "800")]
         [InlineData("Elite", "PlayerData_Vip=0", "800")]

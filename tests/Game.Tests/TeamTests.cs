@@ -16,6 +16,14 @@ namespace Game.Tests
             "Player_Chujitsuna_Max_Exp=50", "Player_Chujitsuna_Cur_Exp=40", "Player_Chujitsuna_Technique1=White_Slash",
         }).ToArray();
 
+        /// Chujitsuna as the main character with Shizukana, owned, as the companion.
+        static readonly string[] WithShizukana =
+        {
+            "PlayerData_MainCharacter=Chujitsuna", "Player_Chujitsuna_Have=Have", "Player_Chujitsuna_LV=1",
+            "Player_Chujitsuna_Max_Exp=15", "PlayerData_Friend1Character=Shizukana", "Player_Shizukana_Have=Have",
+            "Player_Shizukana_LV=1", "Player_Shizukana_Max_Exp=15", "PlayerData_Place=Lyrasia_Field",
+        };
+
         /// Logs in, which reads the team formation: both characters' status and equipment load, slot by
         /// slot, until the loading overlays are gone.
         static GameHost InTeam(params string[] records)
@@ -91,6 +99,29 @@ namespace Game.Tests
             Assert.Equal(30, Max(host, "M_Slider_Exp"));
             Assert.Equal("4", Text(host, "F1_Lv_Text"));
             Assert.Equal(160, Max(host, "F1_Slider_Hp"));
+        }
+
+        [Fact]
+        public void The_companion_Shizukana_s_techniques_get_her_own_attack()
+        {
+            using var host = InTeam(WithShizukana);
+            var team = (TeamFormation_Script)host.Script("TeamFormation_Script");
+            Assert.NotEqual(team.M_Atk_Main, team.F1_Atk);
+            Assert.Equal(team.F1_Atk, ((Shizukana_Rock_Void_Script)host.Script("Shizukana_Rock_Void_Script")).Atk);
+        }
+
+        [Fact]
+        public void A_companion_read_during_the_main_character_s_wait_shows_each_in_her_own_slot()
+        {
+            using var host = InTeam(WithChujitsuna);
+            host.Run("click TeamFormation_Script.Read_TeamFormation");
+            host.Run("wait 0.5");
+            host.Run("click TeamFormation_Script.Read_F1_TeamFormation");
+            host.Run("wait 2");
+            Assert.Equal("Shizukana_Sprite", Sprite(host, "M_Character_Image"));
+            Assert.Equal("Chujitsuna_Sprite", Sprite(host, "F1_Character_Image"));
+            Assert.True(host.Object("F1_Chujitsuna_GO").activeSelf);
+            Assert.False(host.Object("F1_Shizukana_GO").activeSelf);
         }
 
         /// Opens the team status of a member on the equipment tab.

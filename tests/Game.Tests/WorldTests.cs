@@ -47,6 +47,32 @@ namespace Game.Tests
             }
         }
 
+        /// On a device whose culture writes a decimal comma, the position is still saved with a dot and read back.
+        [Fact]
+        public void A_position_is_saved_with_a_decimal_dot_under_a_comma_culture_and_comes_back()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using var host = Play.LoggedIn(Play.Shizukana);
+                host.Run("stay LyrasiaField_Shop Player3d");
+                host.Run("click Click_NextPlace.Click_Button_NP");
+                host.Run("exit LyrasiaField_Shop Player3d");
+                host.Run("wait 6");
+                var x = host.Object("Player3d").transform.position.x;
+                Assert.Equal(x.ToString(CultureInfo.InvariantCulture), host.Record("Player_MainData_Pos_X"));
+                host.Object("Player3d").transform.position = UnityEngine.Vector3.zero;
+                host.Run("click Player_3d_Script.ClickLogin");
+                host.Run("wait 7");
+                Assert.Equal(x, host.Object("Player3d").transform.position.x);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
         [Theory]
         [InlineData("LyrasiaField_ForbiddenForest", "ForbiddenForest")]
         [InlineData("LyrasiaField_NatureVillage", "NatureVillage")]
