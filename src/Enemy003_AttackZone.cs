@@ -261,7 +261,7 @@ public class Enemy003_AttackZone : MonoBehaviour
 
             if (RandomDamage == 15)
             {
-                Damage = Atk - Atk * 140 / 100 + Power * 0 / 100;
+                Damage = Mathf.Max(0, Atk - Atk * 140 / 100 + Power * 0 / 100);
 
             }
 
@@ -623,7 +623,7 @@ public class Enemy003_AttackZone : MonoBehaviour
 
             if (RandomDamage == 15)
             {
-                Damage = Atk - Atk * 140 / 100 + Power * 0 / 100;
+                Damage = Mathf.Max(0, Atk - Atk * 140 / 100 + Power * 0 / 100);
 
             }
 
