@@ -365,16 +365,16 @@ public class TeamStatus_Script : MonoBehaviour
 	{
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus cTE1TSSK = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
-			cTE1TSSK.Click_1_Technique();
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
+			Shizukana_TeamStatus_Script.Click_1_Technique();
 			Selected_Technique = 1;
 			Cur_Tech_Select = Tech1_Name_Text.text;
 		}
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus cTE1TSCJ = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-			cTE1TSCJ.Click_1_Technique();
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+			Chujitsuna_TeamStatus_Script.Click_1_Technique();
 			Selected_Technique = 1;
 			Cur_Tech_Select = Tech1_Name_Text.text;
 		}
@@ -384,16 +384,16 @@ public class TeamStatus_Script : MonoBehaviour
 	{
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus cTE1TSSK = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
-			cTE1TSSK.Click_2_Technique();
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
+			Shizukana_TeamStatus_Script.Click_2_Technique();
 			Selected_Technique = 2;
 			Cur_Tech_Select = Tech2_Name_Text.text;
 		}
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus cTE1TSCJ = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-			cTE1TSCJ.Click_2_Technique();
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+			Chujitsuna_TeamStatus_Script.Click_2_Technique();
 			Selected_Technique = 2;
 			Cur_Tech_Select = Tech2_Name_Text.text;
 		}
@@ -403,16 +403,16 @@ public class TeamStatus_Script : MonoBehaviour
 	{
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus cTE1TSSK = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
-			cTE1TSSK.Click_3_Technique();
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
+			Shizukana_TeamStatus_Script.Click_3_Technique();
 			Selected_Technique = 3;
 			Cur_Tech_Select = Tech3_Name_Text.text;
 		}
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus cTE1TSCJ = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-			cTE1TSCJ.Click_3_Technique();
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+			Chujitsuna_TeamStatus_Script.Click_3_Technique();
 			Selected_Technique = 3;
 			Cur_Tech_Select = Tech3_Name_Text.text;
 		}
@@ -422,16 +422,16 @@ public class TeamStatus_Script : MonoBehaviour
 	{
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus cTE1TSSK = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
-			cTE1TSSK.Click_4_Technique();
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
+			Shizukana_TeamStatus_Script.Click_4_Technique();
 			Selected_Technique = 4;
 			Cur_Tech_Select = Tech4_Name_Text.text;
 		}
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus cTE1TSCJ = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-			cTE1TSCJ.Click_4_Technique();
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+			Chujitsuna_TeamStatus_Script.Click_4_Technique();
 			Selected_Technique = 4;
 			Cur_Tech_Select = Tech4_Name_Text.text;
 		}
@@ -476,8 +476,8 @@ public class TeamStatus_Script : MonoBehaviour
     {
 		Active_TeamStatus = false;
 		BG_TeamStatus.gameObject.SetActive(false);
-		MainMenu_System gTSM = MainMenu_GO.GetComponent<MainMenu_System>();
-		gTSM.Click_MainMenu_Button();
+		MainMenu_System OpenORCloseMainMenu = MainMenu_GO.GetComponent<MainMenu_System>();
+		OpenORCloseMainMenu.Click_MainMenu_Button();
 
 	}
 
@@ -728,8 +728,8 @@ public class TeamStatus_Script : MonoBehaviour
 		Click_TeamStatus_Technique();
 		BG_ChangeTechnique.gameObject.SetActive(false);
 		BG_Keterangan_Technique.gameObject.SetActive(false);
-		Read_Technique_Character_Script cRTCS = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-		cRTCS.Download_Ulang_Technique();
+		Read_Technique_Character_Script Read_Technique = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+		Read_Technique.Download_Ulang_Technique();
 	}
 
 	//uiltility numerator
@@ -745,14 +745,14 @@ public class TeamStatus_Script : MonoBehaviour
 				yield return new WaitForSeconds(0.2f);
 				if (Selected == "Main")
 				{
-					Shizukana_TeamStatus cTE1TSSK = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
-					cTE1TSSK.Read_Status_Shizukana("M");
+					Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
+					Shizukana_TeamStatus_Script.Read_Status_Shizukana("M");
 				}
 
 				if (Selected == "Friend1")
 				{
-					Shizukana_TeamStatus cTE1TSSK = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
-					cTE1TSSK.Read_Status_Shizukana("F1");
+					Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
+					Shizukana_TeamStatus_Script.Read_Status_Shizukana("F1");
 				}
 			}
 
@@ -761,14 +761,14 @@ public class TeamStatus_Script : MonoBehaviour
 					yield return new WaitForSeconds(0.2f);
 					if (Selected == "Main")
 					{
-						Chujitsuna_TeamStatus cTE1TSCJ = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-						cTE1TSCJ.Read_Status_Chujitsuna("M");
+						Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+						Chujitsuna_TeamStatus_Script.Read_Status_Chujitsuna("M");
 					}
 
 					if (Selected == "Friend1")
 					{
-						Chujitsuna_TeamStatus cTE1TSCJ = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-						cTE1TSCJ.Read_Status_Chujitsuna("F1");
+						Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+						Chujitsuna_TeamStatus_Script.Read_Status_Chujitsuna("F1");
 					}
 				}
 		}
@@ -1075,15 +1075,15 @@ public class TeamStatus_Script : MonoBehaviour
 	public void Click_E_Perdant_Slot_1()
     {
 		Equipment_Choose = "Perdant_Slot_1";
-		Inventory_Perdant_Script cIPS1TSSK = Inventory_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Perdant_Slot_1");
+		Inventory_Perdant_Script PInventory = Inventory_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+		PInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Perdant_Slot_1");
     }
 
 	public void Click_E_Perdant_Slot_2()
 	{
 		Equipment_Choose = "Perdant_Slot_2";
-		Inventory_Perdant_Script cIPS1TSSK = Inventory_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Perdant_Slot_2");
+		Inventory_Perdant_Script PInventory = Inventory_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+		PInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Perdant_Slot_2");
 	}
 
 	/// <summary>
@@ -1104,57 +1104,57 @@ public class TeamStatus_Script : MonoBehaviour
 	public void Click_E_Ring_Slot_1()
 	{
 		Equipment_Choose = "Ring_Slot_1";
-		Inventory_Rings_Script cIPS1TSSK = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Ring_Slot_1");
+		Inventory_Rings_Script RInventory = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
+		RInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Ring_Slot_1");
 	}
 
 	public void Click_E_Ring_Slot_2()
 	{
 		Equipment_Choose = "Ring_Slot_2";
-		Inventory_Rings_Script cIPS1TSSK = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Ring_Slot_2");
+		Inventory_Rings_Script RInventory = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
+		RInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Ring_Slot_2");
 	}
 
 	public void Click_E_Crystal_Slot_1()
 	{
 		Equipment_Choose = "Crystal_Slot_1";
-		Inventory_Crystal_Script cIPS1TSSK = Inventory_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Crystal_Slot_1");
+		Inventory_Crystal_Script CInventory = Inventory_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+		CInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Crystal_Slot_1");
 	}
 
 	public void Click_E_Crystal_Slot_2()
 	{
 		Equipment_Choose = "Crystal_Slot_2";
-		Inventory_Crystal_Script cIPS1TSSK = Inventory_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Crystal_Slot_2");
+		Inventory_Crystal_Script CInventory = Inventory_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+		CInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Crystal_Slot_2");
 	}
 
 	public void Click_E_MagicCard_Slot_1()
 	{
 		Equipment_Choose = "MagicCard_Slot_1";
-		Inventory_MagicCard_Script cIPS1TSSK = Inventory_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "MagicCard_Slot_1");
+		Inventory_MagicCard_Script McInventory = Inventory_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+		McInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "MagicCard_Slot_1");
 	}
 
 	public void Click_E_MagicCard_Slot_2()
 	{
 		Equipment_Choose = "MagicCard_Slot_2";
-		Inventory_MagicCard_Script cIPS1TSSK = Inventory_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "MagicCard_Slot_2");
+		Inventory_MagicCard_Script McInventory = Inventory_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+		McInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "MagicCard_Slot_2");
 	}
 
 	public void Click_E_Armor_Slot()
 	{
 		Equipment_Choose = "Armor_Slot";
-		Inventory_Armor_Script cIPS1TSSK = Inventory_Armor_GO.GetComponent<Inventory_Armor_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Armor_Slot");
+		Inventory_Armor_Script AInventory = Inventory_Armor_GO.GetComponent<Inventory_Armor_Script>();
+		AInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Armor_Slot");
 	}
 
 	public void Click_E_Ram_Slot()
 	{
 		Equipment_Choose = "Ram_Slot";
-		Inventory_Ram_Script cIPS1TSSK = Inventory_Ram_GO.GetComponent<Inventory_Ram_Script>();
-		cIPS1TSSK.Input_Character_Select_Equip_Slot(CharacterSelect, "Ram_Slot");
+		Inventory_Ram_Script RInventory = Inventory_Ram_GO.GetComponent<Inventory_Ram_Script>();
+		RInventory.Input_Character_Select_Equip_Slot(CharacterSelect, "Ram_Slot");
 	}
 
 	/// <summary>
@@ -1163,37 +1163,37 @@ public class TeamStatus_Script : MonoBehaviour
 	/// </summary>
 	public void Click_Remove_E_Perdant()
     {
-		Inventory_Perdant_Script cIPS1TSSK = Inventory_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
-		cIPS1TSSK.void_Remove_Equip();
+		Inventory_Perdant_Script PInventory = Inventory_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+		PInventory.void_Remove_Equip();
 	}
 
 	public void Click_Remove_E_Ring()
 	{
-		Inventory_Rings_Script cIPS1TSSK = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
-		cIPS1TSSK.void_Remove_Equip();
+		Inventory_Rings_Script RInventory = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
+		RInventory.void_Remove_Equip();
 	}
 
 	public void Click_Remove_E_Crystal()
 	{
-		Inventory_Crystal_Script cIPS1TSSK = Inventory_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
-		cIPS1TSSK.void_Remove_Equip();
+		Inventory_Crystal_Script CInventory = Inventory_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+		CInventory.void_Remove_Equip();
 	}
 
 	public void Click_Remove_E_MagicCard()
 	{
-		Inventory_MagicCard_Script cIPS1TSSK = Inventory_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
-		cIPS1TSSK.void_Remove_Equip();
+		Inventory_MagicCard_Script McInventory = Inventory_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+		McInventory.void_Remove_Equip();
 	}
 
 	public void Click_Remove_E_Armor()
 	{
-		Inventory_Armor_Script cIPS1TSSK = Inventory_Armor_GO.GetComponent<Inventory_Armor_Script>();
-		cIPS1TSSK.void_Remove_Equip();
+		Inventory_Armor_Script AInventory = Inventory_Armor_GO.GetComponent<Inventory_Armor_Script>();
+		AInventory.void_Remove_Equip();
 	}
 
 	public void Click_Remove_E_Ram()
 	{
-		Inventory_Ram_Script cIPS1TSSK = Inventory_Ram_GO.GetComponent<Inventory_Ram_Script>();
-		cIPS1TSSK.void_Remove_Equip();
+		Inventory_Ram_Script RInventory = Inventory_Ram_GO.GetComponent<Inventory_Ram_Script>();
+		RInventory.void_Remove_Equip();
 	}
 }
