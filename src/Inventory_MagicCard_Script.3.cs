@@ -113,13 +113,13 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		yield return new WaitForSeconds(0.5f);
 
 		if (CharacterSelect == "Shizukana") {
-			Shizukana_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
-			TeamStatus_Script.void_Current_MagicCard_In_Equip(Item_Equip_Slot);
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
+			Shizukana_TeamStatus_Script.void_Current_MagicCard_In_Equip(Item_Equip_Slot);
 		}
 
 		if (CharacterSelect == "Chujitsuna") {
-			Chujitsuna_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-			TeamStatus_Script.void_Current_MagicCard_In_Equip(Item_Equip_Slot);
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+			Chujitsuna_TeamStatus_Script.void_Current_MagicCard_In_Equip(Item_Equip_Slot);
 		}
 
 	}

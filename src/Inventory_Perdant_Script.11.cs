@@ -265,14 +265,14 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
-			TeamStatus_Script.void_Current_Perdant_In_Equip (Item_Equip_Slot);
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
+			Shizukana_TeamStatus_Script.void_Current_Perdant_In_Equip (Item_Equip_Slot);
 		}
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
-			TeamStatus_Script.void_Current_Perdant_In_Equip (Item_Equip_Slot);
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
+			Chujitsuna_TeamStatus_Script.void_Current_Perdant_In_Equip (Item_Equip_Slot);
 		}
 	}
 

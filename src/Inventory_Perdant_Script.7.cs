@@ -23,8 +23,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
         }
         if (CharacterSelect == "Chujitsuna")
         {
-            Chujitsuna_TeamStatus Chunn_TS = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
-            Chunn_TS.void_Equip_Equipment(Item, Lv_Item);
+            Chujitsuna_TeamStatus Chujitsuna_TS = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus>();
+            Chujitsuna_TS.void_Equip_Equipment(Item, Lv_Item);
         }
     }
     public void Click_Delete_Item()

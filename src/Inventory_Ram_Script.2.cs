@@ -1032,14 +1032,14 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 			Debug.Log ("Transfering");
 			// GetComponent returns null if TeamStatus_GO has no such component, and the call on
 			// the next line would then throw.
-			Shizukana_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
-			TeamStatus_Script.void_Current_Ram_In_Equip (Item_Equip_Slot);
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
+			Shizukana_TeamStatus_Script.void_Current_Ram_In_Equip (Item_Equip_Slot);
 		}//if
 
 		if (CharacterSelect == "Chujitsuna") 
 		{
-			Chujitsuna_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
-			TeamStatus_Script.void_Current_Ram_In_Equip (Item_Equip_Slot);
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
+			Chujitsuna_TeamStatus_Script.void_Current_Ram_In_Equip (Item_Equip_Slot);
 		}//if
 	}
 

@@ -370,14 +370,14 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		// CharacterSelect is matched exactly; any other name removes nothing.
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
-			TeamStatus_Script.void_Remove_Ram ();
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
+			Shizukana_TeamStatus_Script.void_Remove_Ram ();
 		}//if
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
-			TeamStatus_Script.void_Remove_Ram ();
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
+			Chujitsuna_TeamStatus_Script.void_Remove_Ram ();
 		}//if
 
 		yield return new WaitForSeconds (0.5f);
@@ -395,14 +395,14 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
-			TeamStatus_Script.void_Change_E_Ram (Item_Equip_Slot);
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
+			Shizukana_TeamStatus_Script.void_Change_E_Ram (Item_Equip_Slot);
 		}//if
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
-			TeamStatus_Script.void_Change_E_Ram (Item_Equip_Slot);
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
+			Chujitsuna_TeamStatus_Script.void_Change_E_Ram (Item_Equip_Slot);
 		}//if
 	}
 
@@ -446,14 +446,14 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 
 		if (CharacterSelect == "Shizukana")
 		{
-			Shizukana_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
-			TeamStatus_Script.void_Ram_Equipment (Item);
+			Shizukana_TeamStatus Shizukana_TeamStatus_Script = TeamStatus_GO.GetComponent<Shizukana_TeamStatus> ();
+			Shizukana_TeamStatus_Script.void_Ram_Equipment (Item);
 		}//if
 
 		if (CharacterSelect == "Chujitsuna")
 		{
-			Chujitsuna_TeamStatus TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
-			TeamStatus_Script.void_Ram_Equipment (Item);
+			Chujitsuna_TeamStatus Chujitsuna_TeamStatus_Script = TeamStatus_GO.GetComponent<Chujitsuna_TeamStatus> ();
+			Chujitsuna_TeamStatus_Script.void_Ram_Equipment (Item);
 		}//if
 	}
 
