@@ -18,11 +18,11 @@ namespace UnityEngine
 
         public void Rotate(float x, float y, float z) => rotation = rotation * Quaternion.Euler(x, y, z);
         public void Rotate(Vector3 euler) => Rotate(euler.x, euler.y, euler.z);
-        public void Rotate(Vector3 axis, float angle) => rotation = rotation * Quaternion.Axis(angle, axis);
+        public void Rotate(Vector3 axis, float angle) => rotation = rotation * Quaternion.AngleAxis(angle, axis);
 
         public void RotateAround(Vector3 point, Vector3 axis, float angle)
         {
-            var q = Quaternion.Axis(angle, axis);
+            var q = Quaternion.AngleAxis(angle, axis);
             position = point + q * (position - point);
             rotation = q * rotation;
         }

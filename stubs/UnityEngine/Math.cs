@@ -64,7 +64,7 @@ namespace UnityEngine
         public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
         public static Quaternion identity => new Quaternion(0, 0, 0, 1);
 
-        static Quaternion AngleAxis(float degrees, Vector3 axis)
+        public static Quaternion AngleAxis(float degrees, Vector3 axis)
         {
             axis = axis.normalized;
             double half = degrees * Math.PI / 360;
@@ -126,8 +126,6 @@ namespace UnityEngine
             var t = 2 * Vector3.Cross(u, v);
             return v + q.w * t + Vector3.Cross(u, t);
         }
-
-        internal static Quaternion Axis(float degrees, Vector3 axis) => AngleAxis(degrees, axis);
     }
 
     public struct Color
