@@ -4,7 +4,7 @@ public class PcMovement : MonoBehaviour {
 
 	private CharacterController controller;
 	private Vector3 MoveDirection;
-	public float movespeed = (float)5.0; 
+	public float movespeed = 5f; 
 
 
 
