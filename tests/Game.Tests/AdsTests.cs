@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J6: the rewarded ad and the daily ad counter.
+    /// The rewarded ad and the daily ad counter.
     public class AdsTests
     {
         /// The ad counter's date as Online_Script reads today's: the machine's date, day/month/year without leading zeros.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J15: battle with the chapter monsters and the companion.
+    /// Battle with the chapter monsters and the companion.
     public class BattleTests
     {
         [Fact]

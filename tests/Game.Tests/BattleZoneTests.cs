@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J15: the chapter monster's zones, the companion's targets and the party's defeat.
+    /// The chapter monster's zones, the companion's targets and the party's defeat.
     public class BattleZoneTests
     {
         static readonly string[] Party = Play.Shizukana.Concat(new[]

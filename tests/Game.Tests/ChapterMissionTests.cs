@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J17: chapter missions 1_2 to 1_5 and surrender.
+    /// Chapter missions 1_2 to 1_5 and surrender.
     public class ChapterMissionTests
     {
         static GameHost InMission(int mission)

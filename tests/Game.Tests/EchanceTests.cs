@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J11: enhancing an armor with coins, a ring and a magic card with irons.
+    /// Enhancing an armor with coins, a ring and a magic card with irons.
     public class EchanceTests
     {
         /// The armor in slot 1 selected in the armor inventory, opened from the main menu.

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J28: the visual effects run their Update, OnGUI and OnRenderImage in the frame loop.
+    /// The visual effects run their Update, OnGUI and OnRenderImage in the frame loop.
     public class EffectsTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J8: gaining items through the claim panel of Gain_Items_Script.
+    /// Gaining items through the claim panel of Gain_Items_Script.
     public class GainItemsTests
     {
         [Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J24: the inn's bedrooms and befriending a character with gifts.
+    /// The inn's bedrooms and befriending a character with gifts.
     public class InnTests
     {
         static Host.GameHost InShizukanasRoom(int flowers)

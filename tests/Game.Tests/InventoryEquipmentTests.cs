@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J9 for the armor, crystal and perdant inventories (Inventory_Script hub, Inventory_Armor/Crystal/Perdant_Script).
+    /// The armor, crystal and perdant inventories (Inventory_Script hub, Inventory_Armor/Crystal/Perdant_Script).
     /// Each case: the inventory, two of its items, the prefix of its info panel's texts, and the character's
     /// equipment slot that the team status screen changes.
     public class InventoryEquipmentTests

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J2: login, new player, first character.
+    /// Login, new player, first character.
     public class LoginTests
     {
         internal static GameHost LoggedIn(string user, string password)

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J10: the materials inventory and each material's info.
+    /// The materials inventory and each material's info.
     public class MaterialsTests
     {
         /// The materials in slot order: page 1, then page 2 (slots 1 to 6).

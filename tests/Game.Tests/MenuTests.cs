@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J5: the main menu, its currency and VIP display, log-out.
+    /// The main menu, its currency and VIP display, log-out.
     public class MenuTests
     {
         static GameHost Opened(params string[] records)

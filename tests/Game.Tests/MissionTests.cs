@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J17: the chapter missions.
+    /// The chapter missions.
     public class MissionTests
     {
         [Fact]

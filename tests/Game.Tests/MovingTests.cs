@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J4: moving the player and the camera.
+    /// Moving the player and the camera.
     public class MovingTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J21 map, J22 help, J23 event panel.
+    /// The map, the help and the event panel.
     public class PanelTests
     {
         static string Tab(GameHost host) => host.Object("Help_Tab").GetComponent<Image>().sprite.name;

@@ -2,7 +2,7 @@ using Host;
 
 namespace Game.Tests
 {
-    /// The start that every job's test shares: the program booted to the game scene, a player logged in.
+    /// The start that every test shares: the program booted to the game scene, a player logged in.
     internal static class Play
     {
         public const string User = "tester", Password = "pw";

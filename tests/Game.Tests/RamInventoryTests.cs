@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J9's RAM part: the RAM inventory's pages, a slot's info, sort, placing a gained RAM, equipping and
+    /// The RAM inventory's pages, a slot's info, sort, placing a gained RAM, equipping and
     /// taking off a RAM (Inventory_Ram_Script).
     public class RamInventoryTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J9, J11, J12 for the ring and the magic-card inventories: pages and info, sort, placing a gained
+    /// The ring and the magic-card inventories: pages and info, sort, placing a gained
     /// item, equipping and removing through the team status screen, and the EXP enhance.
     public class RingMagicCardTests
     {
@@ -213,7 +213,7 @@ namespace Game.Tests
             Assert.Equal(item, host.Record("Player_Shizukana_" + type + "_Slot_2"));
         }
 
-        /// J11: the irons chosen are spent, their EXP is added to the selected item's EXP, and a ring's
+        /// The irons chosen are spent, their EXP is added to the selected item's EXP, and a ring's
         /// script then writes the level of the new EXP.
         [Theory]
         [InlineData("Ring", "NormalRing", "75", "2")]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J7: the shop gacha, paid through the main menu's balance.
+    /// The shop gacha, paid through the main menu's balance.
     public class ShopTests
     {
         /// Logs in with these money records, reads the balance through the main menu and opens the shop.

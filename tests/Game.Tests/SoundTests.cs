@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J27: the battle music of the chapter missions and the sound effects (the areas' music: WorldTests).
+    /// The battle music of the chapter missions and the sound effects (the areas' music: WorldTests).
     public class SoundTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J16: the story, chapter and sub-chapter menu.
+    /// The story, chapter and sub-chapter menu.
     public class StoryMenuTests
     {
         [Fact]

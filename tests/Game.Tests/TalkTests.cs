@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J26: talking to MidoriYuki, who restores the team's HP and MP.
+    /// Talking to MidoriYuki, who restores the team's HP and MP.
     public class TalkTests
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J13 team status, formation and HUD; J12 equipping; J25 party change and calling the companion.
+    /// Team status, formation and HUD; equipping; party change and calling the companion.
     public class TeamTests
     {
         /// Shizukana as the main character with Chujitsuna, owned, as the companion.

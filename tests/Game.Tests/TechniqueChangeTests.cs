@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J14: the technique-change tab of the team status, for Shizukana and Chujitsuna.
+    /// The technique-change tab of the team status, for Shizukana and Chujitsuna.
     public class TechniqueChangeTests
     {
         /// Shizukana as the main character, Chujitsuna as her companion, the character's records; the

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J14: the techniques of Shizukana and Chujitsuna cast from the technique panel.
+    /// The techniques of Shizukana and Chujitsuna cast from the technique panel.
     public class TechniqueTests
     {
         /// `main` leads with the other one as her companion, each with her technique in slot 1, and these

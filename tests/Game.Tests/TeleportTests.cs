@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J20: teleport, paid in silver through the main menu.
+    /// Teleport, paid in silver through the main menu.
     public class TeleportTests
     {
         static GameHost Opened(params string[] records)

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J3: the tutorial after a new player's first character: story 1 and 2, the training enemy, the Lyrasia field.
+    /// The tutorial after a new player's first character: story 1 and 2, the training enemy, the Lyrasia field.
     public class TutorialTests
     {
         static void Next(GameHost host, int times)

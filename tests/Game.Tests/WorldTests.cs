@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// J18 walking between areas, J19 loading the location and the area's music.
+    /// Walking between areas, loading the location and the area's music.
     public class WorldTests
     {
         [Fact]
