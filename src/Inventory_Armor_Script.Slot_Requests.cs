@@ -8,7 +8,7 @@ using UnityEngine.SceneManagement ;
 public partial class Inventory_Armor_Script : MonoBehaviour {
     /// <summary>
     /// Button handlers for slots 1 to 15. Each click starts a new, independent load coroutine, as
-    /// Click_Button_16_Item does. Slot 15's coroutine is written out in the .2 part; slots 1 to 14
+    /// Click_Button_16_Item does. Slot 15's coroutine is written out in the Slots_15_To_33 part; slots 1 to 14
     /// share numerator_Read_Item.
     /// </summary>
     public void Click_Button_1_Item ( ) {
@@ -336,7 +336,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
     }
     /// <summary>
     /// Searches slots 1 to 43 in order, one request at a time, for the first that answers
-    /// "INVALID" (empty); slots 44 and 45 are checked by their own coroutines in the .5 part.
+    /// "INVALID" (empty); slots 44 and 45 are checked by their own coroutines in the Remove_Slots_44_45 part.
     /// </summary>
     IEnumerator Remove_numerator_Check_Slot_1 ( ) {
         Remove_Empty_Slot = 0;

@@ -86,7 +86,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 
 	/// <summary>
 	/// Slots 1 to 14 follow the flow of numerator_Read_15_Item through numerator_Read_Item; slot 15
-	/// has its own copy in the .2 file.
+	/// has its own copy in the Slots_15_To_33 file.
 	/// </summary>
 	IEnumerator numerator_Read_1_Item()
 	{
@@ -385,7 +385,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 
 	/// <summary>
 	/// Reads slots 1 to 43 in order, one request at a time. The first that answers "INVALID" is
-	/// the empty slot; if none does, slots 44 and 45 are checked (the .5 file).
+	/// the empty slot; if none does, slots 44 and 45 are checked (the Remove_Slots_44_45 file).
 	/// </summary>
 	IEnumerator Remove_numerator_Check_Slot_1_To_43 () {
 		Remove_Empty_Slot = 0;
