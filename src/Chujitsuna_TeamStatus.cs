@@ -518,144 +518,144 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		if (TF_Transfer_To == "M") {
 			LoadingWorldCanvas.gameObject.SetActive (false);
 
-			TeamFormation_Script a = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
-			a.void_input_CharacterName (Character_Name);
+			TeamFormation_Script Transfer_CharacterName = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			Transfer_CharacterName.void_input_CharacterName (Character_Name);
 
-			All_Ability_Equipment_Script b = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			b.void_input_Lv (Lv);
+			All_Ability_Equipment_Script Transfer_Lv = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Lv.void_input_Lv (Lv);
 
-			All_Ability_Equipment_Script g = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			g.void_input_Max_Hp (Max_Hp);
+			All_Ability_Equipment_Script Transfer_Max_Hp = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Max_Hp.void_input_Max_Hp (Max_Hp);
 
-			All_Ability_Equipment_Script r = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			r.void_input_Max_Mp (Max_Mp);
+			All_Ability_Equipment_Script Transfer_Max_Mp = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Max_Mp.void_input_Max_Mp (Max_Mp);
 
-			TeamFormation_Script t = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
-			t.void_input_Max_Exp (Max_Exp);
+			TeamFormation_Script Transfer_Max_Exp = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			Transfer_Max_Exp.void_input_Max_Exp (Max_Exp);
 
-			TeamFormation_Script x = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
-			x.void_input_Cur_Exp (Cur_Exp);
+			TeamFormation_Script Transfer_Cur_Exp = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			Transfer_Cur_Exp.void_input_Cur_Exp (Cur_Exp);
 
 			#region CURRENT PLAYER STATUS
-			All_Ability_Equipment_Script y = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			y.void_input_Attack (Attack);
+			All_Ability_Equipment_Script Transfer_Attack = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Attack.void_input_Attack (Attack);
 
-			All_Ability_Equipment_Script z = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			z.void_input_Defense (Defense);
+			All_Ability_Equipment_Script Transfer_Defense = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Defense.void_input_Defense (Defense);
 
-			All_Ability_Equipment_Script aa = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			aa.void_input_Speed (Speed);
+			All_Ability_Equipment_Script Transfer_Speed = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Speed.void_input_Speed (Speed);
 
-			All_Ability_Equipment_Script bb = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			bb.void_input_Luck (Luck);
+			All_Ability_Equipment_Script Transfer_Luck = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Luck.void_input_Luck (Luck);
 
-			All_Ability_Equipment_Script cc = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			cc.void_input_Power (Power);
+			All_Ability_Equipment_Script Transfer_Power = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Power.void_input_Power (Power);
 
-			All_Ability_Equipment_Script dd = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			dd.void_input_Energy (Energy);
+			All_Ability_Equipment_Script Transfer_Energy = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Energy.void_input_Energy (Energy);
 
-			All_Ability_Equipment_Script ee = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			ee.void_input_Special (Special);
+			All_Ability_Equipment_Script Transfer_Special = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Special.void_input_Special (Special);
 
-			All_Ability_Equipment_Script ff = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			ff.void_input_Fire (Fire);
+			All_Ability_Equipment_Script Transfer_Fire = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Fire.void_input_Fire (Fire);
 
-			All_Ability_Equipment_Script gg = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			gg.void_input_Water (Water);
+			All_Ability_Equipment_Script Transfer_Water = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Water.void_input_Water (Water);
 
-			All_Ability_Equipment_Script hh = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			hh.void_input_Thunder (Thunder);
+			All_Ability_Equipment_Script Transfer_Thunder = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Thunder.void_input_Thunder (Thunder);
 
-			All_Ability_Equipment_Script ii = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			ii.void_input_Earth (Earth);
+			All_Ability_Equipment_Script Transfer_Earth = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Earth.void_input_Earth (Earth);
 
-			All_Ability_Equipment_Script jj = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			jj.void_input_Wind (Wind);
+			All_Ability_Equipment_Script Transfer_Wind = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Wind.void_input_Wind (Wind);
 
-			All_Ability_Equipment_Script kk = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			kk.void_input_Dark (Dark);
+			All_Ability_Equipment_Script Transfer_Dark = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Dark.void_input_Dark (Dark);
 
-			All_Ability_Equipment_Script ll = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			ll.void_input_Light (Light);
+			All_Ability_Equipment_Script Transfer_Light = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Light.void_input_Light (Light);
 
-			All_Ability_Equipment_Script mm = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			mm.void_input_Critical (Critical);
+			All_Ability_Equipment_Script Transfer_Critical = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Critical.void_input_Critical (Critical);
 
-			All_Ability_Equipment_Script nn = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			nn.void_input_Movement (Movement);
+			All_Ability_Equipment_Script Transfer_Movement = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Movement.void_input_Movement (Movement);
 			#endregion
 		}
 
 		if (TF_Transfer_To == "F1") {
 			LoadingWorldCanvas.gameObject.SetActive (false);
 
-			TeamFormation_Script zz1 = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
-			zz1.void_F1_input_CharacterName (Character_Name);
+			TeamFormation_Script Transfer_CharacterName = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			Transfer_CharacterName.void_F1_input_CharacterName (Character_Name);
 
-			All_Ability_Equipment_Script zz2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zz2.void_F1_input_Lv (Lv);
+			All_Ability_Equipment_Script Transfer_Lv = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Lv.void_F1_input_Lv (Lv);
 
-			All_Ability_Equipment_Script zz3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zz3.void_F1_input_Max_Hp (Max_Hp);
+			All_Ability_Equipment_Script Transfer_Max_Hp = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Max_Hp.void_F1_input_Max_Hp (Max_Hp);
 
-			All_Ability_Equipment_Script zz4 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zz4.void_F1_input_Max_Mp (Max_Mp);
+			All_Ability_Equipment_Script Transfer_Max_Mp = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Max_Mp.void_F1_input_Max_Mp (Max_Mp);
 
-			TeamFormation_Script zz5 = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
-			zz5.void_F1_input_Max_Exp (Max_Exp);
+			TeamFormation_Script Transfer_Max_Exp = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			Transfer_Max_Exp.void_F1_input_Max_Exp (Max_Exp);
 
-			TeamFormation_Script zz6 = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
-			zz6.void_F1_input_Cur_Exp (Cur_Exp);
+			TeamFormation_Script Transfer_Cur_Exp = TeamFormation_GO.GetComponent<TeamFormation_Script> ();
+			Transfer_Cur_Exp.void_F1_input_Cur_Exp (Cur_Exp);
 
 			#region CURRENT PLAYER STATUS
-			All_Ability_Equipment_Script zzA1 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzA1.void_F1_input_Attack (Attack);
+			All_Ability_Equipment_Script Transfer_Attack = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Attack.void_F1_input_Attack (Attack);
 
-			All_Ability_Equipment_Script zzA2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzA2.void_F1_input_Defense (Defense);
+			All_Ability_Equipment_Script Transfer_Defense = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Defense.void_F1_input_Defense (Defense);
 
-			All_Ability_Equipment_Script zzA3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzA3.void_F1_input_Speed (Speed);
+			All_Ability_Equipment_Script Transfer_Speed = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Speed.void_F1_input_Speed (Speed);
 
-			All_Ability_Equipment_Script zzA4 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzA4.void_F1_input_Luck (Luck);
+			All_Ability_Equipment_Script Transfer_Luck = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Luck.void_F1_input_Luck (Luck);
 
-			All_Ability_Equipment_Script zzA5 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzA5.void_F1_input_Power (Power);
+			All_Ability_Equipment_Script Transfer_Power = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Power.void_F1_input_Power (Power);
 
-			All_Ability_Equipment_Script zzA6 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzA6.void_F1_input_Energy (Energy);
+			All_Ability_Equipment_Script Transfer_Energy = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Energy.void_F1_input_Energy (Energy);
 
-			All_Ability_Equipment_Script zzA7 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzA7.void_F1_input_Special (Special);
+			All_Ability_Equipment_Script Transfer_Special = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Special.void_F1_input_Special (Special);
 
-			All_Ability_Equipment_Script zzB1 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzB1.void_F1_input_Fire (Fire);
+			All_Ability_Equipment_Script Transfer_Fire = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Fire.void_F1_input_Fire (Fire);
 
-			All_Ability_Equipment_Script zzB2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzB2.void_F1_input_Water (Water);
+			All_Ability_Equipment_Script Transfer_Water = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Water.void_F1_input_Water (Water);
 
-			All_Ability_Equipment_Script zzB3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzB3.void_F1_input_Thunder (Thunder);
+			All_Ability_Equipment_Script Transfer_Thunder = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Thunder.void_F1_input_Thunder (Thunder);
 
-			All_Ability_Equipment_Script zzB4 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzB4.void_F1_input_Earth (Earth);
+			All_Ability_Equipment_Script Transfer_Earth = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Earth.void_F1_input_Earth (Earth);
 
-			All_Ability_Equipment_Script zzB5 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzB5.void_F1_input_Wind (Wind);
+			All_Ability_Equipment_Script Transfer_Wind = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Wind.void_F1_input_Wind (Wind);
 
-			All_Ability_Equipment_Script zzB6 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzB6.void_F1_input_Dark (Dark);
+			All_Ability_Equipment_Script Transfer_Dark = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Dark.void_F1_input_Dark (Dark);
 
-			All_Ability_Equipment_Script zzC1 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzC1.void_F1_input_Light (Light);
+			All_Ability_Equipment_Script Transfer_Light = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Light.void_F1_input_Light (Light);
 
-			All_Ability_Equipment_Script zzC2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzC2.void_F1_input_Critical (Critical);
+			All_Ability_Equipment_Script Transfer_Critical = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Critical.void_F1_input_Critical (Critical);
 
-			All_Ability_Equipment_Script zzC3 = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
-			zzC3.void_F1_input_Movement (Movement);
+			All_Ability_Equipment_Script Transfer_Movement = Equipment_GO.GetComponent<All_Ability_Equipment_Script> ();
+			Transfer_Movement.void_F1_input_Movement (Movement);
 			#endregion
 
 			Debug.Log ("F1_Input_Selesai");
