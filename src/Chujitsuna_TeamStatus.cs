@@ -727,26 +727,26 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 		if (TF_Transfer_To == "M")
 		{
-			TeamStatus_Script as1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			as1.CharacterName_Read_Result (Character_Name);
+			TeamStatus_Script TS_CharacterName_Read_Result = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			TS_CharacterName_Read_Result.CharacterName_Read_Result (Character_Name);
 		}
 
 		if (TF_Transfer_To == "F1")
 		{
-			TeamStatus_Script aaa = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			aaa.F1_CharacterName_Read_Result (Character_Name);
+			TeamStatus_Script TS_CharacterName_Read_Result = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			TS_CharacterName_Read_Result.F1_CharacterName_Read_Result (Character_Name);
 		}
 
 		if (TF_Transfer_To == "M")
 		{
-			TeamStatus_Script bbb = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			bbb.Cur_Exp_Read_Result (Cur_Exp);
+			TeamStatus_Script TS_Cur_Exp_Read_Result = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			TS_Cur_Exp_Read_Result.Cur_Exp_Read_Result (Cur_Exp);
 		}
 
 		if (TF_Transfer_To == "F1")
 		{
-			TeamStatus_Script ccc = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			ccc.F1_Cur_Exp_Read_Result (Cur_Exp);
+			TeamStatus_Script TS_Cur_Exp_Read_Result = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			TS_Cur_Exp_Read_Result.F1_Cur_Exp_Read_Result (Cur_Exp);
 		}
 
 		StartCoroutine (numerator_Read_All_Equipment ());
@@ -833,38 +833,38 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 	{
 		if (Technique_Name == "INVALID")
 		{
-			None_Technique_Script xxa = Technique_List_GO.GetComponent<None_Technique_Script>();
-			xxa.Click_Keterangan_Technique();
+			None_Technique_Script CheckTechnique = Technique_List_GO.GetComponent<None_Technique_Script>();
+			CheckTechnique.Click_Keterangan_Technique();
 		}
 
 		if (Technique_Name == "White_Slash")
 		{
-			Light_Slash_Animation_Script xxb = Chujitsuna_Technique_List.GetComponent<Light_Slash_Animation_Script>();
-			xxb.Click_Keterangan_Technique();
+			Light_Slash_Animation_Script ST_CheckTechnique = Chujitsuna_Technique_List.GetComponent<Light_Slash_Animation_Script>();
+			ST_CheckTechnique.Click_Keterangan_Technique();
 		}
 
 		if (Technique_Name == "Chujitsuna_Healing")
 		{
-			Chujitsuna_Healing_Animation_Script xxg = Chujitsuna_Technique_List.GetComponent<Chujitsuna_Healing_Animation_Script>();
-			xxg.Click_Keterangan_Technique();
+			Chujitsuna_Healing_Animation_Script ST_CheckTechnique = Chujitsuna_Technique_List.GetComponent<Chujitsuna_Healing_Animation_Script>();
+			ST_CheckTechnique.Click_Keterangan_Technique();
 		}
 
 		if (Technique_Name == "Cheer_Up")
 		{
-			Cheer_Up_Animation_Script xxr = Chujitsuna_Technique_List.GetComponent<Cheer_Up_Animation_Script>();
-			xxr.Click_Keterangan_Technique();
+			Cheer_Up_Animation_Script ST_CheckTechnique = Chujitsuna_Technique_List.GetComponent<Cheer_Up_Animation_Script>();
+			ST_CheckTechnique.Click_Keterangan_Technique();
 		}
 
 		if (Technique_Name == "Sky_Blessing")
 		{
-			Sky_Blessing_Animation_Script xxt = Chujitsuna_Technique_List.GetComponent<Sky_Blessing_Animation_Script>();
-			xxt.Click_Keterangan_Technique();
+			Sky_Blessing_Animation_Script ST_CheckTechnique = Chujitsuna_Technique_List.GetComponent<Sky_Blessing_Animation_Script>();
+			ST_CheckTechnique.Click_Keterangan_Technique();
 		}
 
 		if (Technique_Name == "Styling_Wing")
 		{
-			Styling_Wing_Animation_Script xxx = Chujitsuna_Technique_List.GetComponent<Styling_Wing_Animation_Script>();
-			xxx.Click_Keterangan_Technique();
+			Styling_Wing_Animation_Script ST_CheckTechnique = Chujitsuna_Technique_List.GetComponent<Styling_Wing_Animation_Script>();
+			ST_CheckTechnique.Click_Keterangan_Technique();
 		}
 	}
 
