@@ -1046,26 +1046,26 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 		if (Transfer_To == "M")
 		{
-			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			a.void_M_Transfer_Technique1 (string_TechniqueName);
+			Read_Technique_Character_Script TS_M_Transfer_Technique1 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Technique1.void_M_Transfer_Technique1 (string_TechniqueName);
 
-			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			b.void_M_Transfer_Tech1_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_M_Transfer_Tech1_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech1_Magic.void_M_Transfer_Tech1_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			g.void_M_Transfer_Tech1_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_M_Transfer_Tech1_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech1_Spirit.void_M_Transfer_Tech1_Spirit (string_TechniqueSpirit);
 		}
 
 		if (Transfer_To == "F1")
 		{
-			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			r.void_F1_Transfer_Technique1 (string_TechniqueName);
+			Read_Technique_Character_Script TS_F1_Transfer_Technique1 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Technique1.void_F1_Transfer_Technique1 (string_TechniqueName);
 
-			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			t.void_F1_Transfer_Tech1_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech1_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech1_Magic.void_F1_Transfer_Tech1_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			x.void_F1_Transfer_Tech1_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech1_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech1_Spirit.void_F1_Transfer_Tech1_Spirit (string_TechniqueSpirit);
 		}
 		StartCoroutine (Read_Technique2_TechButton ());
 	}
@@ -1083,26 +1083,26 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 		if (Transfer_To == "M")
 		{
-			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			a.void_M_Transfer_Technique2 (string_TechniqueName);
+			Read_Technique_Character_Script TS_M_Transfer_Technique2 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Technique2.void_M_Transfer_Technique2 (string_TechniqueName);
 
-			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			b.void_M_Transfer_Tech2_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_M_Transfer_Tech2_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech2_Magic.void_M_Transfer_Tech2_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			g.void_M_Transfer_Tech2_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_M_Transfer_Tech2_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech2_Spirit.void_M_Transfer_Tech2_Spirit (string_TechniqueSpirit);
 		}
 
 		if (Transfer_To == "F1")
 		{
-			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			r.void_F1_Transfer_Technique2 (string_TechniqueName);
+			Read_Technique_Character_Script TS_F1_Transfer_Technique2 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Technique2.void_F1_Transfer_Technique2 (string_TechniqueName);
 
-			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			t.void_F1_Transfer_Tech2_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech2_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech2_Magic.void_F1_Transfer_Tech2_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			x.void_F1_Transfer_Tech2_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech2_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech2_Spirit.void_F1_Transfer_Tech2_Spirit (string_TechniqueSpirit);
 		}
 		StartCoroutine (Read_Technique3_TechButton ());
 	}
@@ -1120,26 +1120,26 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 		if (Transfer_To == "M")
 		{
-			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			a.void_M_Transfer_Technique3 (string_TechniqueName);
+			Read_Technique_Character_Script TS_M_Transfer_Technique3 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Technique3.void_M_Transfer_Technique3 (string_TechniqueName);
 
-			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			b.void_M_Transfer_Tech3_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_M_Transfer_Tech3_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech3_Magic.void_M_Transfer_Tech3_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			g.void_M_Transfer_Tech3_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_M_Transfer_Tech3_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech3_Spirit.void_M_Transfer_Tech3_Spirit (string_TechniqueSpirit);
 		}
 
 		if (Transfer_To == "F1")
 		{
-			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			r.void_F1_Transfer_Technique3 (string_TechniqueName);
+			Read_Technique_Character_Script TS_F1_Transfer_Technique3 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Technique3.void_F1_Transfer_Technique3 (string_TechniqueName);
 
-			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			t.void_F1_Transfer_Tech3_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech3_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech3_Magic.void_F1_Transfer_Tech3_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			x.void_F1_Transfer_Tech3_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech3_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech3_Spirit.void_F1_Transfer_Tech3_Spirit (string_TechniqueSpirit);
 		}
 		StartCoroutine (Read_Technique4_TechButton ());
 	}
@@ -1157,26 +1157,26 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 		if (Transfer_To == "M")
 		{
-			Read_Technique_Character_Script a = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			a.void_M_Transfer_Technique4 (string_TechniqueName);
+			Read_Technique_Character_Script TS_M_Transfer_Technique4 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Technique4.void_M_Transfer_Technique4 (string_TechniqueName);
 
-			Read_Technique_Character_Script b = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			b.void_M_Transfer_Tech4_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_M_Transfer_Tech4_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech4_Magic.void_M_Transfer_Tech4_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script g = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			g.void_M_Transfer_Tech4_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_M_Transfer_Tech4_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_M_Transfer_Tech4_Spirit.void_M_Transfer_Tech4_Spirit (string_TechniqueSpirit);
 		}
 
 		if (Transfer_To == "F1")
 		{
-			Read_Technique_Character_Script r = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			r.void_F1_Transfer_Technique4 (string_TechniqueName);
+			Read_Technique_Character_Script TS_F1_Transfer_Technique4 = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Technique4.void_F1_Transfer_Technique4 (string_TechniqueName);
 
-			Read_Technique_Character_Script t = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			t.void_F1_Transfer_Tech4_Magic (string_TechniqueMagic);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech4_Magic = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech4_Magic.void_F1_Transfer_Tech4_Magic (string_TechniqueMagic);
 
-			Read_Technique_Character_Script x = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
-			x.void_F1_Transfer_Tech4_Spirit (string_TechniqueSpirit);
+			Read_Technique_Character_Script TS_F1_Transfer_Tech4_Spirit = Technique_List_GO.GetComponent<Read_Technique_Character_Script>();
+			TS_F1_Transfer_Tech4_Spirit.void_F1_Transfer_Tech4_Spirit (string_TechniqueSpirit);
 		}
 
 		Loading_MainMenu.gameObject.SetActive (false);
