@@ -2533,205 +2533,205 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 
 		if (Transfer_To_E == "M")
 		{
-			Read_Equipment_Script A = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			A.void_Read_M_Equipment ();
+			Read_Equipment_Script Read_M_Equipment = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Read_M_Equipment.void_Read_M_Equipment ();
 
-			Read_Equipment_Script B = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			B.Input_M_All_Image_Equipment ();
+			Read_Equipment_Script Input_M_Image = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Image.Input_M_All_Image_Equipment ();
 
-			Read_Equipment_Script G = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			G.Input_M_Perdant_Slot_1 (Perdant_Slot_1);
+			Read_Equipment_Script Input_M_Perdant_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Perdant_Slot_1.Input_M_Perdant_Slot_1 (Perdant_Slot_1);
 
-			Read_Equipment_Script R = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			R.Input_M_Perdant_Lv_1 (Perdant_Lv_1);
+			Read_Equipment_Script Input_M_Perdant_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Perdant_Lv_1.Input_M_Perdant_Lv_1 (Perdant_Lv_1);
 
-			Read_Equipment_Script T = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			T.Input_M_Perdant_Slot_2 (Perdant_Slot_2);
+			Read_Equipment_Script Input_M_Perdant_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Perdant_Slot_2.Input_M_Perdant_Slot_2 (Perdant_Slot_2);
 
-			Read_Equipment_Script X = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			X.Input_M_Perdant_Lv_2 (Perdant_Lv_2);
+			Read_Equipment_Script Input_M_Perdant_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Perdant_Lv_2.Input_M_Perdant_Lv_2 (Perdant_Lv_2);
 
-			Read_Equipment_Script Y = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			Y.Input_M_Ring_Slot_1 (Ring_Slot_1);
+			Read_Equipment_Script Input_M_Ring_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Slot_1.Input_M_Ring_Slot_1 (Ring_Slot_1);
 
-			Read_Equipment_Script Z = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			Z.Input_M_Ring_Lv_1 (Ring_Lv_1);
+			Read_Equipment_Script Input_M_Ring_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Lv_1.Input_M_Ring_Lv_1 (Ring_Lv_1);
 
-			Read_Equipment_Script ZA = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZA.Input_M_Ring_Exp_1 (Ring_Exp_1);
+			Read_Equipment_Script Input_M_Ring_Exp_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Exp_1.Input_M_Ring_Exp_1 (Ring_Exp_1);
 
-			Read_Equipment_Script ZB = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZB.Input_M_Ring_Love_1 (Ring_Love_1);
+			Read_Equipment_Script Input_M_Ring_Love_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Love_1.Input_M_Ring_Love_1 (Ring_Love_1);
 
-			Read_Equipment_Script ZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZG.Input_M_Ring_Soul_1 (Ring_Soul_1);
+			Read_Equipment_Script Input_M_Ring_Soul_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Soul_1.Input_M_Ring_Soul_1 (Ring_Soul_1);
 
-			Read_Equipment_Script ZR = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZR.Input_M_Ring_Slot_2 (Ring_Slot_2);
+			Read_Equipment_Script Input_M_Ring_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Slot_2.Input_M_Ring_Slot_2 (Ring_Slot_2);
 
-			Read_Equipment_Script ZT = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZT.Input_M_Ring_Lv_2 (Ring_Lv_2);
+			Read_Equipment_Script Input_M_Ring_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Lv_2.Input_M_Ring_Lv_2 (Ring_Lv_2);
 
-			Read_Equipment_Script ZX = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZX.Input_M_Ring_Exp_2 (Ring_Exp_2);
+			Read_Equipment_Script Input_M_Ring_Exp_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Exp_2.Input_M_Ring_Exp_2 (Ring_Exp_2);
 
-			Read_Equipment_Script ZY = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZY.Input_M_Ring_Love_2 (Ring_Love_2);
+			Read_Equipment_Script Input_M_Ring_Love_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Love_2.Input_M_Ring_Love_2 (Ring_Love_2);
 
-			Read_Equipment_Script ZZ = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZ.Input_M_Ring_Soul_2 (Ring_Soul_2);
+			Read_Equipment_Script Input_M_Ring_Soul_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ring_Soul_2.Input_M_Ring_Soul_2 (Ring_Soul_2);
 
-			Read_Equipment_Script ZZA = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZA.Input_M_Crystal_Slot_1 (Crystal_Slot_1);
+			Read_Equipment_Script Input_M_Crystal_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Crystal_Slot_1.Input_M_Crystal_Slot_1 (Crystal_Slot_1);
 
-			Read_Equipment_Script ZZB = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZB.Input_M_Crystal_Lv_1 (Crystal_Lv_1);
+			Read_Equipment_Script Input_M_Crystal_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Crystal_Lv_1.Input_M_Crystal_Lv_1 (Crystal_Lv_1);
 
-			Read_Equipment_Script ZZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZG.Input_M_Crystal_Slot_2 (Crystal_Slot_2);
+			Read_Equipment_Script Input_M_Crystal_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Crystal_Slot_2.Input_M_Crystal_Slot_2 (Crystal_Slot_2);
 
-			Read_Equipment_Script ZZR = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZR.Input_M_Crystal_Lv_2 (Crystal_Lv_2);
+			Read_Equipment_Script Input_M_Crystal_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Crystal_Lv_2.Input_M_Crystal_Lv_2 (Crystal_Lv_2);
 
-			Read_Equipment_Script ZZT = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZT.Input_M_MagicCard_Slot_1 (MagicCard_Slot_1);
+			Read_Equipment_Script Input_M_MagicCard_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Slot_1.Input_M_MagicCard_Slot_1 (MagicCard_Slot_1);
 
-			Read_Equipment_Script ZZX = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZX.Input_M_MagicCard_Lv_1 (MagicCard_Lv_1);
+			Read_Equipment_Script Input_M_MagicCard_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Lv_1.Input_M_MagicCard_Lv_1 (MagicCard_Lv_1);
 
-			Read_Equipment_Script ZZY = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZY.Input_M_MagicCard_Exp_1 (MagicCard_Exp_1);
+			Read_Equipment_Script Input_M_MagicCard_Exp_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Exp_1.Input_M_MagicCard_Exp_1 (MagicCard_Exp_1);
 
-			Read_Equipment_Script ZZZ = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZ.Input_M_MagicCard_Love_1 (MagicCard_Love_1);
+			Read_Equipment_Script Input_M_MagicCard_Love_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Love_1.Input_M_MagicCard_Love_1 (MagicCard_Love_1);
 
-			Read_Equipment_Script ZZZA = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZA.Input_M_MagicCard_Soul_1 (MagicCard_Soul_1);
+			Read_Equipment_Script Input_M_MagicCard_Soul_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Soul_1.Input_M_MagicCard_Soul_1 (MagicCard_Soul_1);
 
-			Read_Equipment_Script ZZZB = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZB.Input_M_MagicCard_Slot_2 (MagicCard_Slot_2);
+			Read_Equipment_Script Input_M_MagicCard_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Slot_2.Input_M_MagicCard_Slot_2 (MagicCard_Slot_2);
 
-			Read_Equipment_Script ZZZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZG.Input_M_MagicCard_Lv_2 (MagicCard_Lv_2);
+			Read_Equipment_Script Input_M_MagicCard_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Lv_2.Input_M_MagicCard_Lv_2 (MagicCard_Lv_2);
 
-			Read_Equipment_Script ZZZR = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZR.Input_M_MagicCard_Exp_2 (MagicCard_Exp_2);
+			Read_Equipment_Script Input_M_MagicCard_Exp_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Exp_2.Input_M_MagicCard_Exp_2 (MagicCard_Exp_2);
 
-			Read_Equipment_Script ZZZT = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZT.Input_M_MagicCard_Love_2 (MagicCard_Love_2);
+			Read_Equipment_Script Input_M_MagicCard_Love_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Love_2.Input_M_MagicCard_Love_2 (MagicCard_Love_2);
 
-			Read_Equipment_Script ZZZX = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZX.Input_M_MagicCard_Soul_2 (MagicCard_Soul_2);
+			Read_Equipment_Script Input_M_MagicCard_Soul_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_MagicCard_Soul_2.Input_M_MagicCard_Soul_2 (MagicCard_Soul_2);
 
-			Read_Equipment_Script ZZZY = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZY.Input_M_Armor_Slot (Armor_Slot);
+			Read_Equipment_Script Input_M_Armor_Slot = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Armor_Slot.Input_M_Armor_Slot (Armor_Slot);
 
-			Read_Equipment_Script ZZZZ = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZZ.Input_M_Armor_Lv (Armor_Lv);
+			Read_Equipment_Script Input_M_Armor_Lv = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Armor_Lv.Input_M_Armor_Lv (Armor_Lv);
 
-			Read_Equipment_Script ZZZZG = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			ZZZZG.Input_M_Ram_Slot (Ram_Slot);
+			Read_Equipment_Script Input_M_Ram_Slot = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_M_Ram_Slot.Input_M_Ram_Slot (Ram_Slot);
 		}
 
 		if (Transfer_To_E == "F1") {
-			Read_Equipment_Script F1A = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1A.void_Read_F1_Equipment ();
+			Read_Equipment_Script Read_F1_Equipment = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Read_F1_Equipment.void_Read_F1_Equipment ();
 
-			Read_Equipment_Script F1B = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1B.Input_F1_All_Image_Equipment ();
+			Read_Equipment_Script Input_F1_Image = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Image.Input_F1_All_Image_Equipment ();
 
-			Read_Equipment_Script F1C = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1C.Input_F1_Perdant_Slot_1 (Perdant_Slot_1);
+			Read_Equipment_Script Input_F1_Perdant_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Perdant_Slot_1.Input_F1_Perdant_Slot_1 (Perdant_Slot_1);
 
-			Read_Equipment_Script F1D = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1D.Input_F1_Perdant_Lv_1 (Perdant_Lv_1);
+			Read_Equipment_Script Input_F1_Perdant_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Perdant_Lv_1.Input_F1_Perdant_Lv_1 (Perdant_Lv_1);
 
-			Read_Equipment_Script F1E = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1E.Input_F1_Perdant_Slot_2 (Perdant_Slot_2);
+			Read_Equipment_Script Input_F1_Perdant_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Perdant_Slot_2.Input_F1_Perdant_Slot_2 (Perdant_Slot_2);
 
-			Read_Equipment_Script F1F = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1F.Input_F1_Perdant_Lv_2 (Perdant_Lv_2);
+			Read_Equipment_Script Input_F1_Perdant_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Perdant_Lv_2.Input_F1_Perdant_Lv_2 (Perdant_Lv_2);
 
-			Read_Equipment_Script F1G = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1G.Input_F1_Ring_Slot_1 (Ring_Slot_1);
+			Read_Equipment_Script Input_F1_Ring_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Slot_1.Input_F1_Ring_Slot_1 (Ring_Slot_1);
 
-			Read_Equipment_Script F1H = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1H.Input_F1_Ring_Lv_1 (Ring_Lv_1);
+			Read_Equipment_Script Input_F1_Ring_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Lv_1.Input_F1_Ring_Lv_1 (Ring_Lv_1);
 
-			Read_Equipment_Script F1I = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1I.Input_F1_Ring_Exp_1 (Ring_Exp_1);
+			Read_Equipment_Script Input_F1_Ring_Exp_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Exp_1.Input_F1_Ring_Exp_1 (Ring_Exp_1);
 
-			Read_Equipment_Script F1J = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1J.Input_F1_Ring_Love_1 (Ring_Love_1);
+			Read_Equipment_Script Input_F1_Ring_Love_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Love_1.Input_F1_Ring_Love_1 (Ring_Love_1);
 
-			Read_Equipment_Script F1K = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1K.Input_F1_Ring_Soul_1 (Ring_Soul_1);
+			Read_Equipment_Script Input_F1_Ring_Soul_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Soul_1.Input_F1_Ring_Soul_1 (Ring_Soul_1);
 
-			Read_Equipment_Script F1L = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1L.Input_F1_Ring_Slot_2 (Ring_Slot_2);
+			Read_Equipment_Script Input_F1_Ring_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Slot_2.Input_F1_Ring_Slot_2 (Ring_Slot_2);
 
-			Read_Equipment_Script F1M = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1M.Input_F1_Ring_Lv_2 (Ring_Lv_2);
+			Read_Equipment_Script Input_F1_Ring_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Lv_2.Input_F1_Ring_Lv_2 (Ring_Lv_2);
 
-			Read_Equipment_Script F1N = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1N.Input_F1_Ring_Exp_2 (Ring_Exp_2);
+			Read_Equipment_Script Input_F1_Ring_Exp_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Exp_2.Input_F1_Ring_Exp_2 (Ring_Exp_2);
 
-			Read_Equipment_Script F1O = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1O.Input_F1_Ring_Love_2 (Ring_Love_2);
+			Read_Equipment_Script Input_F1_Ring_Love_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Love_2.Input_F1_Ring_Love_2 (Ring_Love_2);
 
-			Read_Equipment_Script F1P = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1P.Input_F1_Ring_Soul_2 (Ring_Soul_2);
+			Read_Equipment_Script Input_F1_Ring_Soul_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ring_Soul_2.Input_F1_Ring_Soul_2 (Ring_Soul_2);
 
-			Read_Equipment_Script F1Q = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1Q.Input_F1_Crystal_Slot_1 (Crystal_Slot_1);
+			Read_Equipment_Script Input_F1_Crystal_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Crystal_Slot_1.Input_F1_Crystal_Slot_1 (Crystal_Slot_1);
 
-			Read_Equipment_Script F1R = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1R.Input_F1_Crystal_Lv_1 (Crystal_Lv_1);
+			Read_Equipment_Script Input_F1_Crystal_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Crystal_Lv_1.Input_F1_Crystal_Lv_1 (Crystal_Lv_1);
 
-			Read_Equipment_Script F1X = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1X.Input_F1_Crystal_Slot_2 (Crystal_Slot_2);
+			Read_Equipment_Script Input_F1_Crystal_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Crystal_Slot_2.Input_F1_Crystal_Slot_2 (Crystal_Slot_2);
 
-			Read_Equipment_Script F1Y = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1Y.Input_F1_Crystal_Lv_2 (Crystal_Lv_2);
+			Read_Equipment_Script Input_F1_Crystal_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Crystal_Lv_2.Input_F1_Crystal_Lv_2 (Crystal_Lv_2);
 
-			Read_Equipment_Script F1Z = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1Z.Input_F1_MagicCard_Slot_1 (MagicCard_Slot_1);
+			Read_Equipment_Script Input_F1_MagicCard_Slot_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Slot_1.Input_F1_MagicCard_Slot_1 (MagicCard_Slot_1);
 
-			Read_Equipment_Script F1A1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1A1.Input_F1_MagicCard_Lv_1 (MagicCard_Lv_1);
+			Read_Equipment_Script Input_F1_MagicCard_Lv_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Lv_1.Input_F1_MagicCard_Lv_1 (MagicCard_Lv_1);
 
-			Read_Equipment_Script F1B1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1B1.Input_F1_MagicCard_Exp_1 (MagicCard_Exp_1);
+			Read_Equipment_Script Input_F1_MagicCard_Exp_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Exp_1.Input_F1_MagicCard_Exp_1 (MagicCard_Exp_1);
 
-			Read_Equipment_Script F1C1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1C1.Input_F1_MagicCard_Love_1 (MagicCard_Love_1);
+			Read_Equipment_Script Input_F1_MagicCard_Love_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Love_1.Input_F1_MagicCard_Love_1 (MagicCard_Love_1);
 
-			Read_Equipment_Script F1D1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1D1.Input_F1_MagicCard_Soul_1 (MagicCard_Soul_1);
+			Read_Equipment_Script Input_F1_MagicCard_Soul_1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Soul_1.Input_F1_MagicCard_Soul_1 (MagicCard_Soul_1);
 
-			Read_Equipment_Script F1G1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1G1.Input_F1_MagicCard_Slot_2 (MagicCard_Slot_2);
+			Read_Equipment_Script Input_F1_MagicCard_Slot_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Slot_2.Input_F1_MagicCard_Slot_2 (MagicCard_Slot_2);
 
-			Read_Equipment_Script F1H1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1H1.Input_F1_MagicCard_Lv_2 (MagicCard_Lv_2);
+			Read_Equipment_Script Input_F1_MagicCard_Lv_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Lv_2.Input_F1_MagicCard_Lv_2 (MagicCard_Lv_2);
 
-			Read_Equipment_Script F1I1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1I1.Input_F1_MagicCard_Exp_2 (MagicCard_Exp_2);
+			Read_Equipment_Script Input_F1_MagicCard_Exp_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Exp_2.Input_F1_MagicCard_Exp_2 (MagicCard_Exp_2);
 
-			Read_Equipment_Script F1J1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1J1.Input_F1_MagicCard_Love_2 (MagicCard_Love_2);
+			Read_Equipment_Script Input_F1_MagicCard_Love_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Love_2.Input_F1_MagicCard_Love_2 (MagicCard_Love_2);
 
-			Read_Equipment_Script F1K1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1K1.Input_F1_MagicCard_Soul_2 (MagicCard_Soul_2);
+			Read_Equipment_Script Input_F1_MagicCard_Soul_2 = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_MagicCard_Soul_2.Input_F1_MagicCard_Soul_2 (MagicCard_Soul_2);
 
-			Read_Equipment_Script F1L1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1L1.Input_F1_Armor_Slot (Armor_Slot);
+			Read_Equipment_Script Input_F1_Armor_Slot = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Armor_Slot.Input_F1_Armor_Slot (Armor_Slot);
 
-			Read_Equipment_Script F1M1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1M1.Input_F1_Armor_Lv (Armor_Lv);
+			Read_Equipment_Script Input_F1_Armor_Lv = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Armor_Lv.Input_F1_Armor_Lv (Armor_Lv);
 
-			Read_Equipment_Script F1N1 = Equipment_GO.GetComponent<Read_Equipment_Script>();
-			F1N1.Input_F1_Ram_Slot (Ram_Slot);
+			Read_Equipment_Script Input_F1_Ram_Slot = Equipment_GO.GetComponent<Read_Equipment_Script>();
+			Input_F1_Ram_Slot.Input_F1_Ram_Slot (Ram_Slot);
 		}
 
 		Loading_MainMenu.gameObject.SetActive (false);
