@@ -2749,13 +2749,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (EquipmentChoose == "Perdant_Slot_1") {
-			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
-			A.Transfer_Equipment (Perdant_Slot_1, Perdant_Lv_1);
+			Inventory_Perdant_Script Transfer_Equipment = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			Transfer_Equipment.Transfer_Equipment (Perdant_Slot_1, Perdant_Lv_1);
 		}
 
 		if (EquipmentChoose == "Perdant_Slot_2") {
-			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
-			A.Transfer_Equipment (Perdant_Slot_2, Perdant_Lv_2);
+			Inventory_Perdant_Script Transfer_Equipment = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			Transfer_Equipment.Transfer_Equipment (Perdant_Slot_2, Perdant_Lv_2);
 		}
 	}
 
@@ -2785,8 +2785,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Perdant_Info.gameObject.SetActive (false);
 		}
@@ -2807,8 +2807,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Perdant_Info.gameObject.SetActive (false);
 		}
@@ -2825,13 +2825,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (EquipmentChoose == "Perdant_Slot_1") {
-			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
-			A.E_Transfer_Equipment (Perdant_Slot_1, Perdant_Lv_1);
+			Inventory_Perdant_Script Transfer_Equipment = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Perdant_Slot_1, Perdant_Lv_1);
 		}
 
 		if (EquipmentChoose == "Perdant_Slot_2") {
-			Inventory_Perdant_Script A = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
-			A.E_Transfer_Equipment (Perdant_Slot_2, Perdant_Lv_2);
+			Inventory_Perdant_Script Transfer_Equipment = All_Perdant_GO.GetComponent<Inventory_Perdant_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Perdant_Slot_2, Perdant_Lv_2);
 		}
 	}
 
@@ -2864,8 +2864,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 
 		if (EquipmentChoose == "Perdant_Slot_2")
@@ -2884,8 +2884,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 	}
 
@@ -2900,13 +2900,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (RingChoose == "Ring_Slot_1") {
-			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
-			A.Transfer_Equipment (Ring_Slot_1, Ring_Lv_1, Ring_Exp_1, Ring_Love_1);
+			Inventory_Rings_Script Transfer_Equipment = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			Transfer_Equipment.Transfer_Equipment (Ring_Slot_1, Ring_Lv_1, Ring_Exp_1, Ring_Love_1);
 		}
 
 		if (RingChoose == "Ring_Slot_2") {
-			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
-			A.Transfer_Equipment (Ring_Slot_2, Ring_Lv_2, Ring_Exp_2, Ring_Love_2);
+			Inventory_Rings_Script Transfer_Equipment = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			Transfer_Equipment.Transfer_Equipment (Ring_Slot_2, Ring_Lv_2, Ring_Exp_2, Ring_Love_2);
 		}
 	}
 
@@ -2950,8 +2950,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Ring_Info.gameObject.SetActive (false);
 		}
@@ -2986,8 +2986,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Ring_Info.gameObject.SetActive (false);
 		}
@@ -3005,13 +3005,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (RingChoose == "Ring_Slot_1") {
-			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
-			A.E_Transfer_Equipment (Ring_Slot_1, Ring_Lv_1, Ring_Exp_1, Ring_Love_1);
+			Inventory_Rings_Script Transfer_Equipment = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Ring_Slot_1, Ring_Lv_1, Ring_Exp_1, Ring_Love_1);
 		}
 
 		if (RingChoose == "Ring_Slot_2") {
-			Inventory_Rings_Script A = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
-			A.E_Transfer_Equipment (Ring_Slot_2, Ring_Lv_2, Ring_Exp_2, Ring_Love_2);
+			Inventory_Rings_Script Transfer_Equipment = All_Ring_GO.GetComponent<Inventory_Rings_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Ring_Slot_2, Ring_Lv_2, Ring_Exp_2, Ring_Love_2);
 		}
 	}
 
@@ -3060,8 +3060,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 
 		if (RingChoose == "Ring_Slot_2")
@@ -3094,8 +3094,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 	}
 
@@ -3110,13 +3110,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (CrystalChoose == "Crystal_Slot_1") {
-			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
-			A.Transfer_Equipment (Crystal_Slot_1, Crystal_Lv_1);
+			Inventory_Crystal_Script Transfer_Equipment = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			Transfer_Equipment.Transfer_Equipment (Crystal_Slot_1, Crystal_Lv_1);
 		}
 
 		if (CrystalChoose == "Crystal_Slot_2") {
-			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
-			A.Transfer_Equipment (Crystal_Slot_2, Crystal_Lv_2);
+			Inventory_Crystal_Script Transfer_Equipment = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			Transfer_Equipment.Transfer_Equipment (Crystal_Slot_2, Crystal_Lv_2);
 		}
 	}
 
@@ -3146,8 +3146,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Crystal_Info.gameObject.SetActive (false);
 		}
@@ -3168,8 +3168,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Crystal_Info.gameObject.SetActive (false);
 		}
@@ -3186,13 +3186,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (CrystalChoose == "Crystal_Slot_1") {
-			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
-			A.E_Transfer_Equipment (Crystal_Slot_1, Crystal_Lv_1);
+			Inventory_Crystal_Script Transfer_Equipment = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Crystal_Slot_1, Crystal_Lv_1);
 		}
 
 		if (CrystalChoose == "Crystal_Slot_2") {
-			Inventory_Crystal_Script A = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
-			A.E_Transfer_Equipment (Crystal_Slot_2, Crystal_Lv_2);
+			Inventory_Crystal_Script Transfer_Equipment = All_Crystal_GO.GetComponent<Inventory_Crystal_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Crystal_Slot_2, Crystal_Lv_2);
 		}
 	}
 
@@ -3225,8 +3225,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 
 		if (CrystalChoose == "Crystal_Slot_2")
@@ -3245,8 +3245,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 	}
 
@@ -3261,13 +3261,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (MagicCardChoose == "MagicCard_Slot_1") {
-			Inventory_MagicCard_Script A = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
-			A.Transfer_Equipment (MagicCard_Slot_1, MagicCard_Lv_1, MagicCard_Exp_1, MagicCard_Love_1);
+			Inventory_MagicCard_Script Transfer_Equipment = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			Transfer_Equipment.Transfer_Equipment (MagicCard_Slot_1, MagicCard_Lv_1, MagicCard_Exp_1, MagicCard_Love_1);
 		}
 
 		if (MagicCardChoose == "MagicCard_Slot_2") {
-			Inventory_MagicCard_Script B = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
-			B.Transfer_Equipment (MagicCard_Slot_2, MagicCard_Lv_2, MagicCard_Exp_2, MagicCard_Love_2);
+			Inventory_MagicCard_Script Transfer_Equipment = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			Transfer_Equipment.Transfer_Equipment (MagicCard_Slot_2, MagicCard_Lv_2, MagicCard_Exp_2, MagicCard_Love_2);
 		}
 	}
 
@@ -3311,8 +3311,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_MagicCard_Info.gameObject.SetActive (false);
 		}
@@ -3347,8 +3347,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_MagicCard_Info.gameObject.SetActive (false);
 		}
@@ -3366,13 +3366,13 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (MagicCardChoose == "MagicCard_Slot_1") {
-			Inventory_MagicCard_Script A = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
-			A.E_Transfer_Equipment (MagicCard_Slot_1, MagicCard_Lv_1, MagicCard_Exp_1, MagicCard_Love_1);
+			Inventory_MagicCard_Script Transfer_Equipment = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (MagicCard_Slot_1, MagicCard_Lv_1, MagicCard_Exp_1, MagicCard_Love_1);
 		}
 
 		if (MagicCardChoose == "MagicCard_Slot_2") {
-			Inventory_MagicCard_Script A = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
-			A.E_Transfer_Equipment (MagicCard_Slot_2, MagicCard_Lv_2, MagicCard_Exp_2, MagicCard_Love_2);
+			Inventory_MagicCard_Script Transfer_Equipment = All_MagicCard_GO.GetComponent<Inventory_MagicCard_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (MagicCard_Slot_2, MagicCard_Lv_2, MagicCard_Exp_2, MagicCard_Love_2);
 		}
 	}
 
@@ -3421,8 +3421,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 
 		if (MagicCardChoose == "MagicCard_Slot_2")
@@ -3455,8 +3455,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Love, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 	}
 
@@ -3471,8 +3471,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (ArmorChoose == "Armor_Slot") {
-			Inventory_Armor_Script A = All_Armor_GO.GetComponent<Inventory_Armor_Script>();
-			A.Transfer_Equipment (Armor_Slot, Armor_Lv);
+			Inventory_Armor_Script Transfer_Equipment = All_Armor_GO.GetComponent<Inventory_Armor_Script>();
+			Transfer_Equipment.Transfer_Equipment (Armor_Slot, Armor_Lv);
 		}
 	}
 
@@ -3502,8 +3502,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Armor_Info.gameObject.SetActive (false);
 		}
@@ -3520,8 +3520,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (ArmorChoose == "Armor_Slot") {
-			Inventory_Armor_Script A = All_Armor_GO.GetComponent<Inventory_Armor_Script>();
-			A.E_Transfer_Equipment (Armor_Slot, Armor_Lv);
+			Inventory_Armor_Script Transfer_Equipment = All_Armor_GO.GetComponent<Inventory_Armor_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Armor_Slot, Armor_Lv);
 		}
 	}
 
@@ -3554,8 +3554,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Lv, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 	}
 
@@ -3570,8 +3570,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (RamChoose == "Ram_Slot") {
-			Inventory_Ram_Script A = All_Ram_GO.GetComponent<Inventory_Ram_Script>();
-			A.Transfer_Equipment (Ram_Slot);
+			Inventory_Ram_Script Transfer_Equipment = All_Ram_GO.GetComponent<Inventory_Ram_Script>();
+			Transfer_Equipment.Transfer_Equipment (Ram_Slot);
 		}
 	}
 
@@ -3594,8 +3594,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Slot, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Click_TeamStatus_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Click_TeamStatus_Equipment ();
 
 			E_BG_Ram_Info.gameObject.SetActive (false);
 		}
@@ -3612,8 +3612,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		yield return new WaitForSeconds (0.5f);
 
 		if (RamChoose == "Ram_Slot") {
-			Inventory_Ram_Script A = All_Ram_GO.GetComponent<Inventory_Ram_Script>();
-			A.E_Transfer_Equipment (Ram_Slot);
+			Inventory_Ram_Script Transfer_Equipment = All_Ram_GO.GetComponent<Inventory_Ram_Script>();
+			Transfer_Equipment.E_Transfer_Equipment (Ram_Slot);
 		}
 	}
 
@@ -3638,8 +3638,8 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 			php_login = new WWW (Remove_Slot, php_form);
 			yield return php_login;
 
-			TeamStatus_Script A1 = TeamStatus_GO.GetComponent<TeamStatus_Script>();
-			A1.Refresh_Equipment ();
+			TeamStatus_Script Refresh_Equip = TeamStatus_GO.GetComponent<TeamStatus_Script>();
+			Refresh_Equip.Refresh_Equipment ();
 		}
 	}
 }
