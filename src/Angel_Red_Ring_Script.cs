@@ -975,7 +975,7 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 
 		// Cur_Item_Lv is sent to the inventory after the recompute below. Needs an
 		// Inventory_Rings_Script on Inventory_Ring_GO.
-		Inventory_Rings_Script Link = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
+		Inventory_Rings_Script Inventory_Rings_Obj = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
 
 		//Level
 		if( (Cur_Item_Exp >= Item_Max_Exp_0) && (Cur_Item_Exp <= Item_Max_Exp_1 ) ){
@@ -1264,7 +1264,7 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 			this.E_Exp_Ring_Slider.maxValue = Item_Max_Exp_30;
 		}
 
-		Link.Write_Level_Item(Cur_Item_Lv);
+		Inventory_Rings_Obj.Write_Level_Item(Cur_Item_Lv);
 
 	}
 	
@@ -2598,18 +2598,18 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 			if(EquipSlot == "Ring_Slot_1"){
 				
 				// Equip_Ring_GO must carry an Equip_Ring_Script.
-				Equip_Ring_Script Link = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
 				// The argument order passes Movement before Critical. Keep it in step with the
 				// parameter order of the slot methods.
-				Link.M_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
+				Equip_Ring_Obj_Script.M_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
 				                           Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 				
 			}
 
 			if(EquipSlot == "Ring_Slot_2"){
 
-				Equip_Ring_Script Link = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Link.M_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.M_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
 				                           Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 
@@ -2619,16 +2619,16 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 
 			if(EquipSlot == "Ring_Slot_1"){
 				
-				Equip_Ring_Script Link = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Link.F1_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
 				                            Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 				
 			}
 			
 			if(EquipSlot == "Ring_Slot_2"){
 				
-				Equip_Ring_Script Link = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Link.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
 				                            Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 
@@ -2638,16 +2638,16 @@ public class Angel_Red_Ring_Script : MonoBehaviour {
 			
 			if(EquipSlot == "Ring_Slot_1"){
 				
-				Equip_Ring_Script Link = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Link.F2_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
 				                            Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 				
 			}
 			
 			if(EquipSlot == "Ring_Slot_2"){
 				
-				Equip_Ring_Script Link = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Link.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, 
 				                            Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			
