@@ -644,7 +644,7 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 	public void Check_Level()
 	{
 		// The level sent to the inventory is the one computed by the checks below.
-		Inventory_Rings_Script Write_Inventory_Script_GO = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
+		Inventory_Rings_Script Inventory_Rings_Obj = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
 		//------------------------------ Check Level
 		if (Cur_Item_Exp >= Item_Max_Exp_0 && Cur_Item_Exp <= Item_Max_Exp_1 )
 		{
@@ -880,7 +880,7 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_20;
 			//--------------------
 		}
-		Write_Inventory_Script_GO.Write_Level_Item(Cur_Item_Lv);
+		Inventory_Rings_Obj.Write_Level_Item(Cur_Item_Lv);
 	}
 	//=======================================
 	//==================================
@@ -1794,18 +1794,18 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 		{
 			if (EquipSlot == "Ring_Slot_1")
 			{
-				Equip_Ring_Script Equip_Ring_Script_GO = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
 				// Movement is passed before Critical, the reverse of the field order above. Keep
 				// this order in step with the Equip_Ring_Script parameters.
-				Equip_Ring_Script_GO.M_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
+				Equip_Ring_Obj_Script.M_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
 					Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist,
 					Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			//--------------------------------------------------------------
 			if (EquipSlot == "Ring_Slot_2")
 			{
-				Equip_Ring_Script Equip_Ring_Script_GO = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Equip_Ring_Script_GO.M_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.M_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
 					Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist,
 					Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
@@ -1815,15 +1815,15 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 		{
 			if (EquipSlot == "Ring_Slot_1")
 			{
-				Equip_Ring_Script Equip_Ring_Script_GO = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Equip_Ring_Script_GO.F1_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
 					Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist,
 					Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			if (EquipSlot == "Ring_Slot_2")
 			{
-				Equip_Ring_Script Equip_Ring_Script_GO = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Equip_Ring_Script_GO.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
 					Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist,
 					Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
@@ -1833,15 +1833,15 @@ public class VerdandiBlowRing_Script : MonoBehaviour
 		{
 			if (EquipSlot == "Ring_Slot_1")
 			{
-				Equip_Ring_Script Equip_Ring_Script_GO = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Equip_Ring_Script_GO.F2_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
 					Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist,
 					Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			if (EquipSlot == "Ring_Slot_2")
 			{
-				Equip_Ring_Script Equip_Ring_Script_GO = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				Equip_Ring_Script_GO.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist,
 					Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist,
 					Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
