@@ -815,7 +815,7 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 	public void Check_Level()
 	{
 		// The inventory script is given Cur_Item_Lv after the checks below recompute it.
-		Inventory_Rings_Script scriptx  = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
+		Inventory_Rings_Script Inventory_Rings_Obj  = Inventory_Ring_GO.GetComponent<Inventory_Rings_Script>();
 		
 		// The ranges share their end points and every if is tested, so the last matching block
 		// wins. For example, exp 10 matches levels 0 and 1 and ends as level 1; exp 50 ends as
@@ -1158,7 +1158,7 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_30.ToString();
 			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_30;
 		}
-		scriptx.Write_Level_Item(Cur_Item_Lv);
+		Inventory_Rings_Obj.Write_Level_Item(Cur_Item_Lv);
 	}
 	
 	/// <summary>
@@ -2512,15 +2512,15 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 		{
 			if(EquipSlot == "Ring_Slot_1")
 			{
-				Equip_Ring_Script script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Script Equip_Ring_Obj_Script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
 				// The argument order puts Movement before Critical, which is the reverse of the
 				// field order above. Keep it matched to the receiver's parameter order.
-				script.M_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
+				Equip_Ring_Obj_Script.M_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			if(EquipSlot == "Ring_Slot_2")
 			{
-				Equip_Ring_Script script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				script.M_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.M_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			
 		}
@@ -2528,26 +2528,26 @@ public class VerdandiMagicRing_Script : MonoBehaviour {
 		{
 			if(EquipSlot == "Ring_Slot_1")
 			{
-				Equip_Ring_Script script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				script.F1_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			if(EquipSlot == "Ring_Slot_2")
 			{
-				Equip_Ring_Script script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				script.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 		}
 		if(Character == "F2")
 		{
 			if(EquipSlot == "Ring_Slot_1")
 			{
-				Equip_Ring_Script script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				script.F2_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_1_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 			if(EquipSlot == "Ring_Slot_2")
 			{
-				Equip_Ring_Script script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				script.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script  = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist, Critical_Resist);
 			}
 		}
 	}
