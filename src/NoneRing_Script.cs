@@ -334,14 +334,14 @@ public class NoneRing_Script : MonoBehaviour {
 		// Character & Ring Input Value //
 		if (Character == "M") {
 			if (EquipSlot == "Ring_Slot_1") {
-				Equip_Ring_Script M1 = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
 				// Movement is passed before Critical here, the reverse of the order in which the
 				// Resist fields are assigned; the receiving method takes them in this order.
-				M1.M_Ring_Slot_1_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
+				Equip_Ring_Obj_Script.M_Ring_Slot_1_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
 			}
 			if (EquipSlot == "Ring_Slot_2") {
-				Equip_Ring_Script M1 = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				M1.M_Ring_Slot_2_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.M_Ring_Slot_2_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
 			}
 		}
 		if (Character == "F1") {
