@@ -346,22 +346,22 @@ public class NoneRing_Script : MonoBehaviour {
 		}
 		if (Character == "F1") {
 			if (EquipSlot == "Ring_Slot_1") {
-				Equip_Ring_Script F1a = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				F1a.F1_Ring_Slot_1_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_1_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
 			}
 			if (EquipSlot == "Ring_Slot_2") {
-				Equip_Ring_Script F1b = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				F1b.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F1_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
 			}
 		}
 		if (Character == "F2") {
 			if (EquipSlot == "Ring_Slot_1") {
-				Equip_Ring_Script F2a = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				F2a.F2_Ring_Slot_1_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_1_Ability (Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
 			}
 			if (EquipSlot == "Ring_Slot_2") {
-				Equip_Ring_Script F2b = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
-				F2b.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
+				Equip_Ring_Script Equip_Ring_Obj_Script = Equip_Ring_GO.GetComponent<Equip_Ring_Script>();
+				Equip_Ring_Obj_Script.F2_Ring_Slot_2_Ability(Max_Hp_Resist, Max_Mp_Resist, Atk_Resist, Def_Resist, Spd_Resist, Lck_Resist, Pow_Resist, Eny_Resist, Spc_Resist, Fir_Resist, Wtr_Resist, Thd_Resist, Ear_Resist, Win_Resist, Dar_Resist, Lgt_Resist, Movement_Resist,  Critical_Resist);
 			}
 		}
 		// Character & Ring Input Value //
