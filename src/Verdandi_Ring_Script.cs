@@ -203,7 +203,7 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 		Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString () ;
 		// This is set after Check_Level has updated the slider maximum. A Unity Slider clamps
 		// value to its range, so setting it against the old maximum would cut it short.
-		Exp_Ring_Slider.value = (float)Cur_Item_Exp ;
+		Exp_Ring_Slider.value = Cur_Item_Exp ;
 		
 		Item_Love_Point_Text.text = Ring_Love.ToString() ;
 		// This is the per-level bonus table for levels 0 to 10. The same values are repeated in
@@ -437,83 +437,83 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 		{
 			Cur_Item_Lv = 0 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_1.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_1 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_1 ;
 			// Check_Level also writes the equipment panel's max-exp text and slider. Those fields
 			// must be assigned even when only the info panel is in use.
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_1.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_1 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_1 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_1 && Cur_Item_Exp <= Item_Max_Exp_2)
 		{
 			Cur_Item_Lv = 1 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_2.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_2 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_2 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_2.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_2 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_2 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_2 && Cur_Item_Exp <= Item_Max_Exp_3)
 		{
 			Cur_Item_Lv = 2 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_3.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_3 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_3 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_3.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_3 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_3 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_3 && Cur_Item_Exp <= Item_Max_Exp_4)
 		{
 			Cur_Item_Lv = 3 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_4.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_4 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_4 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_4.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_4 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_4 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_4 && Cur_Item_Exp <= Item_Max_Exp_5)
 		{
 			Cur_Item_Lv = 4 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_5.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_5 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_5 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_5.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_5 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_5 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_5 && Cur_Item_Exp <= Item_Max_Exp_6)
 		{
 			Cur_Item_Lv = 5 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_6.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_6 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_6 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_6.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_6 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_6 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_6 && Cur_Item_Exp <= Item_Max_Exp_7)
 		{
 			Cur_Item_Lv = 6 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_7.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_7 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_7 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_7.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_7 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_7 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_7 && Cur_Item_Exp <= Item_Max_Exp_8)
 		{
 			Cur_Item_Lv = 7 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_8.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_8 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_8 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_8.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_8 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_8 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_8 && Cur_Item_Exp <= Item_Max_Exp_9)
 		{
 			Cur_Item_Lv = 8 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_9.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_9 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_9 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_9.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_9 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_9 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_9 && Cur_Item_Exp <= Item_Max_Exp_10)
 		{
 			Cur_Item_Lv = 9 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 		}
 		// Above the last threshold, the exp is clamped to 7500 and the level is fixed at 10. The
 		// bar maximum stays 7500, so the bar shows full.
@@ -521,10 +521,10 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 		{
 			Cur_Item_Lv = 10 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 			Cur_Item_Exp = Item_Max_Exp_10 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 		}
 		Inventory_Rings_Level_Item.Write_Level_Item (Cur_Item_Lv);
 	}
@@ -839,7 +839,7 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString () ;
 		// E_Check_Level already set the equipment bar's maximum for this exp, so the value is not
 		// clamped to an earlier, smaller range.
-		E_Exp_Ring_Slider.value = (float)Cur_Item_Exp ;
+		E_Exp_Ring_Slider.value = Cur_Item_Exp ;
 		E_Item_Love_Point_Text.text = E_Love_Item.ToString() ;
 	}
 	private IEnumerator Read_Info_Equipment ()
@@ -1069,7 +1069,7 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 				+ " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark+ " , Light + " + Plus_Light ;
 		E_Text_Item_Lv.text = Cur_Item_Lv.ToString ();
 		E_Text_Item_Cur_Exp.text = Cur_Item_Exp.ToString () ;
-		E_Exp_Ring_Slider.value = (float)Cur_Item_Exp ;
+		E_Exp_Ring_Slider.value = Cur_Item_Exp ;
 		E_Item_Love_Point_Text.text = E_Love_Item.ToString() ;
 	}
 	
@@ -1157,90 +1157,90 @@ public class Verdandi_Ring_Script : MonoBehaviour {
 			// E_Check_Level also writes the info panel's max-exp text and slider. Those must be
 			// assigned even when only the equipment panel is in use.
 			Text_Item_Max_Exp.text = Item_Max_Exp_1.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_1 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_1 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_1.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_1 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_1 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_1 && Cur_Item_Exp <= Item_Max_Exp_2)
 		{
 			Cur_Item_Lv = 1 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_2.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_2 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_2 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_2.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_2 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_2 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_2 && Cur_Item_Exp <= Item_Max_Exp_3)
 		{
 			Cur_Item_Lv = 2 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_3.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_3 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_3 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_3.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_3 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_3 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_3 && Cur_Item_Exp <= Item_Max_Exp_4)
 		{
 			Cur_Item_Lv = 3 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_4.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_4 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_4 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_4.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_4 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_4 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_4 && Cur_Item_Exp <= Item_Max_Exp_5)
 		{
 			Cur_Item_Lv = 4 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_5.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_5 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_5 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_5.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_5 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_5 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_5 && Cur_Item_Exp <= Item_Max_Exp_6)
 		{
 			Cur_Item_Lv = 5 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_6.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_6 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_6 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_6.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_6 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_6 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_6 && Cur_Item_Exp <= Item_Max_Exp_7)
 		{
 			Cur_Item_Lv = 6 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_7.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_7 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_7 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_7.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_7 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_7 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_7 && Cur_Item_Exp <= Item_Max_Exp_8)
 		{
 			Cur_Item_Lv = 7 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_8.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_8 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_8 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_8.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_8 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_8 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_8 && Cur_Item_Exp <= Item_Max_Exp_9)
 		{
 			Cur_Item_Lv = 8 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_9.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_9 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_9 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_9.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_9 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_9 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_9 && Cur_Item_Exp <= Item_Max_Exp_10)
 		{
 			Cur_Item_Lv = 9 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 		}
 		if (Cur_Item_Exp >= Item_Max_Exp_10)
 		{
 			Cur_Item_Lv = 10 ;
 			Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 			Cur_Item_Exp = Item_Max_Exp_10 ;
 			E_Text_Item_Max_Exp.text = Item_Max_Exp_10.ToString();
-			E_Exp_Ring_Slider.maxValue = (float)Item_Max_Exp_10 ;
+			E_Exp_Ring_Slider.maxValue = Item_Max_Exp_10 ;
 		}
 	}
 }
