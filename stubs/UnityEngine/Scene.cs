@@ -112,7 +112,6 @@ namespace UnityEngine
                 bool more;
                 try { more = co.stack.Peek().MoveNext(); }
                 catch (Exception e) { Debug.LogError("Coroutine: " + e); co.stack.Clear(); break; }
-                if (co.done) return; // stopped from inside
                 if (!more) { co.stack.Pop(); continue; }
                 switch (co.stack.Peek().Current)
                 {
