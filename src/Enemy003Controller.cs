@@ -91,7 +91,7 @@ public class Enemy003Controller : MonoBehaviour {
 	
 	private float _yvelocity = 0f;
 	
-	private bool _storyStarted = false;
+	private bool Story_Started = false;
 	
 	public Vector3 Movev3;
 	
@@ -179,8 +179,8 @@ public class Enemy003Controller : MonoBehaviour {
 	
 	void Update () {
 		
-		if (Dead && !_storyStarted) {
-			_storyStarted = true;
+		if (Dead && !Story_Started) {
+			Story_Started = true;
 			StartCoroutine (Go_To_Story2());
 		}
 		

@@ -183,14 +183,14 @@ public class Equip_Crystal_Script: MonoBehaviour
 	{
 	
 	
-		string C = Character;
+		string Send_Character = Character;
 		// Stat fields are read after this wait, so values stored by later calls within the half
 		// second replace earlier ones before they are sent.
 		yield return new WaitForSeconds(0.5f);
 		
 		
 		
-		if(C == "M")
+		if(Send_Character == "M")
 		{
 			All_Ability_Equipment_Script A = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
@@ -200,7 +200,7 @@ public class Equip_Crystal_Script: MonoBehaviour
 		
 		}
 		
-		if(C == "F1")
+		if(Send_Character == "F1")
 		{
 			All_Ability_Equipment_Script A2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
@@ -219,14 +219,14 @@ public class Equip_Crystal_Script: MonoBehaviour
 	{
 	
 	
-		string C = Character;
+		string Send_Character = Character;
 		// This has the same half-second delay as slot 1, so when both slots are set in one frame
 		// they arrive in the order their coroutines were started.
 		yield return new WaitForSeconds(0.5f);
 		
 		
 		
-		if(C == "M")
+		if(Send_Character == "M")
 		{
 			All_Ability_Equipment_Script A = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		
@@ -236,7 +236,7 @@ public class Equip_Crystal_Script: MonoBehaviour
 		
 		}
 		
-		if(C == "F1")
+		if(Send_Character == "F1")
 		{
 			All_Ability_Equipment_Script A2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 		

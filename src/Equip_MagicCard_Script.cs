@@ -150,11 +150,11 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 	IEnumerator Ability_Send_To_TF_1() {
 		// Character is read before the half-second wait, so the send goes to the member whose
 		// setter started this coroutine, even if another setter runs during the wait.
-		string who = Character;
+		string Send_Character = Character;
 		// The half-second delay runs on Unity's scaled time, so a time scale of zero holds the
 		// send back until time resumes.
 		yield return new WaitForSeconds(0.5f);
-		if(who == "M") {
+		if(Send_Character == "M") {
 			// The tracker component is looked up again on every send. If Equipment_GO is
 			// unassigned, or has no All_Ability_Equipment_Script, the next line throws and the
 			// coroutine ends without sending.
@@ -168,7 +168,7 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 		// The checks are separate ifs, but Character holds one value at a time, so at most one
 		// branch runs per wake-up. "F2", an empty string or any other value matches neither branch
 		// and sends nothing.
-		if(who == "F1") {
+		if(Send_Character == "F1") {
 			All_Ability_Equipment_Script ama = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			ama.F1_Ability_From_MagicCard_Slot_1(F1_Max_Hp_Slot_1,F1_Max_Mp_Slot_1,F1_Atk_Slot_1,F1_Def_Slot_1,F1_Spd_Slot_1,F1_Lck_Slot_1,F1_Pow_Slot_1,F1_Eny_Slot_1,F1_Spc_Slot_1,F1_Fir_Slot_1,F1_Wtr_Slot_1,F1_Thd_Slot_1,F1_Ear_Slot_1,F1_Win_Slot_1,F1_Dar_Slot_1,F1_Lgt_Slot_1,F1_Critical_Slot_1,F1_Movement_Slot_1);
 		}
@@ -179,15 +179,15 @@ public class Equip_MagicCard_Script : MonoBehaviour {
 	/// the member sent is the one whose setter started it.
 	/// </summary>
 	IEnumerator Ability_Send_To_TF_2() {
-		string who = Character;
+		string Send_Character = Character;
 		yield return new WaitForSeconds(0.5f);
-		if(who == "M") {
+		if(Send_Character == "M") {
 			All_Ability_Equipment_Script ama = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			ama.M_Ability_From_MagicCard_Slot_2(M_Max_Hp_Slot_2,M_Max_Mp_Slot_2,M_Atk_Slot_2,M_Def_Slot_2,M_Spd_Slot_2,M_Lck_Slot_2,M_Pow_Slot_2,M_Eny_Slot_2,M_Spc_Slot_2,M_Fir_Slot_2,M_Wtr_Slot_2,M_Thd_Slot_2,M_Ear_Slot_2,M_Win_Slot_2,M_Dar_Slot_2,M_Lgt_Slot_2,M_Critical_Slot_2,M_Movement_Slot_2);
 		}
 		// The local is named differently from the one in the M branch, but it refers to the same
 		// tracker component.
-		if(who == "F1") {
+		if(Send_Character == "F1") {
 			All_Ability_Equipment_Script arc = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			arc.F1_Ability_From_MagicCard_Slot_2(F1_Max_Hp_Slot_2,F1_Max_Mp_Slot_2,F1_Atk_Slot_2,F1_Def_Slot_2,F1_Spd_Slot_2,F1_Lck_Slot_2,F1_Pow_Slot_2,F1_Eny_Slot_2,F1_Spc_Slot_2,F1_Fir_Slot_2,F1_Wtr_Slot_2,F1_Thd_Slot_2,F1_Ear_Slot_2,F1_Win_Slot_2,F1_Dar_Slot_2,F1_Lgt_Slot_2,F1_Critical_Slot_2,F1_Movement_Slot_2);
 		}

@@ -151,16 +151,16 @@ public class Equip_Perdant_Script : MonoBehaviour {
 	{
 		// Character is read before this delay, so a second setter call within 0.5 s does not
 		// change which character's values this coroutine sends.
-		string Sent_Character = Character;
+		string Send_Character = Character;
 		yield return new WaitForSeconds(0.5f);
 		// Only "M" and "F1" are forwarded; after an "F2" setter this coroutine waits and then does
 		// nothing.
-		if(Sent_Character == "M")
+		if(Send_Character == "M")
 		{
 			All_Ability_Equipment_Script PL = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			PL.M_Ability_From_Perdant_Slot_1(M_Max_Hp_Slot_1,M_Max_Mp_Slot_1,M_Atk_Slot_1,M_Def_Slot_1,M_Spd_Slot_1,M_Lck_Slot_1,M_Pow_Slot_1,M_Eny_Slot_1,M_Spc_Slot_1,M_Fir_Slot_1,M_Wtr_Slot_1,M_Thd_Slot_1,M_Ear_Slot_1,M_Win_Slot_1,M_Dar_Slot_1,M_Lgt_Slot_1,M_Critical_Slot_1,M_Movement_Slot_1);
 		}
-		if(Sent_Character == "F1")
+		if(Send_Character == "F1")
 		{
 			All_Ability_Equipment_Script PL2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			PL2.F1_Ability_From_Perdant_Slot_1(F1_Max_Hp_Slot_1,F1_Max_Mp_Slot_1,F1_Atk_Slot_1,F1_Def_Slot_1,F1_Spd_Slot_1,F1_Lck_Slot_1,F1_Pow_Slot_1,F1_Eny_Slot_1,F1_Spc_Slot_1,F1_Fir_Slot_1,F1_Wtr_Slot_1,F1_Thd_Slot_1,F1_Ear_Slot_1,F1_Win_Slot_1,F1_Dar_Slot_1,F1_Lgt_Slot_1,F1_Critical_Slot_1,F1_Movement_Slot_1);
@@ -172,16 +172,16 @@ public class Equip_Perdant_Script : MonoBehaviour {
 	/// </summary>
 	private IEnumerator Ability_Send_To_TF_2()
 	{
-		string Sent_Character = Character;
+		string Send_Character = Character;
 		yield return new WaitForSeconds(0.5f);
-		if(Sent_Character == "M")
+		if(Send_Character == "M")
 		{
 			All_Ability_Equipment_Script PL = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			PL.M_Ability_From_Perdant_Slot_2(M_Max_Hp_Slot_2,M_Max_Mp_Slot_2,M_Atk_Slot_2,M_Def_Slot_2,M_Spd_Slot_2,M_Lck_Slot_2,M_Pow_Slot_2,M_Eny_Slot_2,M_Spc_Slot_2,M_Fir_Slot_2,M_Wtr_Slot_2,M_Thd_Slot_2,M_Ear_Slot_2,M_Win_Slot_2,M_Dar_Slot_2,M_Lgt_Slot_2,M_Critical_Slot_2,M_Movement_Slot_2);
 		}
 		// As in slot 1, "F2" falls through both checks, so F2 slot 2 values stay only in this
 		// component.
-		if(Sent_Character == "F1")
+		if(Send_Character == "F1")
 		{
 			All_Ability_Equipment_Script PL2 = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
 			PL2.F1_Ability_From_Perdant_Slot_2(F1_Max_Hp_Slot_2,F1_Max_Mp_Slot_2,F1_Atk_Slot_2,F1_Def_Slot_2,F1_Spd_Slot_2,F1_Lck_Slot_2,F1_Pow_Slot_2,F1_Eny_Slot_2,F1_Spc_Slot_2,F1_Fir_Slot_2,F1_Wtr_Slot_2,F1_Thd_Slot_2,F1_Ear_Slot_2,F1_Win_Slot_2,F1_Dar_Slot_2,F1_Lgt_Slot_2,F1_Critical_Slot_2,F1_Movement_Slot_2);

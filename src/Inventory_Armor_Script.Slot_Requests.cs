@@ -110,18 +110,18 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Slot, php_form );
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if ( !String.IsNullOrEmpty ( slotRequest.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if ( !String.IsNullOrEmpty ( slot_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        Item = slot_request.text;
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Read_Lv, php_form );
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if ( !String.IsNullOrEmpty ( levelRequest.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        int.TryParse ( levelRequest.text, out Lv_Item );
+        WWW level_request = php_login;
+        yield return level_request;
+        if ( !String.IsNullOrEmpty ( level_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        int.TryParse ( level_request.text, out Lv_Item );
         if ( Sort_Mode == false ) {
             Info_Item ( );
             Loading_MainMenu.gameObject.SetActive ( false );

@@ -25,28 +25,28 @@ public partial class Inventory_Armor_Script : MonoBehaviour
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_15, php_form );
-     WWW slotRequest = php_login;
+     WWW slot_request = php_login;
      // Waits until the response is complete. The level request is sent only after this, so the two
      // reads run one after the other, never in parallel.
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
      // Raw response text, kept untrimmed. Whatever a successful request returns, including an
      // empty body, becomes the item value.
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_15, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
       // On an empty or non-numeric reply, TryParse sets Lv_Item to 0, and its false result is
       // ignored. Surrounding whitespace is allowed, so "12\n" gives 12, while "12a" gives 0.
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
 
@@ -120,22 +120,22 @@ public void Click_Button_16_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_16, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_16, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -199,22 +199,22 @@ public void Click_Button_17_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_17, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_17, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -277,22 +277,22 @@ public void Click_Button_18_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_18, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_18, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -358,22 +358,22 @@ public void Click_Button_19_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_19, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_19, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -436,22 +436,22 @@ public void Click_Button_20_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_20, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_20, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -516,22 +516,22 @@ public void Click_Button_21_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_21, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_21, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -593,22 +593,22 @@ public void Click_Button_22_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_22, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_22, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -670,22 +670,22 @@ public void Click_Button_23_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_23, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_23, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -748,22 +748,22 @@ public void Click_Button_24_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_24, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_24, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -828,22 +828,22 @@ public void Click_Button_25_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_25, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_25, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -906,22 +906,22 @@ public void Click_Button_26_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_26, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_26, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -983,22 +983,22 @@ public void Click_Button_27_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_27, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_27, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -1061,22 +1061,22 @@ public void Click_Button_28_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_28, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_28, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -1141,22 +1141,22 @@ public void Click_Button_29_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_29, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_29, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -1217,22 +1217,22 @@ public void Click_Button_30_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_30, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_30, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -1296,22 +1296,22 @@ public void Click_Button_31_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_31, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_31, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!
@@ -1374,22 +1374,22 @@ public void Click_Button_32_Item()
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Slot_32, php_form );
-     WWW slotRequest = php_login;
-     yield return slotRequest;
-     if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW slot_request = php_login;
+     yield return slot_request;
+     if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slotRequest.text;
+     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
      php_form.AddField( "unity_user", txtUser.text);
      php_form.AddField( "unity_pass", txtPassword.text);
      php_login = new WWW (Read_Player_Inventory_Lv_32, php_form);
-     WWW levelRequest = php_login;
-     yield return levelRequest;
-     if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+     WWW level_request = php_login;
+     yield return level_request;
+     if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-      int.TryParse(levelRequest.text, out Lv_Item); 
+      int.TryParse(level_request.text, out Lv_Item); 
 
 
       ///Here load Item and LV!

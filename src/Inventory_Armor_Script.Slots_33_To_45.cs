@@ -24,14 +24,14 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_33, php_form);
-        WWW slotRequest = php_login;
-        // Yielding the WWW suspends the coroutine until the download finishes, so slotRequest.text
+        WWW slot_request = php_login;
+        // Yielding the WWW suspends the coroutine until the download finishes, so slot_request.text
         // is complete on the next line.
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
         // Item must be copied out here, because php_login is replaced by the level request below.
         // The text is kept exactly as returned, without trimming.
-        Item = slotRequest.text;
+        Item = slot_request.text;
 
         // The level is requested only after the name has arrived, so the two requests run one
         // after the other, never in parallel.
@@ -39,13 +39,13 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_33, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
         // If the reply is not a plain integer, TryParse sets Lv_Item to 0 and its result is
         // ignored, so a level never written looks like level 0. Example: 12 gives 12, 12 with
         // surrounding spaces also gives 12, 12a gives 0.
-        int.TryParse(levelRequest.text, out Lv_Item);
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         // Outside sorting mode the tap only shows details. Info_Item runs after both Item and
@@ -117,19 +117,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_34, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_34, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -183,19 +183,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_35, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_35, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -249,19 +249,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_36, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_36, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -315,19 +315,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_37, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_37, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -381,19 +381,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_38, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_38, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -447,19 +447,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_39, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_39, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -513,19 +513,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_40, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_40, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -579,19 +579,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_41, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_41, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -645,19 +645,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_42, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_42, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -711,19 +711,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_43, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_43, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -777,19 +777,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_44, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_44, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)
@@ -843,19 +843,19 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_45, php_form);
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Lv_45, php_form);
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        int.TryParse(levelRequest.text, out Lv_Item);
+        WWW level_request = php_login;
+        yield return level_request;
+        if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
         if (!Sort_Mode)

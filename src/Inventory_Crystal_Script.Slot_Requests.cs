@@ -171,19 +171,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Slot_Address () [Slot], php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Lv_Address () [Slot], php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{

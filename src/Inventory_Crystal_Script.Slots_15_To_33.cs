@@ -22,14 +22,14 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_pass", txtPassword.text);
 		// php_login is a class field shared with every other slot coroutine. A tap on another slot
 		// while this one waits assigns a new request to the same field, so the replies are read
-		// through this run's own slotRequest and levelRequest.
+		// through this run's own slot_request and level_request.
 		php_login = new WWW (Read_Player_Inventory_Slot_15, php_form);
-		WWW slotRequest = php_login;
+		WWW slot_request = php_login;
 		// The coroutine resumes once the request has finished, whether it succeeded or not.
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// The raw reply body is kept as the item name, with no trimming.
-		Item = slotRequest.text;
+		Item = slot_request.text;
 		
 		// The level request is sent only after the name reply has arrived, so the two calls always
 		// run one after the other.
@@ -37,12 +37,12 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_15, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// When the reply is empty or not an integer, TryParse sets Lv_Item to 0. Surrounding
 		// whitespace is accepted, so "12\n" gives 12 and "abc" gives 0.
-		int.TryParse(levelRequest.text, out Lv_Item);
+		int.TryParse(level_request.text, out Lv_Item);
 
 		// Sort_Mode is read only after both replies, so the mode in force when the replies arrive
 		// decides the branch, not the mode at tap time.
@@ -112,19 +112,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_16, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_16, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -169,19 +169,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_17, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_17, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -225,19 +225,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_18, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_18, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -281,19 +281,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_19, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_19, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -339,19 +339,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_20, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_20, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -395,19 +395,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_21, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_21, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -451,19 +451,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_22, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_22, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -507,19 +507,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_23, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_23, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -565,19 +565,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_24, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_24, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -621,19 +621,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_25, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_25, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -677,19 +677,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_26, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_26, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -734,19 +734,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_27, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_27, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -790,19 +790,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_28, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_28, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -846,19 +846,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_29, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_29, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -903,19 +903,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_30, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_30, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -959,19 +959,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_31, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_31, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{
@@ -1016,19 +1016,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_32, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_32, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse(levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
 		{

@@ -24,12 +24,12 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_33, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// The raw response text is kept as the crystal name, with no trimming or checking. An
 		// empty reply is stored as an empty name.
-		Item = slotRequest.text;
+		Item = slot_request.text;
 
 		// The level request is sent only after the slot reply has arrived. Item is set before
 		// Lv_Item, so both describe the same slot when the branch below runs.
@@ -37,12 +37,12 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_33, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// TryParse writes 0 to Lv_Item when the reply is not a whole number, so an unreadable
 		// level becomes level 0 rather than an exception.
-		int.TryParse (levelRequest.text, out Lv_Item);
+		int.TryParse (level_request.text, out Lv_Item);
 
 		// Outside swap mode the tap only shows details. Info_Item reads the Item and Lv_Item
 		// values set just above.
@@ -102,19 +102,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_34, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_34, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -156,19 +156,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_35, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_35, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -211,19 +211,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_36, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_36, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -265,19 +265,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_37, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_37, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -319,19 +319,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_38, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_38, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 		
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -373,19 +373,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_39, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_39, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -427,19 +427,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_40, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_40, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -481,19 +481,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_41, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_41, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -535,19 +535,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_42, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_42, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -589,19 +589,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_43, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_43, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -643,19 +643,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_44, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_44, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();
@@ -697,19 +697,19 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Slot_45, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Lv_45, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
 			Info_Item ();

@@ -200,38 +200,38 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Slot_URL()[Slot - 1], php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty(slotRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Lv_URL()[Slot - 1], php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty(levelRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 		// A reply that is not a whole number (INVALID) reads as 0.
-		int.TryParse(levelRequest.text, out Lv_Item);
+		int.TryParse(level_request.text, out Lv_Item);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Exp_URL()[Slot - 1], php_form);
-		WWW expRequest = php_login;
-		yield return expRequest;
-		if (!string.IsNullOrEmpty(expRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		int.TryParse(expRequest.text, out Exp_Item);
+		WWW exp_request = php_login;
+		yield return exp_request;
+		if (!string.IsNullOrEmpty(exp_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		int.TryParse(exp_request.text, out Exp_Item);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Love_URL()[Slot - 1], php_form);
-		WWW loveRequest = php_login;
-		yield return loveRequest;
-		if (!string.IsNullOrEmpty(loveRequest.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		int.TryParse(loveRequest.text, out Love_Item);
+		WWW love_request = php_login;
+		yield return love_request;
+		if (!string.IsNullOrEmpty(love_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		int.TryParse(love_request.text, out Love_Item);
 
 		if (Sort_Mode == false) {
 

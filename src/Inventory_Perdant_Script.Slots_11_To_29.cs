@@ -22,24 +22,24 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_11, php_form);
-		WWW slotRequest = php_login;
+		WWW slot_request = php_login;
 		// The level request starts only after this one completes, so the two round trips run one
 		// after the other.
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// The response text is stored as the item name exactly as it arrives.
-		Item = slotRequest.text;
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_11, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
 		// If the reply is not a whole number, TryParse sets Lv_Item to 0. An empty or unexpected
 		// reply therefore reads as level 0 instead of throwing.
-		int.TryParse (levelRequest.text, out Lv_Item);
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -106,19 +106,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_12, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_12, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -167,19 +167,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_13, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_13, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -228,19 +228,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_14, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_14, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -289,19 +289,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_15, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_15, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -350,19 +350,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_16, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_16, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -411,19 +411,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_17, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_17, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -472,19 +472,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_18, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_18, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -533,19 +533,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_19, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_19, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -594,19 +594,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_20, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_20, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -655,19 +655,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_21, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_21, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -716,19 +716,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_22, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_22, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -777,19 +777,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_23, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_23, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -838,19 +838,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_24, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_24, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -899,19 +899,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_25, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_25, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -960,19 +960,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_26, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_26, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -1021,19 +1021,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_27, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_27, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 
@@ -1082,19 +1082,19 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Slot_28, php_form);
-		WWW slotRequest = php_login;
-		yield return slotRequest;
-		if (!string.IsNullOrEmpty (slotRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slotRequest.text;
+		WWW slot_request = php_login;
+		yield return slot_request;
+		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Inventory_Lv_28, php_form);
-		WWW levelRequest = php_login;
-		yield return levelRequest;
-		if (!string.IsNullOrEmpty (levelRequest.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		int.TryParse (levelRequest.text, out Lv_Item);
+		WWW level_request = php_login;
+		yield return level_request;
+		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		int.TryParse (level_request.text, out Lv_Item);
 
 
 

@@ -156,35 +156,35 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Addresses_Read_Slot ( ) [ Slot ], php_form );
-        WWW slotRequest = php_login;
-        yield return slotRequest;
-        if ( !String.IsNullOrEmpty ( slotRequest.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        Item = slotRequest.text;
+        WWW slot_request = php_login;
+        yield return slot_request;
+        if ( !String.IsNullOrEmpty ( slot_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        Item = slot_request.text;
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Addresses_Read_Lv ( ) [ Slot ], php_form );
-        WWW levelRequest = php_login;
-        yield return levelRequest;
-        if ( !String.IsNullOrEmpty ( levelRequest.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        WWW level_request = php_login;
+        yield return level_request;
+        if ( !String.IsNullOrEmpty ( level_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
         // An empty or non-numeric reply ("INVALID" for a record never written) gives 0.
-        int.TryParse ( levelRequest.text, out Lv_Item );
+        int.TryParse ( level_request.text, out Lv_Item );
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Addresses_Read_Exp ( ) [ Slot ], php_form );
-        WWW expRequest = php_login;
-        yield return expRequest;
-        if ( !String.IsNullOrEmpty ( expRequest.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        int.TryParse ( expRequest.text, out Exp_Item );
+        WWW exp_request = php_login;
+        yield return exp_request;
+        if ( !String.IsNullOrEmpty ( exp_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        int.TryParse ( exp_request.text, out Exp_Item );
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Addresses_Read_Love ( ) [ Slot ], php_form );
-        WWW loveRequest = php_login;
-        yield return loveRequest;
-        if ( !String.IsNullOrEmpty ( loveRequest.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        int.TryParse ( loveRequest.text, out Love_Item );
+        WWW love_request = php_login;
+        yield return love_request;
+        if ( !String.IsNullOrEmpty ( love_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        int.TryParse ( love_request.text, out Love_Item );
         if ( Sort_Mode == false ) {
             Info_Item ( );
             Loading_MainMenu.gameObject.SetActive ( false );

@@ -15,12 +15,13 @@ public class LightCannon_Break : MonoBehaviour
     public GameObject LightCannon_Position;
     public GameObject LightCannon_Break_Position;
 
-    private Coroutine breakRoutine;
+    private Coroutine Break_Routine;
 
     void OnDisable()
     {
-        // Unity stops coroutines on disable, so the sequence may run again once re-enabled.
-        breakRoutine = null;
+        // Unity stops its coroutines when the object is deactivated, so the sequence may run again
+        // once the object is active again.
+        Break_Routine = null;
     }
 
     void Start()
@@ -37,9 +38,9 @@ public class LightCannon_Break : MonoBehaviour
         // The break effect is moved onto the cannon's current position every frame.
         LightCannon_Break_Position.transform.position = LightCannon_Position.transform.position;
 
-        if (breakRoutine == null)
+        if (Break_Routine == null)
         {
-            breakRoutine = StartCoroutine(Break_Numerator());
+            Break_Routine = StartCoroutine(Break_Numerator());
         }
     }
 

@@ -15,7 +15,7 @@ public class MeshRenderer_ChujitsunaHana_Story : MonoBehaviour
 	public Texture MulutBicara;
 	
 	private SkinnedMeshRenderer S_Renderer;
-	private Coroutine ngomongRoutine;
+	private Coroutine Ngomong_Routine;
 	
 	public bool Ngomong;
 	public bool MulutBuka;
@@ -47,8 +47,8 @@ public class MeshRenderer_ChujitsunaHana_Story : MonoBehaviour
 		if(Ngomong == true)
 		{
 			// While Ngomong is true one coroutine at a time runs, so the mouth is open 0.25 s, then smiles 0.25 s.
-			if(ngomongRoutine == null)
-				ngomongRoutine = StartCoroutine(numeratorNgomong());
+			if(Ngomong_Routine == null)
+				Ngomong_Routine = StartCoroutine(numeratorNgomong());
 		}
 	}
 	
@@ -61,12 +61,12 @@ public class MeshRenderer_ChujitsunaHana_Story : MonoBehaviour
 		S_Renderer = this.GetComponent<SkinnedMeshRenderer>();
 		S_Renderer.materials[3].mainTexture = MulutSenyum;
 		yield return new WaitForSeconds(0.25f);
-		ngomongRoutine = null;
+		Ngomong_Routine = null;
 	}
 	
 	void OnDisable()
 	{
-		ngomongRoutine = null;
+		Ngomong_Routine = null;
 	}
 	
 	public void Ngomong_TRUE()
