@@ -118,12 +118,12 @@ public class BronzeBall_Script : MonoBehaviour
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Materials_BronzeBall, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Have);
 		if (!string.IsNullOrEmpty (php_login.error))
 		{
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield break;
 		}
+		int.TryParse (php_login.text, out Have);
 		Total_Material = Have + Gain_Material;
 		string param_TotalMaterial = Write_Player_Inventory_Materials_BronzeBall + "?var=" + Total_Material; 
 		php_form = new WWWForm ();

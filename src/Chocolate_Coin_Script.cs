@@ -79,11 +79,11 @@ public class Chocolate_Coin_Script : MonoBehaviour
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Materials_Chocolate_Coin, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Have);
 		if (!string.IsNullOrEmpty (php_login.error)) {
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield break;
 		}
+		int.TryParse (php_login.text, out Have);
 		Total_Material = Have + Gain_Material;
 		string param_TotalMaterial = Write_Player_Inventory_Materials_Chocolate_Coin + "?var=" + Total_Material; 
 		php_form = new WWWForm ();

@@ -143,12 +143,12 @@ public class Hexagon_Iron : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Materials_Hexagon_Iron,php_form);
 		yield return php_login;
-		int.TryParse(php_login.text,out Have);
 		if(!string.IsNullOrEmpty(php_login.error))
 		{
 			Loading_MainMenu.gameObject.SetActive(false);
 			yield break;
 		}
+		int.TryParse(php_login.text,out Have);
 		Have = Have - Min_Material;
 		
 		string param_Have = Write_Player_Inventory_Materials_Hexagon_Iron + "?var=" + Have;

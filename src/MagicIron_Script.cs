@@ -143,12 +143,12 @@ public class MagicIron_Script : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Materials_MagicIron,php_form);
 		yield return php_login;
-		int.TryParse(php_login.text,out Have);
 		if(!string.IsNullOrEmpty(php_login.error))
 		{
 			Loading_MainMenu.gameObject.SetActive(false);
 			yield break;
 		}
+		int.TryParse(php_login.text,out Have);
 		Have = Have - Min_Material;
 		
 		string param_Have = Write_Player_Inventory_Materials_MagicIron + "?var=" + Have;
@@ -191,12 +191,12 @@ public class MagicIron_Script : MonoBehaviour
 		yield return php_login;
 		
 		//Result_Match
-		int.TryParse(php_login.text,out Have);
 		if(!string.IsNullOrEmpty(php_login.error))
 		{
 			Loading_MainMenu.gameObject.SetActive(false);
 			yield break;
 		}
+		int.TryParse(php_login.text,out Have);
 
 		//บวกเพิ่ม
 		Total_Material = Have + Gain_Material;

@@ -112,11 +112,11 @@ public class Super_Iron_Script : MonoBehaviour {
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Materials_Super_Iron, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Have);
 		if (!string.IsNullOrEmpty (php_login.error)) {
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield break;
 		}
+		int.TryParse (php_login.text, out Have);
 
 		Have = Have - Min_Material;
 
@@ -147,11 +147,11 @@ public class Super_Iron_Script : MonoBehaviour {
 		php_form.AddField ("unity_pass", txtPassword.text);
 		php_login = new WWW (Read_Player_Inventory_Materials_Super_Iron, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Have);
 		if (!string.IsNullOrEmpty (php_login.error)) {
 			Loading_MainMenu.gameObject.SetActive (false);
 			yield break;
 		}
+		int.TryParse (php_login.text, out Have);
 
 		Total_Material = Have + Gain_Material;
 
