@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: the scene that holds the objects, the frame loop (Start, Update, the
+// Stand-in for the Unity engine: the scene that holds the objects, the frame loop (Start, FixedUpdate, Update, the
 // coroutines, LateUpdate, OnGUI, OnRenderImage) at a fixed step, and the hooks by which the host plays the scene file's part.
 using System;
 using System.Collections;
@@ -76,6 +76,7 @@ namespace UnityEngine
                 b.started = true;
                 Send(b, "Start");
             }
+            foreach (var b in Behaviours().Where(b => b.enabled && b.started)) Send(b, "FixedUpdate");
             foreach (var b in Behaviours().Where(b => b.enabled && b.started)) Send(b, "Update");
             foreach (var b in Behaviours())
                 foreach (var co in b.coroutines.ToList())
