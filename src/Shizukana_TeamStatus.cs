@@ -1166,14 +1166,20 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Lv_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Lv);
+        int read_Lv;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Lv)) {
+            Lv = read_Lv;
+        }
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Cur_Exp_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Cur_Exp);
+        int read_Cur_Exp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Cur_Exp)) {
+            Cur_Exp = read_Cur_Exp;
+        }
 
         //Write Max Exp
         if (Lv == 1) {
@@ -1590,7 +1596,10 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Max_Exp_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Max_Exp);
+        int read_Max_Exp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Max_Exp)) {
+            Max_Exp = read_Max_Exp;
+        }
 
         All_Ability_Equipment_Script Load_Lv_Value = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
         Load_Lv_Value.void_input_Lv(Lv);
@@ -1637,14 +1646,20 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Lv_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Lv);
+        int read_Lv;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Lv)) {
+            Lv = read_Lv;
+        }
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Cur_Exp_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Cur_Exp);
+        int read_Cur_Exp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Cur_Exp)) {
+            Cur_Exp = read_Cur_Exp;
+        }
 
         //Write Max Exp
         if (Lv == 1) {
@@ -2061,7 +2076,10 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Max_Exp_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Max_Exp);
+        int read_Max_Exp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Max_Exp)) {
+            Max_Exp = read_Max_Exp;
+        }
 
         All_Ability_Equipment_Script Load_Lv_Value = Equipment_GO.GetComponent<All_Ability_Equipment_Script>();
         Load_Lv_Value.void_F1_input_Lv(Lv);
@@ -2096,7 +2114,10 @@ public class Shizukana_TeamStatus : MonoBehaviour {
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(this.Read_Player_Max_Hp_URL, php_form);
         yield return php_login;
-        int.TryParse(php_login.text, out Max_Hp);
+        int read_Max_Hp;
+        if (string.IsNullOrEmpty(php_login.error) && int.TryParse(php_login.text, out read_Max_Hp)) {
+            Max_Hp = read_Max_Hp;
+        }
 
         TeamFormation_Script Max_Hp_Value = TeamFormation_GO.GetComponent<TeamFormation_Script>();
         Max_Hp_Value.void_input_Max_Hp(Max_Hp);
