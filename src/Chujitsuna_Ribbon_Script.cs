@@ -137,7 +137,6 @@ public class Chujitsuna_Ribbon_Script : MonoBehaviour
 		yield return php_login;
 		
 		//Result_Match
-		int.TryParse(php_login.text,out Have);
 		
 		
 		//บวกเพิ่ม
@@ -146,6 +145,7 @@ public class Chujitsuna_Ribbon_Script : MonoBehaviour
 			Loading_MainMenu.gameObject.SetActive(false);
 			yield break;
 		}
+		int.TryParse(php_login.text,out Have);
 		Total_Material = Have + Gain_Material;
 		string param_TotalMaterial = Write_Player_Inventory_Materials_Chujitsuna_Ribbon + "?var=" + Total_Material;
 		//Check_Database_Money

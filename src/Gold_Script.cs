@@ -199,7 +199,6 @@ public class Gold_Script : MonoBehaviour
 		yield return php_login;
 		
 		//Result_Match
-		int.TryParse(php_login.text,out Have);
 
 		
 		//บวกเพิ่ม
@@ -208,6 +207,7 @@ public class Gold_Script : MonoBehaviour
 			Loading_MainMenu.gameObject.SetActive(false);
 			yield break;
 		}
+		int.TryParse(php_login.text,out Have);
 		Total_Material = Have + Gain_Material;
 		string param_TotalMaterial = Write_Player_Inventory_Materials_Gold + "?var=" + Total_Material;
 		//Check_Database_Money

@@ -191,13 +191,13 @@ public class Hexagon_Iron : MonoBehaviour
 		yield return php_login;
 		
 		//Result_Match
-		int.TryParse(php_login.text,out Have);
 		
 		if(!string.IsNullOrEmpty(php_login.error))
 		{
 			Loading_MainMenu.gameObject.SetActive(false);
 			yield break;
 		}
+		int.TryParse(php_login.text,out Have);
 		
 		//บวกเพิ่ม
 		Total_Material = Have + Gain_Material;

@@ -155,12 +155,12 @@ public class MoonStar_Iron_Script: MonoBehaviour
 			php_login = new WWW (Read_Player_Inventory_Materials_MoonStar_Iron, php_form); 
 			yield return php_login ; 
 			
-			int.TryParse (php_login.text, out Have);
 			
 			if (!string.IsNullOrEmpty (php_login.error)) {
 				Loading_MainMenu.gameObject.SetActive (false);
 				yield break;
 			}
+			int.TryParse (php_login.text, out Have);
 			Total_Material = Have + Gain_Material ;
 
 

@@ -156,12 +156,12 @@ public class Plasma_Iron_Script: MonoBehaviour
 			php_login = new WWW (Read_Player_Inventory_Materials_Plasma_Iron, php_form); 
 			yield return php_login ; 
 			
-			int.TryParse (php_login.text, out Have);
 			
 			if (!string.IsNullOrEmpty (php_login.error)) {
 				Loading_MainMenu.gameObject.SetActive (false);
 				yield break;
 			}
+			int.TryParse (php_login.text, out Have);
 
 			Total_Material = Have + Gain_Material ;
 
