@@ -707,21 +707,33 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Lv_URL, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Lv);
+		int read_Lv;
+		if (string.IsNullOrEmpty (php_login.error) && int.TryParse (php_login.text, out read_Lv))
+		{
+			Lv = read_Lv;
+		}
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Max_Exp_URL, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Max_Exp);
+		int read_Max_Exp;
+		if (string.IsNullOrEmpty (php_login.error) && int.TryParse (php_login.text, out read_Max_Exp))
+		{
+			Max_Exp = read_Max_Exp;
+		}
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_Player_Cur_Exp_URL, php_form);
 		yield return php_login;
-		int.TryParse (php_login.text, out Cur_Exp);
+		int read_Cur_Exp;
+		if (string.IsNullOrEmpty (php_login.error) && int.TryParse (php_login.text, out read_Cur_Exp))
+		{
+			Cur_Exp = read_Cur_Exp;
+		}
 
 		Transfer_All_Status_To_TeamFormation();
 
