@@ -104,7 +104,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
     /// the first or second pick.
     /// </summary>
     IEnumerator numerator_Read_Item ( Int32 Slot, String Read_Slot, String Read_Lv ) {
-        Selected_Item = Slot;
         Loading_MainMenu.gameObject.SetActive ( true );
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
@@ -113,7 +112,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         WWW slot_request = php_login;
         yield return slot_request;
         if ( !String.IsNullOrEmpty ( slot_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        Item = slot_request.text;
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
@@ -121,6 +119,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         WWW level_request = php_login;
         yield return level_request;
         if ( !String.IsNullOrEmpty ( level_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        Selected_Item = Slot;
+        Item = slot_request.text;
         int.TryParse ( level_request.text, out Lv_Item );
         if ( Sort_Mode == false ) {
             Info_Item ( );

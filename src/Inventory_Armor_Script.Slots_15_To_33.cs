@@ -7,14 +7,12 @@ public partial class Inventory_Armor_Script : MonoBehaviour
  /// <summary>
  /// Loads inventory slot 15 for the armor screen. In normal mode it shows the item's details; in
  /// sort mode it stores the item as the first or second pick. Every slot coroutine writes the same
- /// shared fields (Selected_Item, Item, Lv_Item, php_form, php_login). A click on another slot
- /// before this one finishes therefore overwrites them mid-flight.
+ /// shared fields (Selected_Item, Item, Lv_Item, php_form, php_login). Selected_Item, Item and
+ /// Lv_Item are set only after the last reply, so a click on another slot meanwhile cannot change
+ /// what this one records.
  /// </summary>
  IEnumerator numerator_Read_15_Item ()
   {
-      // Set before any request so the sort branch can copy it as the picked position once both
-      // responses are in.
-      Selected_Item = 15;
       // Stays visible for the whole load. It is hidden only in normal mode and on the first sort
       // pick; the second sort pick leaves it showing here.
       Loading_MainMenu.gameObject.SetActive(true);
@@ -31,9 +29,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     // Raw response text, kept untrimmed. Whatever a successful request returns, including an
-     // empty body, becomes the item value.
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -43,6 +38,10 @@ public partial class Inventory_Armor_Script : MonoBehaviour
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 15;
+     // Raw response text, kept untrimmed. Whatever a successful request returns, including an
+     // empty body, becomes the item value.
+     Item = slot_request.text;
 
       // On an empty or non-numeric reply, TryParse sets Lv_Item to 0, and its false result is
       // ignored. Surrounding whitespace is allowed, so "12\n" gives 12, while "12a" gives 0.
@@ -113,7 +112,6 @@ public void Click_Button_16_Item()
   /// </summary>
   IEnumerator numerator_Read_16_Item ()
   {
-      Selected_Item = 16;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -124,7 +122,6 @@ public void Click_Button_16_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -134,6 +131,8 @@ public void Click_Button_16_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 16;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -192,7 +191,6 @@ public void Click_Button_17_Item()
   /// </summary>
   IEnumerator numerator_Read_17_Item ()
   {
-      Selected_Item = 17;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -203,7 +201,6 @@ public void Click_Button_17_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -213,6 +210,8 @@ public void Click_Button_17_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 17;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -270,7 +269,6 @@ public void Click_Button_18_Item()
   /// </summary>
   IEnumerator numerator_Read_18_Item ()
   {
-      Selected_Item = 18;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -281,7 +279,6 @@ public void Click_Button_18_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -291,6 +288,8 @@ public void Click_Button_18_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 18;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -351,7 +350,6 @@ public void Click_Button_19_Item()
   /// </summary>
   IEnumerator numerator_Read_19_Item ()
   {
-      Selected_Item = 19;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -362,7 +360,6 @@ public void Click_Button_19_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -372,6 +369,8 @@ public void Click_Button_19_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 19;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -429,7 +428,6 @@ public void Click_Button_20_Item()
   /// </summary>
   IEnumerator numerator_Read_20_Item ()
   {
-      Selected_Item = 20;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -440,7 +438,6 @@ public void Click_Button_20_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -450,6 +447,8 @@ public void Click_Button_20_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 20;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -509,7 +508,6 @@ public void Click_Button_21_Item()
   /// </summary>
   IEnumerator numerator_Read_21_Item ()
   {
-      Selected_Item = 21;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -520,7 +518,6 @@ public void Click_Button_21_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -530,6 +527,8 @@ public void Click_Button_21_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 21;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -586,7 +585,6 @@ public void Click_Button_22_Item()
   /// </summary>
   IEnumerator numerator_Read_22_Item ()
   {
-      Selected_Item = 22;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -597,7 +595,6 @@ public void Click_Button_22_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -607,6 +604,8 @@ public void Click_Button_22_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 22;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -663,7 +662,6 @@ public void Click_Button_23_Item()
   /// </summary>
   IEnumerator numerator_Read_23_Item ()
   {
-      Selected_Item = 23;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -674,7 +672,6 @@ public void Click_Button_23_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -684,6 +681,8 @@ public void Click_Button_23_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 23;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -741,7 +740,6 @@ public void Click_Button_24_Item()
   /// </summary>
   IEnumerator numerator_Read_24_Item ()
   {
-      Selected_Item = 24;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -752,7 +750,6 @@ public void Click_Button_24_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -762,6 +759,8 @@ public void Click_Button_24_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 24;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -821,7 +820,6 @@ public void Click_Button_25_Item()
   /// </summary>
   IEnumerator numerator_Read_25_Item ()
   {
-      Selected_Item = 25;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -832,7 +830,6 @@ public void Click_Button_25_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -842,6 +839,8 @@ public void Click_Button_25_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 25;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -899,7 +898,6 @@ public void Click_Button_26_Item()
   /// </summary>
   IEnumerator numerator_Read_26_Item ()
   {
-      Selected_Item = 26;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -910,7 +908,6 @@ public void Click_Button_26_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -920,6 +917,8 @@ public void Click_Button_26_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 26;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -976,7 +975,6 @@ public void Click_Button_27_Item()
   /// </summary>
   IEnumerator numerator_Read_27_Item ()
   {
-      Selected_Item = 27;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -987,7 +985,6 @@ public void Click_Button_27_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -997,6 +994,8 @@ public void Click_Button_27_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 27;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -1054,7 +1053,6 @@ public void Click_Button_28_Item()
   /// </summary>
   IEnumerator numerator_Read_28_Item ()
   {
-      Selected_Item = 28;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -1065,7 +1063,6 @@ public void Click_Button_28_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -1075,6 +1072,8 @@ public void Click_Button_28_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 28;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -1134,7 +1133,6 @@ public void Click_Button_29_Item()
   /// </summary>
   IEnumerator numerator_Read_29_Item ()
   {
-      Selected_Item = 29;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -1145,7 +1143,6 @@ public void Click_Button_29_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -1155,6 +1152,8 @@ public void Click_Button_29_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 29;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -1210,7 +1209,6 @@ public void Click_Button_30_Item()
   /// </summary>
   IEnumerator numerator_Read_30_Item ()
   {
-      Selected_Item = 30;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -1221,7 +1219,6 @@ public void Click_Button_30_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -1231,6 +1228,8 @@ public void Click_Button_30_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 30;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -1289,7 +1288,6 @@ public void Click_Button_31_Item()
   /// </summary>
   IEnumerator numerator_Read_31_Item ()
   {
-      Selected_Item = 31;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -1300,7 +1298,6 @@ public void Click_Button_31_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -1310,6 +1307,8 @@ public void Click_Button_31_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 31;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 
@@ -1367,7 +1366,6 @@ public void Click_Button_32_Item()
   /// </summary>
   IEnumerator numerator_Read_32_Item ()
   {
-      Selected_Item = 32;
       Loading_MainMenu.gameObject.SetActive(true);
      ///Read Items
      php_form = new WWWForm();
@@ -1378,7 +1376,6 @@ public void Click_Button_32_Item()
      yield return slot_request;
      if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
 
-     Item = slot_request.text;
 
       ///Read Items Lv
      php_form = new WWWForm();
@@ -1388,6 +1385,8 @@ public void Click_Button_32_Item()
      WWW level_request = php_login;
      yield return level_request;
      if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+      Selected_Item = 32;
+     Item = slot_request.text;
 
       int.TryParse(level_request.text, out Lv_Item); 
 

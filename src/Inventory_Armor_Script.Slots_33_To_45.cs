@@ -10,9 +10,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         // Selected_Item, Item, Lv_Item, php_form and php_login are fields shared by every slot
         // coroutine; the replies below are read through local references to this run's own
         // requests, and the other fields are read again after each yield. A tap on another slot
-        // while this one waits writes the same fields, so the values recorded below come from
-        // whichever run wrote last.
-        Selected_Item = 33;
+        // while this one waits writes the same fields, so Selected_Item, Item and Lv_Item are set
+        // only after the last reply, with no wait before they are recorded below.
         // The panel is shown before the two server round trips. In this method only the non-sort
         // path and the Number_1 path hide it again.
         Loading_MainMenu.gameObject.SetActive(true);
@@ -29,9 +28,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         // is complete on the next line.
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        // Item must be copied out here, because php_login is replaced by the level request below.
-        // The text is kept exactly as returned, without trimming.
-        Item = slot_request.text;
 
         // The level is requested only after the name has arrived, so the two requests run one
         // after the other, never in parallel.
@@ -42,6 +38,9 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 33;
+        // The text is kept exactly as returned, without trimming.
+        Item = slot_request.text;
         // If the reply is not a plain integer, TryParse sets Lv_Item to 0 and its result is
         // ignored, so a level never written looks like level 0. Example: 12 gives 12, 12 with
         // surrounding spaces also gives 12, 12a gives 0.
@@ -110,7 +109,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_34_Item()
     {
-        Selected_Item = 34;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -120,7 +118,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -129,6 +126,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 34;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -176,7 +175,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_35_Item()
     {
-        Selected_Item = 35;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -186,7 +184,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -195,6 +192,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 35;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -242,7 +241,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_36_Item()
     {
-        Selected_Item = 36;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -252,7 +250,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -261,6 +258,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 36;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -308,7 +307,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_37_Item()
     {
-        Selected_Item = 37;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -318,7 +316,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -327,6 +324,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 37;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -374,7 +373,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_38_Item()
     {
-        Selected_Item = 38;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -384,7 +382,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -393,6 +390,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 38;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -440,7 +439,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_39_Item()
     {
-        Selected_Item = 39;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -450,7 +448,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -459,6 +456,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 39;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -506,7 +505,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_40_Item()
     {
-        Selected_Item = 40;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -516,7 +514,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -525,6 +522,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 40;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -572,7 +571,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_41_Item()
     {
-        Selected_Item = 41;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -582,7 +580,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -591,6 +588,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 41;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -638,7 +637,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_42_Item()
     {
-        Selected_Item = 42;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -648,7 +646,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -657,6 +654,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 42;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -704,7 +703,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_43_Item()
     {
-        Selected_Item = 43;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -714,7 +712,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -723,6 +720,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 43;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -770,7 +769,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_44_Item()
     {
-        Selected_Item = 44;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -780,7 +778,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -789,6 +786,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 44;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
@@ -836,7 +835,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
     /// </summary>
     private IEnumerator numerator_Read_45_Item()
     {
-        Selected_Item = 45;
         Loading_MainMenu.gameObject.SetActive(true);
 
         php_form = new WWWForm();
@@ -846,7 +844,6 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW slot_request = php_login;
         yield return slot_request;
         if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-        Item = slot_request.text;
 
         php_form = new WWWForm();
         php_form.AddField("unity_user", txtUser.text);
@@ -855,6 +852,8 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         WWW level_request = php_login;
         yield return level_request;
         if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+        Selected_Item = 45;
+        Item = slot_request.text;
         int.TryParse(level_request.text, out Lv_Item);
 
         #region Код для прочтения любой вещи без включения сортировки. 
