@@ -164,7 +164,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_Item(int Slot)
 	{
-		Selected_Item = Slot;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -174,7 +173,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -183,6 +181,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		Selected_Item = Slot;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)

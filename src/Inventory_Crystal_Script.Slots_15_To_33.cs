@@ -9,8 +9,7 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	{
 		// Slot 15 tap: fetches the slot's item name, then its level, then either shows details or
 		// records a sort pick. Selected_Item, Item and Lv_Item are class fields shared by every
-		// slot coroutine, so they are read again below after both network waits.
-		Selected_Item = 15;
+		// slot coroutine, so they are set below only after both network waits.
 		// The loading overlay stays up across both requests. Only the normal-mode and first-pick
 		// branches below hide it; the second-pick branch leaves it shown.
 		Loading_MainMenu.gameObject.SetActive (true);
@@ -28,8 +27,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		// The coroutine resumes once the request has finished, whether it succeeded or not.
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		// The raw reply body is kept as the item name, with no trimming.
-		Item = slot_request.text;
 		
 		// The level request is sent only after the name reply has arrived, so the two calls always
 		// run one after the other.
@@ -40,6 +37,9 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 15;
+		// The raw reply body is kept as the item name, with no trimming.
+		Item = slot_request.text;
 		// When the reply is empty or not an integer, TryParse sets Lv_Item to 0. Surrounding
 		// whitespace is accepted, so "12\n" gives 12 and "abc" gives 0.
 		int.TryParse(level_request.text, out Lv_Item);
@@ -105,7 +105,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_16_Item()
 	{
-		Selected_Item = 16;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -115,7 +114,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -124,6 +122,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 16;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -162,7 +162,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	IEnumerator numerator_Read_17_Item()
 	{
 		// Slot 17 follows the same two-request flow and sort hand-off as slot 15.
-		Selected_Item = 17;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -172,7 +171,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -181,6 +179,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 17;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -218,7 +218,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_18_Item()
 	{
-		Selected_Item = 18;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -228,7 +227,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -237,6 +235,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 18;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -274,7 +274,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_19_Item()
 	{
-		Selected_Item = 19;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -284,7 +283,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -293,6 +291,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 19;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -332,7 +332,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	{
 		// Slot 20: same flow. The 0.4 s waits here must match the other slots so that every pick
 		// switches Sort_Number after the same delay.
-		Selected_Item = 20;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -342,7 +341,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -351,6 +349,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 20;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -388,7 +388,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_21_Item()
 	{
-		Selected_Item = 21;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -398,7 +397,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -407,6 +405,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 21;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -444,7 +444,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_22_Item()
 	{
-		Selected_Item = 22;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -454,7 +453,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -463,6 +461,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 22;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -500,7 +500,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_23_Item()
 	{
-		Selected_Item = 23;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -510,7 +509,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -519,6 +517,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 23;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -556,9 +556,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_24_Item()
 	{
-		// Slot 24: same flow. Selected_Item is read again after both replies, so a tap on another
-		// slot in between changes which position is recorded.
-		Selected_Item = 24;
+		// Slot 24: same flow. Selected_Item is set only after both replies, so a tap on another
+		// slot in between cannot change which position is recorded.
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -568,7 +567,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -577,6 +575,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 24;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -614,7 +614,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_25_Item()
 	{
-		Selected_Item = 25;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -624,7 +623,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -633,6 +631,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 25;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -670,7 +670,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_26_Item()
 	{
-		Selected_Item = 26;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -680,7 +679,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -689,6 +687,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 26;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -727,7 +727,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	IEnumerator numerator_Read_27_Item()
 	{
 		// Slot 27: same flow. A level reply that is empty or not a number is stored as 0.
-		Selected_Item = 27;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -737,7 +736,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -746,6 +744,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 27;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -783,7 +783,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_28_Item()
 	{
-		Selected_Item = 28;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -793,7 +792,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -802,6 +800,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 28;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -839,7 +839,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_29_Item()
 	{
-		Selected_Item = 29;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -849,7 +848,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -858,6 +856,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 29;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -896,7 +896,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	IEnumerator numerator_Read_30_Item()
 	{
 		// Slot 30: same flow. The overlay stays shown after a second pick.
-		Selected_Item = 30;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -906,7 +905,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -915,6 +913,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 30;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -952,7 +952,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	}
 	IEnumerator numerator_Read_31_Item()
 	{
-		Selected_Item = 31;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -962,7 +961,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -971,6 +969,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 31;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -1009,7 +1009,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	IEnumerator numerator_Read_32_Item()
 	{
 		// Slot 32: same flow. The name is the raw reply body, used as is for display and sorting.
-		Selected_Item = 32;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm ();
@@ -1019,7 +1018,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -1028,6 +1026,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 32;
+		Item = slot_request.text;
 		int.TryParse(level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)

@@ -14,7 +14,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		// only after both have returned. Item, Lv_Item, php_form and php_login are class fields
 		// shared by every slot coroutine, so if two taps overlap, whichever response arrives last
 		// sets them.
-		Selected_Item = 33; // Sets the selected item so it knows what cell to read from
 		// The loading overlay is shown before any request and hidden only on the info path or the
 		// first-pick path. On the second-pick path it stays up while the swap coroutine starts.
 		Loading_MainMenu.gameObject.SetActive (true);
@@ -27,12 +26,9 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		// The raw response text is kept as the crystal name, with no trimming or checking. An
-		// empty reply is stored as an empty name.
-		Item = slot_request.text;
 
-		// The level request is sent only after the slot reply has arrived. Item is set before
-		// Lv_Item, so both describe the same slot when the branch below runs.
+		// The level request is sent only after the slot reply has arrived. Item is set with
+		// Lv_Item after this reply, so both describe the same slot when the branch below runs.
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
@@ -40,6 +36,10 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 33; // Sets the selected item so it knows what cell to read from
+		// The raw response text is kept as the crystal name, with no trimming or checking. An
+		// empty reply is stored as an empty name.
+		Item = slot_request.text;
 		// TryParse writes 0 to Lv_Item when the reply is not a whole number, so an unreadable
 		// level becomes level 0 rather than an exception.
 		int.TryParse (level_request.text, out Lv_Item);
@@ -96,7 +96,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_34_Item()
 	{
-		Selected_Item = 34; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -105,7 +104,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -114,6 +112,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 34; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -150,7 +150,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_35_Item()
 	{
-		Selected_Item = 35; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -159,7 +158,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -168,6 +166,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 35; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -205,7 +205,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_36_Item()
 	{
-		Selected_Item = 36; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -214,7 +213,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -223,6 +221,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 36; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -259,7 +259,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_37_Item()
 	{
-		Selected_Item = 37; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -268,7 +267,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -277,6 +275,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 37; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -313,7 +313,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_38_Item()
 	{
-		Selected_Item = 38; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -322,7 +321,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -331,6 +329,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 38; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if (Sort_Mode == false) {
@@ -367,7 +367,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_39_Item()
 	{
-		Selected_Item = 39; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -376,7 +375,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -385,6 +383,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 39; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -421,7 +421,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_40_Item()
 	{
-		Selected_Item = 40; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -430,7 +429,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -439,6 +437,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 40; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -475,7 +475,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_41_Item()
 	{
-		Selected_Item = 41; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -484,7 +483,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -493,6 +491,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 41; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -529,7 +529,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_42_Item()
 	{
-		Selected_Item = 42; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -538,7 +537,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -547,6 +545,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 42; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -583,7 +583,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_43_Item()
 	{
-		Selected_Item = 43; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -592,7 +591,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -601,6 +599,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 43; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -637,7 +637,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_44_Item()
 	{
-		Selected_Item = 44; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -646,7 +645,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -655,6 +653,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 44; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
@@ -691,7 +691,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_45_Item()
 	{
-		Selected_Item = 45; // Sets the selected item so it knows what cell to read from
 		Loading_MainMenu.gameObject.SetActive (true);
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -700,7 +699,6 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
@@ -709,6 +707,8 @@ public partial class Inventory_Crystal_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 45; // Sets the selected item so it knows what cell to read from
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if (Sort_Mode == false) {
