@@ -65,7 +65,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_Item(int Slot)
 	{
 		// The same steps as numerator_Read_11_Item, for the slot given.
-		Selected_Item = Slot;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -76,7 +75,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -85,6 +83,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = Slot;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 

@@ -10,7 +10,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		// a swap pick. Selected_Item, Item, Lv_Item, php_form and php_login are class fields
 		// shared by every slot coroutine. A second slot click before this one finishes makes both
 		// coroutines write the same fields.
-		Selected_Item = 11;
 
 		// Turned on before the first request so it covers both round trips. Each branch below
 		// decides whether to turn it off.
@@ -27,8 +26,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		// after the other.
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		// The response text is stored as the item name exactly as it arrives.
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -37,6 +34,9 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 11;
+		// The response text is stored as the item name exactly as it arrives.
+		Item = slot_request.text;
 		// If the reply is not a whole number, TryParse sets Lv_Item to 0. An empty or unexpected
 		// reply therefore reads as level 0 instead of throwing.
 		int.TryParse (level_request.text, out Lv_Item);
@@ -98,7 +98,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	{
 		// Slot 12. The steps match slot 11; only the slot number and the two request URL fields
 		// differ, so a change to one copy has to be made in all of them.
-		Selected_Item = 12;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -109,7 +108,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -118,6 +116,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 12;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -159,7 +159,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_13_Item()
 	{
 		// Slot 13, same steps as slot 11.
-		Selected_Item = 13;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -170,7 +169,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -179,6 +177,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 13;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -220,7 +220,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_14_Item()
 	{
 		// Slot 14, same steps as slot 11.
-		Selected_Item = 14;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -231,7 +230,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -240,6 +238,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 14;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -281,7 +281,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_15_Item()
 	{
 		// Slot 15, same steps as slot 11.
-		Selected_Item = 15;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -292,7 +291,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -301,6 +299,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 15;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -342,7 +342,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_16_Item()
 	{
 		// Slot 16, same steps as slot 11.
-		Selected_Item = 16;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -353,7 +352,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -362,6 +360,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 16;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -403,7 +403,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_17_Item()
 	{
 		// Slot 17, same steps as slot 11.
-		Selected_Item = 17;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -414,7 +413,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -423,6 +421,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 17;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -464,7 +464,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_18_Item()
 	{
 		// Slot 18, same steps as slot 11.
-		Selected_Item = 18;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -475,7 +474,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -484,6 +482,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 18;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -525,7 +525,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_19_Item()
 	{
 		// Slot 19, same steps as slot 11.
-		Selected_Item = 19;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -536,7 +535,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -545,6 +543,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 19;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -586,7 +586,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_20_Item()
 	{
 		// Slot 20, same steps as slot 11.
-		Selected_Item = 20;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -597,7 +596,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -606,6 +604,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 20;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -647,7 +647,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_21_Item()
 	{
 		// Slot 21, same steps as slot 11.
-		Selected_Item = 21;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -658,7 +657,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -667,6 +665,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 21;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -708,7 +708,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_22_Item()
 	{
 		// Slot 22, same steps as slot 11.
-		Selected_Item = 22;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -719,7 +718,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -728,6 +726,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 22;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -769,7 +769,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_23_Item()
 	{
 		// Slot 23, same steps as slot 11.
-		Selected_Item = 23;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -780,7 +779,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -789,6 +787,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 23;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -830,7 +830,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_24_Item()
 	{
 		// Slot 24, same steps as slot 11.
-		Selected_Item = 24;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -841,7 +840,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -850,6 +848,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 24;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -891,7 +891,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_25_Item()
 	{
 		// Slot 25, same steps as slot 11.
-		Selected_Item = 25;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -902,7 +901,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -911,6 +909,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 25;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -952,7 +952,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_26_Item()
 	{
 		// Slot 26, same steps as slot 11.
-		Selected_Item = 26;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -963,7 +962,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -972,6 +970,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 26;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -1013,7 +1013,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_27_Item()
 	{
 		// Slot 27, same steps as slot 11.
-		Selected_Item = 27;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -1024,7 +1023,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1033,6 +1031,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 27;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 
@@ -1074,7 +1074,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	IEnumerator numerator_Read_28_Item()
 	{
 		// Slot 28, same steps as slot 11.
-		Selected_Item = 28;
 
 		Loading_MainMenu.gameObject.SetActive (true);
 
@@ -1085,7 +1084,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm ();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1094,6 +1092,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 28;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 

@@ -14,9 +14,9 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	{
 		// Reads slot 29's item name and then its level from the server. It then either shows the
 		// item or stores it as the first or second pick of a swap, depending on Sort_Mode and
-		// Sort_Number. Selected_Item is set before any wait, so it changes as soon as the tap is
-		// handled.
-		Selected_Item = 29;
+		// Sort_Number. Selected_Item is set with Item and Lv_Item after the level reply, so a tap on
+		// another slot meanwhile does not change what this read records.
+
 		// The overlay stays on until one of the hide calls below. On the second-pick path this
 		// method never hides it.
 		Loading_MainMenu.gameObject.SetActive (true);
@@ -33,9 +33,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		// sequence per tap.
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		// Item keeps the raw reply text, including any trailing newline, because only the level
-		// reply is parsed.
-		Item = slot_request.text;
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -44,6 +41,10 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 29;
+		// Item keeps the raw reply text, including any trailing newline, because only the level
+		// reply is parsed.
+		Item = slot_request.text;
 		// TryParse leaves Lv_Item at 0 when the reply is not a plain whole number. " 7\n" gives 7
 		// because surrounding white space is allowed, while "" or "Lv7" gives 0. An empty level
 		// reply therefore reads as level 0.
@@ -64,9 +65,9 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 			// still sees "Number_1" and replaces pick one instead of filling pick two.
 			if(Sort_Number == "Number_1")
 			{
-				// Selected_Item, Item and Lv_Item are fields shared by every slot coroutine, and
-				// this runs after two server waits. If another slot is tapped meanwhile, these
-				// fields hold the latest tap's values, not necessarily this slot's.
+				// Selected_Item, Item and Lv_Item are fields shared by every slot coroutine. They
+				// are set just after the level reply, with no wait before this, so they hold this
+				// slot's values.
 				Sort_1_Position = Selected_Item; 
 				Sort_1_Name = Item;
 				Sort_1_Lv = Lv_Item;
@@ -112,7 +113,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	/// </summary>
 	IEnumerator numerator_Read_30_Item()
 	{
-		Selected_Item = 30;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -122,7 +122,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -131,6 +130,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 30;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -172,7 +173,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_31_Item()
 	{
-		Selected_Item = 31;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -182,7 +182,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -191,6 +190,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 31;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -230,7 +231,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_32_Item()
 	{
-		Selected_Item = 32;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -240,7 +240,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -249,6 +248,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 32;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -288,7 +289,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_33_Item()
 	{
-		Selected_Item = 33;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -298,7 +298,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -307,6 +306,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 33;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -346,7 +347,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_34_Item()
 	{
-		Selected_Item = 34;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -356,7 +356,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -365,6 +364,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 34;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -404,7 +405,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_35_Item()
 	{
-		Selected_Item = 35;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -414,7 +414,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -423,6 +422,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 35;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -462,7 +463,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_36_Item()
 	{
-		Selected_Item = 36;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -472,7 +472,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -481,6 +480,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 36;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -520,7 +521,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_37_Item()
 	{
-		Selected_Item = 37;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -530,7 +530,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -539,6 +538,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 37;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -578,7 +579,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	
 	IEnumerator numerator_Read_38_Item()
 	{
-		Selected_Item = 38;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -588,7 +588,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -597,6 +596,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 38;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -636,7 +637,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	
 	IEnumerator numerator_Read_39_Item()
 	{
-		Selected_Item = 39;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -646,7 +646,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -655,6 +654,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 39;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -694,7 +695,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_40_Item()
 	{
-		Selected_Item = 40;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -704,7 +704,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -713,6 +712,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 40;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -752,7 +753,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_41_Item()
 	{
-		Selected_Item = 41;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -762,7 +762,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -771,6 +770,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 41;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -810,7 +811,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_42_Item()
 	{
-		Selected_Item = 42;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -820,7 +820,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -829,6 +828,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 42;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -868,7 +869,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	
 	IEnumerator numerator_Read_43_Item()
 	{
-		Selected_Item = 43;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -878,7 +878,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -887,6 +886,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 43;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
@@ -926,7 +927,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 	
 	IEnumerator numerator_Read_44_Item()
 	{
-		Selected_Item = 44;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -936,7 +936,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -945,6 +944,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 44;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 
 		if(Sort_Mode == false)
@@ -984,7 +985,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 
 	IEnumerator numerator_Read_45_Item()
 	{
-		Selected_Item = 45;
 		Loading_MainMenu.gameObject.SetActive (true);
 		
 		php_form = new WWWForm();
@@ -994,7 +994,6 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty (slot_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
-		Item = slot_request.text;
 		
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -1003,6 +1002,8 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty (level_request.error)) { Loading_MainMenu.gameObject.SetActive (false); yield break; }
+		Selected_Item = 45;
+		Item = slot_request.text;
 		int.TryParse (level_request.text, out Lv_Item);
 		
 		if(Sort_Mode == false)
