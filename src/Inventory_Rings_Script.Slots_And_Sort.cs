@@ -146,11 +146,10 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
     /// <summary>
     /// Reads the ring in slot Slot: its name, level, EXP and love, one request after another. In
     /// normal mode it shows the ring's details; in sort mode it stores the ring as the first or
-    /// second pick. Every slot writes the same shared fields, so a click on another slot before
-    /// this one finishes overwrites them.
+    /// second pick. The shared fields are set after the last reply, so a click on another slot
+    /// before this one finishes cannot change what this one records.
     /// </summary>
     IEnumerator numerator_Read_Item ( Int32 Slot ) {
-        Selected_Item = Slot;
         Loading_MainMenu.gameObject.SetActive ( true );
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
@@ -159,7 +158,6 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         WWW slot_request = php_login;
         yield return slot_request;
         if ( !String.IsNullOrEmpty ( slot_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        Item = slot_request.text;
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
@@ -167,8 +165,6 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         WWW level_request = php_login;
         yield return level_request;
         if ( !String.IsNullOrEmpty ( level_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        // An empty or non-numeric reply ("INVALID" for a record never written) gives 0.
-        int.TryParse ( level_request.text, out Lv_Item );
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
@@ -176,7 +172,6 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         WWW exp_request = php_login;
         yield return exp_request;
         if ( !String.IsNullOrEmpty ( exp_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
-        int.TryParse ( exp_request.text, out Exp_Item );
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
@@ -184,6 +179,11 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         WWW love_request = php_login;
         yield return love_request;
         if ( !String.IsNullOrEmpty ( love_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
+        Selected_Item = Slot;
+        Item = slot_request.text;
+        // An empty or non-numeric reply ("INVALID" for a record never written) gives 0.
+        int.TryParse ( level_request.text, out Lv_Item );
+        int.TryParse ( exp_request.text, out Exp_Item );
         int.TryParse ( love_request.text, out Love_Item );
         if ( Sort_Mode == false ) {
             Info_Item ( );
