@@ -192,8 +192,6 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 	/// </summary>
 	IEnumerator numerator_Read_Item (int Slot) {
 
-		Selected_Item = Slot;
-
 		Loading_MainMenu.gameObject.SetActive(true);
 
 		php_form = new WWWForm();
@@ -203,7 +201,6 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		WWW slot_request = php_login;
 		yield return slot_request;
 		if (!string.IsNullOrEmpty(slot_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		Item = slot_request.text;
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -212,8 +209,6 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		WWW level_request = php_login;
 		yield return level_request;
 		if (!string.IsNullOrEmpty(level_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		// A reply that is not a whole number (INVALID) reads as 0.
-		int.TryParse(level_request.text, out Lv_Item);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -222,7 +217,6 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		WWW exp_request = php_login;
 		yield return exp_request;
 		if (!string.IsNullOrEmpty(exp_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
-		int.TryParse(exp_request.text, out Exp_Item);
 
 		php_form = new WWWForm();
 		php_form.AddField("unity_user", txtUser.text);
@@ -231,6 +225,11 @@ public partial class Inventory_MagicCard_Script : MonoBehaviour {
 		WWW love_request = php_login;
 		yield return love_request;
 		if (!string.IsNullOrEmpty(love_request.error)) { Loading_MainMenu.gameObject.SetActive(false); yield break; }
+		Selected_Item = Slot;
+		Item = slot_request.text;
+		// A reply that is not a whole number (INVALID) reads as 0.
+		int.TryParse(level_request.text, out Lv_Item);
+		int.TryParse(exp_request.text, out Exp_Item);
 		int.TryParse(love_request.text, out Love_Item);
 
 		if (Sort_Mode == false) {
