@@ -61,9 +61,8 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
         }
     }
     /// <summary>
-    /// Called by the ring scripts' Check_Level with the level they hold, which is the level of the
-    /// EXP passed before; Info_Item passes the EXP first, so the last call of a click carries the
-    /// level of the ring read. Writes it as the selected slot's level; nothing is read back.
+    /// Called by the ring scripts' Check_Level with the level worked out from the EXP just passed.
+    /// Writes it as the selected slot's level; nothing is read back.
     /// </summary>
     public void Write_Level_Item ( Int32 Lv_Item_Value ) {
         Lv_Item = Lv_Item_Value;
