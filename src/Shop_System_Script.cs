@@ -445,7 +445,7 @@ public class Shop_System_Script : MonoBehaviour
 	{
 		// The int overload is used, so the wait is a whole number of seconds from 8 to 19.
 		yield return new WaitForSeconds(UnityEngine.Random.Range(8, 20));
-		Random_Chat = UnityEngine.Random.Range(1, 15);
+		Random_Chat = UnityEngine.Random.Range(1, 16);
 		yield return new WaitForSeconds(0.5f);
 		void_Change_Chat();
 		yield return new WaitForSeconds(0.5f);
