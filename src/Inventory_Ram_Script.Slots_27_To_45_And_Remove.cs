@@ -18,8 +18,8 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 	/// </summary>
 	IEnumerator numerator_Read_27_Item ()
 	{
-		// Set before the request so that Info_Item and the sort picks see this slot's number once
-		// the response is back.
+		// Set again after the response, so that Info_Item and the sort picks see this slot's number
+		// even if another slot was tapped meanwhile.
 		Selected_Item = 27;
 		// The loading overlay stays up while the request is pending. Outside sort mode, and on a
 		// first sort pick, it is hidden again below. On a second pick it is left up here.

@@ -526,10 +526,9 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
     }
     /// <summary>
     /// Opens the details panel of the ring named in Item through its script on All_Ring_Info and
-    /// passes on its EXP and love; the ring script works out the level from the EXP. The EXP goes
-    /// first: each Input_ call checks the level and sends it to Write_Level_Item, and the second
-    /// call sends the level of this EXP. An empty slot goes to NoneRing_Script. Any other name
-    /// changes nothing, and the buttons keep their previous state.
+    /// passes on its EXP and love; the ring script works out the level from the EXP. Each Input_
+    /// call checks the level and sends it to Write_Level_Item. An empty slot goes to
+    /// NoneRing_Script. Any other name changes nothing, and the buttons keep their previous state.
     /// </summary>
     public void Info_Item ( ) {
         if ( Item == "NormalRing" ) {
