@@ -76,7 +76,6 @@ public class Chujitsuna_TeamStatus : MonoBehaviour
 	public InputField txtUser;
 	public InputField	txtPassword;
 
-	WWW php_login;
 	WWWForm php_form;
 
 	public string Transfer_To = string.Empty;

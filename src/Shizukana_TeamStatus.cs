@@ -58,7 +58,6 @@ public class Shizukana_TeamStatus : MonoBehaviour {
     public GameObject TeamStatus_GO;
 
     public InputField txtUser, txtPassword;
-    private WWW php_login;
     private WWWForm php_form;
 
     // Data ke 3D
