@@ -273,19 +273,6 @@ public class Light_Slash_Animation_Script : MonoBehaviour
         RandomDamage = Random.Range (1, 51);
         RandomCritical = Random.Range(1, 100);
 
-        // Passes the current Damage to the display object before the rows below reassign it.
-        if(Which_Character == "M")
-        {
-                Damage_Technique_White_Slash_Script TheDamageNow = M_Damage_GO.GetComponent<Damage_Technique_White_Slash_Script>();
-                TheDamageNow.Input_Damage(Damage);
-        }
-
-        if(Which_Character == "F1")
-        {
-                Damage_Technique_White_Slash_Script TheDamageNow = F1_Damage_GO.GetComponent<Damage_Technique_White_Slash_Script>();
-                TheDamageNow.Input_Damage(Damage);
-        }
-
         if(RandomDamage == 1)
         {
             // Every row is Atk plus scaled Atk, Pow, Magic_Pow and a random 10 to 49 percent of
@@ -570,6 +557,19 @@ public class Light_Slash_Animation_Script : MonoBehaviour
             // adds 20.
             Damage = Damage + ((Luck * Random.Range(25,100))/100);
             Debug.Log(Damage.ToString());
+        }
+
+        // Passes this roll's Damage, critical bonus included, to the display object.
+        if(Which_Character == "M")
+        {
+                Damage_Technique_White_Slash_Script TheDamageNow = M_Damage_GO.GetComponent<Damage_Technique_White_Slash_Script>();
+                TheDamageNow.Input_Damage(Damage);
+        }
+
+        if(Which_Character == "F1")
+        {
+                Damage_Technique_White_Slash_Script TheDamageNow = F1_Damage_GO.GetComponent<Damage_Technique_White_Slash_Script>();
+                TheDamageNow.Input_Damage(Damage);
         }
     } //! Menambah Damage
 
