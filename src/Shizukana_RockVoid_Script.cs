@@ -13,8 +13,8 @@ public class Shizukana_RockVoid_Script : MonoBehaviour {
 
 
 	/// <summary>
-	/// Same pattern as the LightProbe hit object: it triggers the next damage roll, then deals the
-	/// damage value already stored on this object.
+	/// Same pattern as the LightProbe hit object: it triggers a damage roll, which stores its Damage
+	/// on this object, then deals that value.
 	/// </summary>
 	void OnTriggerEnter(Collider other) {
 		if(other.gameObject.tag == "Enemy")

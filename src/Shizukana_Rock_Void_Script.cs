@@ -193,21 +193,6 @@ public class Shizukana_Rock_Void_Script : MonoBehaviour {
 		RandomDamage = Random.Range(1,51);
 		RandomCritical = Random.Range(1,100);
 		
-		if(Which_Character=="M"){
-			Shizukana_RockVoid_Script Damage_Script = Rock_Void_GO
-				.GetComponent<Shizukana_RockVoid_Script>();
-			
-			Damage_Script.Input_Damage(Damage);
-		}//if(Which_Character=="M"){
-		
-		if(Which_Character=="F1"){
-			Shizukana_RockVoid_Script Damage_Script = F1_Rock_Void_GO
-				.GetComponent<Shizukana_RockVoid_Script>();
-			
-			Damage_Script.Input_Damage(Damage);
-		}//if(Which_Character=="F1"){
-		
-		
 		// Every branch uses integer division, so fractions are dropped. Example for roll 1 with
 		// Atk 10, Pow 50, Magic_Pow 40 and Element 20: 10+10 + 16 + 80 + (2..9) = 118..125.
 		if(RandomDamage==1){Damage = (Atk + (Atk*100)/100) + (Pow*32)/100 + (Magic_Pow*200)/100 + (Element * Random.Range(10,50)/100);}
@@ -272,6 +257,21 @@ public class Shizukana_Rock_Void_Script : MonoBehaviour {
 			Damage = Damage + (Luck * Random.Range(25,100)/100); //Critical Randomnize
 			Debug.Log(Damage.ToString());
 		}
+		
+		// The hit object receives this roll's Damage, critical bonus included.
+		if(Which_Character=="M"){
+			Shizukana_RockVoid_Script Damage_Script = Rock_Void_GO
+				.GetComponent<Shizukana_RockVoid_Script>();
+			
+			Damage_Script.Input_Damage(Damage);
+		}//if(Which_Character=="M"){
+		
+		if(Which_Character=="F1"){
+			Shizukana_RockVoid_Script Damage_Script = F1_Rock_Void_GO
+				.GetComponent<Shizukana_RockVoid_Script>();
+			
+			Damage_Script.Input_Damage(Damage);
+		}//if(Which_Character=="F1"){
 		
 		
 	}//public void Damage_To_Enemy(){
