@@ -306,54 +306,13 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The blades receive the Damage value that is already stored when this method is called. The
-	/// value computed further down is the one handed out on the next cast.
+	/// The blades receive the Damage computed here, critical bonus included.
 	/// </summary>
 	public void Damage_To_Enemy() {
 		// Random.Range with integers leaves out the upper bound. RandomDamage is 1 to 50,
 		// RandomCritical is 1 to 99, and the element roll below is 10 to 49.
 		RandomDamage = Random.Range (1, 51);
 		RandomCritical = Random.Range (1, 100);
-
-		// If no blade has a Styling_Wing_Blade_Move component, GetComponent returns null and the
-		// Input_Damage call throws. This stops the cast before any visuals start.
-		if (Which_Character == "M") {
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_1 = M_PinkBlade_Styling_Wing_1.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_1.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_2 = M_PinkBlade_Styling_Wing_2.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_2.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_3 = M_PinkBlade_Styling_Wing_3.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_3.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_4 = M_PinkBlade_Styling_Wing_4.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_4.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_5 = M_PinkBlade_Styling_Wing_5.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_5.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_6 = M_PinkBlade_Styling_Wing_6.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_6.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_7 = M_PinkBlade_Styling_Wing_7.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_7.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_8 = M_PinkBlade_Styling_Wing_8.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_M_PinkBlade_Styling_Wing_8.Input_Damage(Damage);
-		}
-
-		if (Which_Character == "F1") {
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_1 = F1_PinkBlade_Styling_Wing_1.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_1.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_2 = F1_PinkBlade_Styling_Wing_2.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_2.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_3 = F1_PinkBlade_Styling_Wing_3.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_3.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_4 = F1_PinkBlade_Styling_Wing_4.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_4.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_5 = F1_PinkBlade_Styling_Wing_5.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_5.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_6 = F1_PinkBlade_Styling_Wing_6.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_6.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_7 = F1_PinkBlade_Styling_Wing_7.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_7.Input_Damage(Damage);
-			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_8 = F1_PinkBlade_Styling_Wing_8.GetComponent<Styling_Wing_Blade_Move>();
-		WattoDamage_F1_PinkBlade_Styling_Wing_8.Input_Damage(Damage);
-		}
 
 		// Each roll from 1 to 50 picks a weighting of Atk, Pow and Magic_Pow, plus Element times
 		// 10 to 49 percent. The divisions are integer divisions, so each term rounds toward zero.
@@ -534,6 +493,46 @@ public class Styling_Wing_Animation_Script : MonoBehaviour {
 		Debug.Log ("Critical_Damage");
 			Damage = Damage + ((Luck * (Random.Range (25, 100))) / 100);
 		Debug.Log (Damage.ToString ());
+		}
+
+		// If no blade has a Styling_Wing_Blade_Move component, GetComponent returns null and the
+		// Input_Damage call throws. This stops the cast before any visuals start.
+		if (Which_Character == "M") {
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_1 = M_PinkBlade_Styling_Wing_1.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_1.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_2 = M_PinkBlade_Styling_Wing_2.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_2.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_3 = M_PinkBlade_Styling_Wing_3.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_3.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_4 = M_PinkBlade_Styling_Wing_4.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_4.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_5 = M_PinkBlade_Styling_Wing_5.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_5.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_6 = M_PinkBlade_Styling_Wing_6.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_6.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_7 = M_PinkBlade_Styling_Wing_7.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_7.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_M_PinkBlade_Styling_Wing_8 = M_PinkBlade_Styling_Wing_8.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_M_PinkBlade_Styling_Wing_8.Input_Damage(Damage);
+		}
+
+		if (Which_Character == "F1") {
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_1 = F1_PinkBlade_Styling_Wing_1.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_1.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_2 = F1_PinkBlade_Styling_Wing_2.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_2.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_3 = F1_PinkBlade_Styling_Wing_3.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_3.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_4 = F1_PinkBlade_Styling_Wing_4.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_4.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_5 = F1_PinkBlade_Styling_Wing_5.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_5.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_6 = F1_PinkBlade_Styling_Wing_6.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_6.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_7 = F1_PinkBlade_Styling_Wing_7.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_7.Input_Damage(Damage);
+			Styling_Wing_Blade_Move WattoDamage_F1_PinkBlade_Styling_Wing_8 = F1_PinkBlade_Styling_Wing_8.GetComponent<Styling_Wing_Blade_Move>();
+		WattoDamage_F1_PinkBlade_Styling_Wing_8.Input_Damage(Damage);
 		}
 	}
 
