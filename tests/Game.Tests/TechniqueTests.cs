@@ -55,6 +55,24 @@ namespace Game.Tests
         }
 
         [Theory]
+        [InlineData("Shizukana", "Rock_Void", "Shizukana_Rock_Void_Script", "Shizukana_RockVoid_Script")]
+        [InlineData("Shizukana", "LightProbe", "Shizukana_LightProbe_Animation_Script", "Shizukana_LightProbe_Script")]
+        [InlineData("Chujitsuna", "White_Slash", "Light_Slash_Animation_Script", "Damage_Technique_White_Slash_Script")]
+        [InlineData("Chujitsuna", "Styling_Wing", "Styling_Wing_Animation_Script", "Styling_Wing_Blade_Move")]
+        public void An_attack_technique_s_hit_deals_the_damage_rolled_for_it(string main, string technique, string script, string hit)
+        {
+            using var host = Ready(main, technique, "", "M", 200);
+            host.Run("click Read_Technique_Character_Script.Click_Technique_1_Button");
+            host.Run("wait 1.5");
+            host.Run("set " + script + ".Atk 10000"); // the hit's roll can't equal the cast's
+            var enemy = host.Object("Enemy_1").GetComponent<Enemy005Controller>();
+            enemy.Defense = 0;
+            int hp = enemy.Cur_Hp;
+            host.Run("enter " + hit + " Enemy_1");
+            Assert.Equal(script + ".Damage = " + (hp - enemy.Cur_Hp), host.Show(script + ".Damage"));
+        }
+
+        [Theory]
         [InlineData("Shizukana", "Rock_Body", "", "M", "M_Click", "M_Def_Main", "M_O_Def_Main")]
         [InlineData("Chujitsuna", "Sky_Blessing", "", "M", "M_Click", "M_Win_Main", "M_O_Win_Main")]
         [InlineData("Shizukana", "", "Sky_Blessing", "F1", "F1_Click", "F1_Win", "F1_O_Win")]
