@@ -326,10 +326,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot (Slot), php_form);
-		yield return php_login;
+		WWW slot_request = new WWW (Read_Player_Inventory_Slot (Slot), php_form);
+		php_login = slot_request;
+		yield return slot_request;
 		Remove_Empty_Slot = Slot;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_request.text;
 		if (Slot_Item_Name == "INVALID")
 		{StartCoroutine (Remove_numerator_Gain_Equipment ());}
 		if (Slot_Item_Name != "INVALID" && Slot < 45)

@@ -1056,13 +1056,14 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_1, php_form);
-		yield return php_login;
+		WWW slot_1_request = new WWW (Read_Player_Inventory_Slot_1, php_form);
+		php_login = slot_1_request;
+		yield return slot_1_request;
 		// Set only after the response arrives. When Remove_numerator_Gain_Equipment starts,
 		// Remove_Empty_Slot is the number of the slot that answered "INVALID". For example, if
 		// slots 1 and 2 are filled and slot 3 is empty, it starts with 3.
 		Remove_Empty_Slot = 1;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_1_request.text;
 		// The comparison is exact and case-sensitive. An empty response or a failed request's text
 		// is not "INVALID", so such a slot counts as filled and the search goes on.
 		if (Slot_Item_Name == "INVALID") 
@@ -1079,12 +1080,13 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_2, php_form);
-		yield return php_login;
+		WWW slot_2_request = new WWW (Read_Player_Inventory_Slot_2, php_form);
+		php_login = slot_2_request;
+		yield return slot_2_request;
 		// As in slot 1, the number is recorded after the response, so Remove_Empty_Slot always
 		// names the slot whose text was just read.
 		Remove_Empty_Slot = 2;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_2_request.text;
 		if (Slot_Item_Name == "INVALID") 
 		{StartCoroutine (Remove_numerator_Gain_Equipment());}
 		if (Slot_Item_Name != "INVALID") 
@@ -1098,10 +1100,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_3, php_form);
-		yield return php_login;
+		WWW slot_3_request = new WWW (Read_Player_Inventory_Slot_3, php_form);
+		php_login = slot_3_request;
+		yield return slot_3_request;
 		Remove_Empty_Slot = 3;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_3_request.text;
 		if (Slot_Item_Name == "INVALID") 
 		{StartCoroutine (Remove_numerator_Gain_Equipment());}
 		if (Slot_Item_Name != "INVALID") 
@@ -1115,10 +1118,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_4, php_form);
-		yield return php_login;
+		WWW slot_4_request = new WWW (Read_Player_Inventory_Slot_4, php_form);
+		php_login = slot_4_request;
+		yield return slot_4_request;
 		Remove_Empty_Slot = 4;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_4_request.text;
 		if (Slot_Item_Name == "INVALID") 
 		{StartCoroutine (Remove_numerator_Gain_Equipment());}
 		if (Slot_Item_Name != "INVALID") 
@@ -1132,10 +1136,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_5, php_form);
-		yield return php_login;
+		WWW slot_5_request = new WWW (Read_Player_Inventory_Slot_5, php_form);
+		php_login = slot_5_request;
+		yield return slot_5_request;
 		Remove_Empty_Slot = 5;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_5_request.text;
 		if (Slot_Item_Name == "INVALID") 
 		{StartCoroutine (Remove_numerator_Gain_Equipment());}
 		if (Slot_Item_Name != "INVALID") 
@@ -1149,10 +1154,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_6, php_form);
-		yield return php_login;
+		WWW slot_6_request = new WWW (Read_Player_Inventory_Slot_6, php_form);
+		php_login = slot_6_request;
+		yield return slot_6_request;
 		Remove_Empty_Slot = 6;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_6_request.text;
 		if (Slot_Item_Name == "INVALID") 
 		{StartCoroutine (Remove_numerator_Gain_Equipment());}
 		if (Slot_Item_Name != "INVALID") 
@@ -1166,10 +1172,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_7, php_form);
-		yield return php_login;
+		WWW slot_7_request = new WWW (Read_Player_Inventory_Slot_7, php_form);
+		php_login = slot_7_request;
+		yield return slot_7_request;
 		Remove_Empty_Slot = 7;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_7_request.text;
 		if (Slot_Item_Name == "INVALID") 
 		{StartCoroutine (Remove_numerator_Gain_Equipment());}
 		if (Slot_Item_Name != "INVALID") 
@@ -1183,10 +1190,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_8, php_form);
-		yield return php_login;
+		WWW slot_8_request = new WWW (Read_Player_Inventory_Slot_8, php_form);
+		php_login = slot_8_request;
+		yield return slot_8_request;
 		Remove_Empty_Slot = 8;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_8_request.text;
 		if (Slot_Item_Name == "INVALID") 
 		{StartCoroutine (Remove_numerator_Gain_Equipment());}
 		if (Slot_Item_Name != "INVALID") 
@@ -1200,10 +1208,11 @@ public partial class Inventory_Ram_Script : MonoBehaviour
 		php_form = new WWWForm ();
 		php_form.AddField ("unity_user", txtUser.text);
 		php_form.AddField ("unity_pass", txtPassword.text);
-		php_login = new WWW (Read_Player_Inventory_Slot_9, php_form);
-		yield return php_login;
+		WWW slot_9_request = new WWW (Read_Player_Inventory_Slot_9, php_form);
+		php_login = slot_9_request;
+		yield return slot_9_request;
 		Remove_Empty_Slot = 9;
-		Slot_Item_Name = php_login.text;
+		Slot_Item_Name = slot_9_request.text;
 		// Reaching this point means slots 1 to 8 were all filled, so an "INVALID" here makes 9 the
 		// chosen slot.
 		if (Slot_Item_Name == "INVALID") 
