@@ -12,10 +12,11 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 		php_form.AddField("unity_pass", txtPassword.text);
 
 		php_login = new WWW(Read_Player_Inventory_Slot_44, php_form);
-		yield return php_login;
+		WWW slot_request = php_login;
+		yield return slot_request;
 
 		Remove_Empty_Slot = 44;
-		Slot_Item_Name = ""+php_login.text;
+		Slot_Item_Name = ""+slot_request.text;
 
 		if(Slot_Item_Name=="INVALID"){//SLOT SELECTIONNÉ A ÉTÉ TROUVÉ
 
@@ -44,10 +45,11 @@ public partial class Inventory_Perdant_Script : MonoBehaviour {
 		php_form.AddField("unity_pass", txtPassword.text);
 
 		php_login = new WWW(Read_Player_Inventory_Slot_45, php_form);
-		yield return php_login;
+		WWW slot_request = php_login;
+		yield return slot_request;
 
 		Remove_Empty_Slot = 45;
-		Slot_Item_Name = ""+php_login.text;
+		Slot_Item_Name = ""+slot_request.text;
 
 		if(Slot_Item_Name=="INVALID"){//SLOT SELECTIONNÉ A ÉTÉ TROUVÉ
 
