@@ -16,12 +16,13 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_44, php_form);
+        WWW slot_request = php_login;
 
-        yield return php_login;
+        yield return slot_request;
         // Set before the reply is inspected so the gain-equipment coroutine knows which slot was
         // found free.
         Remove_Empty_Slot = 44;
-        Slot_Item_Name = php_login.text;
+        Slot_Item_Name = slot_request.text;
         // The server answers "INVALID" when the slot holds nothing, meaning the slot is free.
         if (Slot_Item_Name == "INVALID")
         {
@@ -41,10 +42,11 @@ public partial class Inventory_Armor_Script : MonoBehaviour
         php_form.AddField("unity_user", txtUser.text);
         php_form.AddField("unity_pass", txtPassword.text);
         php_login = new WWW(Read_Player_Inventory_Slot_45, php_form);
+        WWW slot_request = php_login;
 
-        yield return php_login;
+        yield return slot_request;
         Remove_Empty_Slot = 45;
-        Slot_Item_Name = php_login.text;
+        Slot_Item_Name = slot_request.text;
         if (Slot_Item_Name == "INVALID")
         {
             StartCoroutine(Remove_numerator_Gain_Equipment());
