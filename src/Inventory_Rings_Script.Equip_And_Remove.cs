@@ -101,9 +101,10 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
             php_form.AddField ( "unity_user", txtUser.text );
             php_form.AddField ( "unity_pass", txtPassword.text );
             php_login = new WWW ( Read_Slot [ Slot ], php_form );
-            yield return php_login;
+            WWW slot_request = php_login;
+            yield return slot_request;
             Remove_Empty_Slot = Slot;
-            Slot_Item_Name = php_login.text;
+            Slot_Item_Name = slot_request.text;
             if ( Slot_Item_Name == "INVALID" || Slot_Item_Name == String.Empty ) {
                 StartCoroutine ( Remove_numerator_Gain_Equipment ( ) );
                 yield break;
