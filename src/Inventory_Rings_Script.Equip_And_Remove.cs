@@ -103,6 +103,7 @@ public partial class Inventory_Rings_Script : MonoBehaviour {
             php_login = new WWW ( Read_Slot [ Slot ], php_form );
             WWW slot_request = php_login;
             yield return slot_request;
+            if ( !String.IsNullOrEmpty ( slot_request.error ) ) { Loading_MainMenu.gameObject.SetActive ( false ); yield break; }
             Remove_Empty_Slot = Slot;
             Slot_Item_Name = slot_request.text;
             if ( Slot_Item_Name == "INVALID" || Slot_Item_Name == String.Empty ) {
