@@ -351,6 +351,7 @@ public partial class Inventory_Perdant_Script : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Place_Equipment, php_form);
 		yield return php_login;
+		if (!string.IsNullOrEmpty (php_login.error)) yield break;
 
 		string Place_Lv = Write_Lv_URL (Slot) + "?var=" + Lv;
 		php_form = new WWWForm();
