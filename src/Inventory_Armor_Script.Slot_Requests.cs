@@ -243,6 +243,7 @@ public partial class Inventory_Armor_Script : MonoBehaviour {
         php_form.AddField ( "unity_pass", txtPassword.text );
         php_login = new WWW ( Write_Slot_URL ( Slot ) + "?var=" + Name, php_form );
         yield return php_login;
+        if ( !String.IsNullOrEmpty ( php_login.error ) ) yield break;
         php_form = new WWWForm ( );
         php_form.AddField ( "unity_user", txtUser.text );
         php_form.AddField ( "unity_pass", txtPassword.text );
