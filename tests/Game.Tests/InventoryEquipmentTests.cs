@@ -141,6 +141,31 @@ namespace Game.Tests
             }
         }
 
+        /// An empty slot tapped while the search for an empty slot runs is only shown: the search goes by
+        /// its own replies, so the item taken off lands in the first empty slot and overwrites no item.
+        [Theory]
+        [InlineData("Armor", "Hydra_Protection", "Constellar_Chujitsuna", "Armor_Slot", "Armor_Lv")]
+        [InlineData("Crystal", "MellaCrystal", "Lucky_Stone", "Crystal_Slot_1", "Crystal_Lv_1")]
+        [InlineData("Perdant", "VerdandiNecklace", "HotRubyPerdant", "Perdant_Slot_1", "Perdant_Lv_1")]
+        public void A_slot_tapped_during_the_empty_slot_search_does_not_mislead_it(string type, string a, string b, string slot, string lv)
+        {
+            var inventory = "Player_Inventory_" + type + "_";
+            var filled = Enumerable.Range(1, 20).Select(n => inventory + "Slot_" + n + "=" + a);
+            using var host = Opened(type, filled.Concat(new[] { "Player_Shizukana_" + slot + "=" + b, "Player_Shizukana_" + lv + "=4" }).ToArray());
+            EquipmentTab(host);
+            host.Run("click TeamStatus_Script.Click_E_" + slot);
+            host.Run("click TeamStatus_Script.Click_Remove_E_" + type);
+            for (int i = 0; i < 30; i++)
+            {
+                host.Run("wait 0.1");
+                host.Run("click Inventory_" + type + "_Script.Click_Button_45_Item");
+            }
+            host.Run("wait 10");
+            Assert.Equal((b, "4"), (host.Record(inventory + "Slot_21"), host.Record(inventory + "Lv_21")));
+            Assert.All(Enumerable.Range(1, 20), n => Assert.Equal(a, host.Record(inventory + "Slot_" + n)));
+            Assert.Equal("INVALID", host.Record("Player_Shizukana_" + slot));
+        }
+
         [Theory]
         [InlineData("Armor", "Hydra_Protection", "Armor")]
         [InlineData("Crystal", "MellaCrystal", "Crystal")]

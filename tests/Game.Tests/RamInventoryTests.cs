@@ -169,5 +169,26 @@ namespace Game.Tests
             Assert.Equal("0", host.Show("Equip_Ram_Script.M_Atk_Slot_1").Split(" = ")[1]);
             Assert.Equal("8", host.Show("All_Ability_Equipment_Script.M_Atk_Ability").Split(" = ")[1]);
         }
+
+        /// An empty slot tapped while the search for an empty slot runs is only shown: the search goes by
+        /// its own replies, so the RAM taken off lands in the first empty slot and overwrites no RAM.
+        [Fact]
+        public void A_slot_tapped_during_the_empty_slot_search_does_not_mislead_it()
+        {
+            using var host = Shizukana(Enumerable.Range(1, 20).Select(i => "Player_Inventory_Ram_Slot_" + i + "=1_GB_Abc")
+                .Append("Player_Shizukana_Ram_Slot=2_GB_Abc").ToArray());
+            OpenEquipment(host);
+            host.Run("click TeamStatus_Script.Click_E_Ram_Slot");
+            host.Run("click TeamStatus_Script.Click_Remove_E_Ram");
+            for (int i = 0; i < 30; i++)
+            {
+                host.Run("wait 0.1");
+                host.Run("click Inventory_Ram_Script.Click_Button_45_Item");
+            }
+            host.Run("wait 30");
+            Assert.Equal("2_GB_Abc", host.Record("Player_Inventory_Ram_Slot_21"));
+            Assert.All(Enumerable.Range(1, 20), i => Assert.Equal("1_GB_Abc", host.Record("Player_Inventory_Ram_Slot_" + i)));
+            Assert.Equal("INVALID", host.Record("Player_Shizukana_Ram_Slot"));
+        }
     }
 }

@@ -213,6 +213,34 @@ namespace Game.Tests
             Assert.Equal(item, host.Record("Player_Shizukana_" + type + "_Slot_2"));
         }
 
+        /// An empty slot tapped while the search for an empty slot runs is only shown: the search goes by
+        /// its own replies, so the item taken off (level 3) lands in the first empty slot and overwrites none.
+        [Theory]
+        [InlineData("Ring", "NormalRing")]
+        [InlineData("MagicCard", "YellowCrow")]
+        public void A_slot_tapped_during_the_empty_slot_search_does_not_mislead_it(string type, string item)
+        {
+            string worn = "Player_Shizukana_" + type + "_", slot = "Player_Inventory_" + type + "_";
+            var records = Enumerable.Range(1, 20).SelectMany(n => new[] { slot + "Slot_" + n + "=" + item, slot + "Lv_" + n + "=1" })
+                .Concat(new[] { worn + "Slot_1=" + item, worn + "Lv_1=3" }).ToArray();
+            using var host = LoggedIn("Shizukana", records);
+            host.Run("click TeamStatus_Script.Open_TeamStatus");
+            host.Run("wait 2");
+            host.Run("click TeamStatus_Script.Open_TeamStatusEquipment");
+            host.Run("wait 3");
+            host.Run("click TeamStatus_Script.Click_E_" + type + "_Slot_1");
+            host.Run("click TeamStatus_Script.Click_Remove_E_" + type);
+            for (int i = 0; i < 30; i++)
+            {
+                host.Run("wait 0.1");
+                host.Run("click " + Inventory(type) + ".Click_Button_45_Item");
+            }
+            host.Run("wait 6");
+            Assert.Equal((item, "3"), (host.Record(slot + "Slot_21"), host.Record(slot + "Lv_21")));
+            Assert.All(Enumerable.Range(1, 20), n => Assert.Equal((item, "1"), (host.Record(slot + "Slot_" + n), host.Record(slot + "Lv_" + n))));
+            Assert.Equal("INVALID", host.Record(worn + "Slot_1"));
+        }
+
         /// The irons chosen are spent, their EXP is added to the selected item's EXP, and a ring's
         /// script then writes the level of the new EXP.
         [Theory]
