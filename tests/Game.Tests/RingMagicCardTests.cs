@@ -15,6 +15,15 @@ namespace Game.Tests
         /// The inventory script of a type ("Ring" or "MagicCard").
         static string Inventory(string type) => type == "Ring" ? "Inventory_Rings_Script" : "Inventory_MagicCard_Script";
 
+        /// The team status screen on its equipment tab.
+        static void EquipmentTab(GameHost host)
+        {
+            host.Run("click TeamStatus_Script.Open_TeamStatus");
+            host.Run("wait 2");
+            host.Run("click TeamStatus_Script.Open_TeamStatusEquipment");
+            host.Run("wait 3");
+        }
+
         [Fact]
         public void The_ring_inventory_shows_its_pages_and_a_ring_with_level_exp_and_love()
         {
@@ -166,10 +175,7 @@ namespace Game.Tests
             string worn = "Player_" + character + "_" + type + "_", slot = "Player_Inventory_" + type + "_";
             using var host = LoggedIn(character, worn + "Slot_1=" + item, worn + "Lv_1=1", worn + "Exp_1=20", worn + "Love_1=7",
                 slot + "Slot_1=" + item, slot + "Lv_1=" + level, slot + "Exp_1=60", slot + "Love_1=2");
-            host.Run("click TeamStatus_Script.Open_TeamStatus");
-            host.Run("wait 2");
-            host.Run("click TeamStatus_Script.Open_TeamStatusEquipment");
-            host.Run("wait 3");
+            EquipmentTab(host);
             host.Run("click TeamStatus_Script.Click_E_" + type + "_Slot_1");
             host.Run("click Read_Equipment_Script.Click_Change_E_" + type + "_Slot_1");
             host.Run("click " + Inventory(type) + ".Click_Change_Equipment");
@@ -199,10 +205,7 @@ namespace Game.Tests
             var records = Enumerable.Range(1, 45).Select(n => "Player_Inventory_" + type + "_Slot_" + n + "=" + item)
                 .Append("Player_Shizukana_" + type + "_Slot_2=" + item).ToArray();
             using var host = LoggedIn("Shizukana", records);
-            host.Run("click TeamStatus_Script.Open_TeamStatus");
-            host.Run("wait 2");
-            host.Run("click TeamStatus_Script.Open_TeamStatusEquipment");
-            host.Run("wait 3");
+            EquipmentTab(host);
             host.Run("click TeamStatus_Script.Click_E_" + type + "_Slot_2");
             host.Run("click TeamStatus_Script.Click_Remove_E_" + type);
             host.Run("wait 4");
@@ -224,10 +227,7 @@ namespace Game.Tests
             var records = Enumerable.Range(1, 20).SelectMany(n => new[] { slot + "Slot_" + n + "=" + item, slot + "Lv_" + n + "=1" })
                 .Concat(new[] { worn + "Slot_1=" + item, worn + "Lv_1=3" }).ToArray();
             using var host = LoggedIn("Shizukana", records);
-            host.Run("click TeamStatus_Script.Open_TeamStatus");
-            host.Run("wait 2");
-            host.Run("click TeamStatus_Script.Open_TeamStatusEquipment");
-            host.Run("wait 3");
+            EquipmentTab(host);
             host.Run("click TeamStatus_Script.Click_E_" + type + "_Slot_1");
             host.Run("click TeamStatus_Script.Click_Remove_E_" + type);
             for (int i = 0; i < 30; i++)
