@@ -268,14 +268,6 @@ public class Constellar_Chujitsuna_Script : MonoBehaviour
 	{
 		yield return new WaitForSeconds (1f);
 		Armor_Name.text = "Constellar_Chujitsuna";
-		Armor_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp
-			+ " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense
-				+ " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck
-				+ " , Power + " + Plus_Power + " , Energy + " + Plus_Energy
-				+ " , Special + " + Plus_Special
-				+ " , Fire + " + Plus_Fire + " , Water + " + Plus_Water
-				+ " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth 
-				+ " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 
 		// The raw level number is shown, so level 0 shows "0" and the top level shows "30".
 		Armor_Lv_Text.text = Armor_Lv.ToString();
@@ -1129,6 +1121,14 @@ public class Constellar_Chujitsuna_Script : MonoBehaviour
 			Plus_Dark = 0;
 			Plus_Light = 160;
 		}
+		Armor_Ability.text = "Hp + " + Plus_Max_Hp + " , Mp + " + Plus_Max_Mp
+			+ " , Atk + " + Plus_Attack + " , Def + " + Plus_Defense
+				+ " , Speed + " + Plus_Speed + " , Luck + " + Plus_Luck
+				+ " , Power + " + Plus_Power + " , Energy + " + Plus_Energy
+				+ " , Special + " + Plus_Special
+				+ " , Fire + " + Plus_Fire + " , Water + " + Plus_Water
+				+ " , Thunder + " + Plus_Thunder + " , Earth + " + Plus_Earth 
+				+ " , Wind + " + Plus_Wind + " , Dark + " + Plus_Dark + " , Light + " + Plus_Light;
 	}
 
 

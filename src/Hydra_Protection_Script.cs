@@ -266,37 +266,14 @@ public class Hydra_Protection_Script : MonoBehaviour {
 
     /// <summary>
     /// Waits one second, then fills the info panel and sets the upgrade cost and bonuses for
-    /// Armor_Lv. The ability text below is built from the bonus fields as they are when the wait
-    /// ends, before the level branches run. It therefore shows the values left by the previous
-    /// caller, such as Gain_Detail_Max, Detail_Max or an earlier pass of this coroutine, and not
-    /// the values for the level set below.
+    /// Armor_Lv. The ability text is built last, from the bonuses of that level.
     /// </summary>
     IEnumerator Read_Info_Script()
     {
         yield return new WaitForSeconds(1f);
         Armor_Name.text = "Hydra_Protection";
 
-        Armor_Ability.text = "Hp + " + Plus_Max_Hp + " , "
-                                + "Mp + " + Plus_Max_Mp + " , "
-                                + "Atk + " + Plus_Attack + " , "
-                                + "Def + " + Plus_Defense + " , "
-                                + "Speed + " + Plus_Speed + " , "
-                                + "Luck + " + Plus_Luck + " , "
-
-                                + "Power + " + Plus_Power + " , "
-                                + "Energy + " + Plus_Energy + " , "
-                                + "Special + " + Plus_Special + " , "
-
-                                + "Fire + " + Plus_Fire + " , "
-                                + "Water + " + Plus_Water + " , "
-                                + "Thunder + " + Plus_Thunder + " , "
-                                + "Earth + " + Plus_Earth + " , "
-                                + "Wind + " + Plus_Wind + " , "
-                                + "Dark + " + Plus_Dark + " , "
-                                + "Light + " + Plus_Light;
-
-        // The level text follows the ability text and shows the value Armor_Lv holds after the
-        // wait.
+        // The level text shows the value Armor_Lv holds after the wait.
         Armor_Lv_Text.text = Armor_Lv.ToString();
 
         // Each branch tells the upgrade panel whether the armor can still be raised, writes the
@@ -618,6 +595,24 @@ public class Hydra_Protection_Script : MonoBehaviour {
             Plus_Dark = 0;
             Plus_Light = 0;
         }
+        Armor_Ability.text = "Hp + " + Plus_Max_Hp + " , "
+                                + "Mp + " + Plus_Max_Mp + " , "
+                                + "Atk + " + Plus_Attack + " , "
+                                + "Def + " + Plus_Defense + " , "
+                                + "Speed + " + Plus_Speed + " , "
+                                + "Luck + " + Plus_Luck + " , "
+
+                                + "Power + " + Plus_Power + " , "
+                                + "Energy + " + Plus_Energy + " , "
+                                + "Special + " + Plus_Special + " , "
+
+                                + "Fire + " + Plus_Fire + " , "
+                                + "Water + " + Plus_Water + " , "
+                                + "Thunder + " + Plus_Thunder + " , "
+                                + "Earth + " + Plus_Earth + " , "
+                                + "Wind + " + Plus_Wind + " , "
+                                + "Dark + " + Plus_Dark + " , "
+                                + "Light + " + Plus_Light;
     }
 
     //EQUIPEMENT ------------------------------------------------------------
