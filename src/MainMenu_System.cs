@@ -317,6 +317,11 @@ public class MainMenu_System : MonoBehaviour
 		// Its own reply: the chapters write silver and gold in the same frame, on the shared php_login.
 		WWW php_read = new WWW(Read_PlayerData_Silver_URL, php_form);
 		yield return php_read; //(1)
+		if (!string.IsNullOrEmpty (php_read.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_read.text, out Silver_Player); //(1)
 		//(1) Read_Mid
 		Silver_Player = Silver_Player + Got_Silver; //(1)
@@ -348,6 +353,11 @@ public class MainMenu_System : MonoBehaviour
 		// Its own reply: the chapters write silver and gold in the same frame, on the shared php_login.
 		WWW php_read = new WWW(Read_PlayerData_Gold_URL, php_form);
 		yield return php_read; //(1)
+		if (!string.IsNullOrEmpty (php_read.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_read.text, out Gold_Player); //(1)
 		//(1) Read_Mid
 		Gold_Player = Gold_Player + Got_Gold; //(1)
@@ -424,6 +434,11 @@ public class MainMenu_System : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_PlayerData_Diamond_URL, php_form);
 		yield return php_login; //(1)
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_login.text, out Diamond_Player); //(1)
 		//(1) Read_Mid
 		Diamond_Player = Diamond_Player - Lost_Diamond; //(1)
@@ -545,6 +560,11 @@ public class MainMenu_System : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_PlayerData_Gold_URL, php_form);
 		yield return php_login; //(1)
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_login.text, out Gold_Player); //(1)
 		//(1) Read_Mid
 		Gold_Player = Gold_Player - Lost_Gold; //(1)
@@ -599,6 +619,11 @@ public class MainMenu_System : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_PlayerData_Diamond_URL, php_form);
 		yield return php_login; //(1)
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_login.text, out Diamond_Player); //(1)
 		//(1) Read_Mid
 		Diamond_Player = Diamond_Player - Lost_Diamond; //(1)
@@ -666,6 +691,11 @@ public class MainMenu_System : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_PlayerData_Diamond_URL, php_form);
 		yield return php_login; //(1)
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_login.text, out Diamond_Player); //(1)
 		//(1) Read_Mid
 		Diamond_Player = Diamond_Player - Lost_Diamond; //(1)
@@ -714,6 +744,12 @@ public class MainMenu_System : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_PlayerData_Silver_URL, php_form);
 		yield return php_login; //(1)
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Teleport_Script Report_Gagal = Teleport_GO.GetComponent<Teleport_Script> ();
+			Report_Gagal.Transaksi_Gagal ();
+			yield break;
+		}
 		int.TryParse (php_login.text, out Silver_Player); //(1)
 		//(1) Read_Mid
 		Silver_Player = Silver_Player - Teleport_Lost_Silver; //(1)
@@ -748,6 +784,11 @@ public class MainMenu_System : MonoBehaviour
 		php_form_2.AddField("unity_pass", txtPassword.text);
 		php_login_2 = new WWW(Read_PlayerData_Silver_URL, php_form_2);
 		yield return php_login_2; //(1)
+		if (!string.IsNullOrEmpty (php_login_2.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_login_2.text, out Silver_Player); //(1)
 
 		yield return new WaitForSeconds (0.5f);
@@ -786,6 +827,11 @@ public class MainMenu_System : MonoBehaviour
 		php_form.AddField("unity_pass", txtPassword.text);
 		php_login = new WWW(Read_PlayerData_Diamond_URL, php_form);
 		yield return php_login; //(1)
+		if (!string.IsNullOrEmpty (php_login.error))
+		{
+			Loading_MainMenu.gameObject.SetActive (false);
+			yield break;
+		}
 		int.TryParse (php_login.text, out Diamond_Player); //(1)
 		//(1) Read_Mid
 		Diamond_Player = Diamond_Player + 10; //(1)

@@ -61,6 +61,20 @@ namespace Game.Tests
             Assert.Equal(silver, host.Record("PlayerData_Silver"));
         }
 
+        /// The balance read fails (its address is no URL): the reward or cost is not written over the record.
+        [Theory]
+        [InlineData("Write_Got_Gold 50", "Gold")]
+        [InlineData("Directly_Got_Siver 250", "Silver")]
+        [InlineData("Click_Claim", "Diamond")]
+        public void A_failed_balance_read_leaves_the_record_as_it_was(string click, string money)
+        {
+            using var host = Opened("PlayerData_" + money + "=1200");
+            host.Run("set MainMenu_System.Read_PlayerData_" + money + "_URL unreachable");
+            host.Run("click MainMenu_System." + click);
+            host.Run("wait 1");
+            Assert.Equal("1200", host.Record("PlayerData_" + money));
+        }
+
         [Fact]
         public void Closing_with_the_button_keeps_the_menu_button_hidden_until_back_to_the_menu()
         {
