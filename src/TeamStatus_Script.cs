@@ -694,7 +694,8 @@ public class TeamStatus_Script : MonoBehaviour
 			CharacterSelect_Image.sprite = Chujitsuna_Sprite;
 		}
 
-		// A status read happens only before the first equipment read has completed.
+		// A status read happens only if no equipment read has completed since the status tab was
+		// last pressed.
 		if (Start_Read == false)
 		{
 			StartCoroutine(numerator_read_Status());
@@ -706,6 +707,7 @@ public class TeamStatus_Script : MonoBehaviour
 	//read use click button
 	public void Click_TeamStatus_Status()
 	{
+		Start_Read = false;
 		StartCoroutine(numerator_read_Status());
 	}
 
@@ -804,8 +806,8 @@ public class TeamStatus_Script : MonoBehaviour
 				yield return new WaitForSeconds(0.2f);
 				Shizukana_TeamStatus MembacaEquipmentShizukana = TeamStatus_GO.GetComponent<Shizukana_TeamStatus>();
 				MembacaEquipmentShizukana.Read_All_Equipment("M");
-				// Marks the first read as done, so later lineup fetches skip the automatic status
-				// read.
+				// Marks the read as done, so later lineup fetches skip the automatic status
+				// read. Pressing the status tab clears it.
 				Start_Read = true;
 			}
 

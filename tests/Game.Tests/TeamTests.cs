@@ -124,6 +124,17 @@ namespace Game.Tests
             Assert.False(host.Object("F1_Shizukana_GO").activeSelf);
         }
 
+        [Fact]
+        public void The_status_tab_reads_the_status_again_after_the_equipment_tab()
+        {
+            using var host = InTeam(WithChujitsuna);
+            EquipmentTab(host, "F1");
+            host.Server.Answer("Write_Player_Chujitsuna_LV", "5", Play.User, Play.Password);
+            host.Run("click TeamStatus_Script.Click_TeamStatus_Status");
+            host.Run("wait 3");
+            Assert.Equal("5", Text(host, "Lv_text"));
+        }
+
         /// Opens the team status of a member on the equipment tab.
         static void EquipmentTab(GameHost host, string member)
         {
