@@ -128,6 +128,9 @@ public class Enemy003Controller : MonoBehaviour {
 		GameObject a = GameObject.FindGameObjectWithTag ("Player");
 		_player = a.transform;
 		
+		GameObject b = GameObject.FindGameObjectWithTag ("Friend1");
+		_friend1 = b.transform;
+		
 		GameObject c = GameObject.FindGameObjectWithTag ("PlayerCamera");
 		Cameraposition = c.transform;
 		
@@ -213,13 +216,13 @@ public class Enemy003Controller : MonoBehaviour {
 			}
 			
 			if (Sasarannya == "Friend1") {
-				direction = _player.position - transform.position;
+				direction = _friend1.position - transform.position;
 				direction.Normalize();
 				velocity = direction * movement;
 				
 				Enemy_Controller.Move (velocity * Time.deltaTime);
 				
-				Quaternion lookOnLook = Quaternion.LookRotation(transform.position -_player.position);
+				Quaternion lookOnLook = Quaternion.LookRotation(transform.position -_friend1.position);
 				lookOnLook.z = 0.0f;
 				lookOnLook.x = 0.0f;
 				transform.rotation = Quaternion.Slerp(transform.rotation, lookOnLook, Time.deltaTime * 8.0f);

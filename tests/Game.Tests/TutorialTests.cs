@@ -1,3 +1,4 @@
+using UnityEngine;
 using Host;
 using Xunit;
 
@@ -113,6 +114,20 @@ namespace Game.Tests
             host.Run("click Player_3d_Script.Go_To_Story 2");
             host.Run("wait 1");
             Assert.Equal("Player_3d_Script.Chat_Page = 1", host.Show("Player_3d_Script.Chat_Page"));
+        }
+
+        [Fact]
+        public void The_training_enemy_aimed_at_the_companion_runs_to_her()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            var enemy = host.Object("Enemy003").GetComponent<Enemy003Controller>().transform;
+            enemy.position = Vector3.zero;
+            host.Object("Player3d").transform.position = new Vector3(10, 0, 0);
+            host.Object("Friend1").transform.position = new Vector3(-10, 0, 0);
+            host.Run("set Enemy003Controller.Sasarannya Friend1");
+            host.Run("set Enemy003Controller.Run True");
+            host.Run("wait 1");
+            Assert.True(enemy.position.x < 0);
         }
 
         [Fact]
