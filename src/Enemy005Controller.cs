@@ -120,13 +120,14 @@ public class Enemy005Controller : MonoBehaviour {
 	
 	public void Restore_Enemy()
 	{
-		// Reverses the death state: full HP, the reward can be given again, and the zones turned
-		// off in Update are enabled again.
+		// Reverses the death state: full HP, the reward can be given again, a target change cut off
+		// by the deactivation can start again, and the zones turned off in Update are enabled again.
 		Cur_Hp=Max_Hp;
 		Dead=false;
 		RespawnTime=true;
 		gameObject.SetActive (true);
 		bool_Give_Exp=false;
+		RandomLagi=true;
 		E_Blood_Particle.SetActive (false);
 		CatchZone_GO.gameObject.SetActive (true);
 		AttackZone_GO.gameObject.SetActive (true);

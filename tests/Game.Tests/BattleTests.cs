@@ -49,5 +49,26 @@ namespace Game.Tests
             }
             Assert.True(enemy.Cur_Hp < enemy.Max_Hp);
         }
+
+        [Fact]
+        public void A_monster_killed_while_it_waits_to_change_target_draws_targets_again_once_restored()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            var enemy = host.Object("Enemy_1").GetComponent<Enemy005Controller>();
+            int seed = 0;
+            do UnityEngine.Random.Seed(++seed); while (UnityEngine.Random.Range(3, 12) < 8);
+            UnityEngine.Random.Seed(seed); // the wait for the next target is 8 s or more: it outlasts the death
+            enemy.Run = true;
+            host.Run("wait 0.1");
+            enemy.Cur_Hp = 0;
+            host.Run("wait 5");
+            Assert.False(host.Object("Enemy_1").activeSelf);
+
+            host.Run("click Chapter_1_1_Location.Restore_Enemy");
+            enemy.Run = true;
+            enemy.SasaranTarget = 0;
+            host.Run("wait 12");
+            Assert.NotEqual(0, enemy.SasaranTarget);
+        }
     }
 }
