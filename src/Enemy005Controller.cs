@@ -463,8 +463,13 @@ public class Enemy005Controller : MonoBehaviour {
 		MunculkanCatchZone.EnemyDead_ChangeTarget();
 		
 		yield return new WaitForSeconds(0.5f);
-		// Deactivating stops this object's coroutines and Update; Restore_Enemy must be called
-		// from elsewhere to bring it back.
+		// Deactivating stops this object's coroutines and Update, the killing hit's HP display
+		// among them, so that display is hidden here. Restore_Enemy must be called from elsewhere
+		// to bring it back.
+		Text_Minus.gameObject.SetActive (false);
+		Hp_Enemy_Slider.gameObject.SetActive(false);
+		Text_Enemy.gameObject.SetActive(false);
+		Damage_Text.gameObject.SetActive(false);
 		gameObject.SetActive (false);
 		
 	}

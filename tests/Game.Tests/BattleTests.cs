@@ -29,6 +29,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void A_monster_killed_at_one_hit_takes_its_HP_bar_away_with_it()
+        {
+            using var host = Play.LoggedIn(Play.Shizukana);
+            var enemy = host.Object("Enemy_1").GetComponent<Enemy005Controller>();
+            enemy.Cur_Hp = 1;
+            enemy.Defense = 0;
+            host.Run("click Player_3d_Script.Click_Attack_Button");
+            host.Run("enter Main_AttackForce Enemy_1");
+            Assert.True(enemy.Dead);
+            host.Run("wait 5");
+            Assert.False(host.Object("Enemy_1").activeSelf);
+            Assert.False(host.Object("Hp_Enemy_Slider").activeSelf);
+        }
+
+        [Fact]
         public void A_monster_hit_just_before_it_is_hidden_takes_hits_again_once_restored()
         {
             using var host = Play.LoggedIn(Play.Shizukana);
