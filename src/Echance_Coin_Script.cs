@@ -6,7 +6,8 @@ using UnityEngine.UI;
 /// <summary>
 /// Enhancing an armor with coins. The armor scripts call Armor_Lv_Not_Full or Armor_Lv_Full when
 /// they show a level and its cost in Armor_Silver_Text and Armor_Gold_Text; the button pays that
-/// cost and raises the level of the armor selected in the inventory.
+/// cost, when the balances read by the main menu hold it, and raises the level of the armor
+/// selected in the inventory.
 /// </summary>
 public class Echance_Coin_Script : MonoBehaviour
 {
@@ -37,6 +38,7 @@ public class Echance_Coin_Script : MonoBehaviour
 		int.TryParse (Armor_Silver_Text.text, out Silver_Need);
 		int.TryParse (Armor_Gold_Text.text, out Gold_Need);
 		MainMenu_System Pay_Coin = MainMenu_System_GO.GetComponent<MainMenu_System>();
+		if (Pay_Coin.Silver_Player < Silver_Need || Pay_Coin.Gold_Player < Gold_Need) yield break;
 		Pay_Coin.Write_Lost_Silver (Silver_Need);
 		// Each payment reads the balances again on the main menu's shared request fields, so the
 		// gold waits until the silver's read is done.

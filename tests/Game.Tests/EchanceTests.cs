@@ -44,6 +44,16 @@ namespace Game.Tests
             Assert.Equal("50", Text(host, "Gold_Text"));
         }
 
+        [Fact]
+        public void Without_the_silver_shown_the_armor_is_not_enhanced()
+        {
+            using var host = ArmorSelected("Hydra_Protection", 2, 600, 50);
+            host.Run("click Echance_Coin_Script.Click_Echance_Coin");
+            host.Run("wait 3");
+            Assert.Equal("2", host.Record("Player_Inventory_Armor_Lv_1"));
+            Assert.Equal("600", host.Record("PlayerData_Silver"));
+        }
+
         [Theory]
         [InlineData("Hydra_Protection", 9, true)]
         [InlineData("Hydra_Protection", 10, false)]
