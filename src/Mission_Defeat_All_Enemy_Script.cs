@@ -30,14 +30,14 @@ public class Mission_Defeat_All_Enemy_Script : MonoBehaviour
     }
 
     /// <summary>
-    /// Called once per defeated enemy. Every call schedules a finish check, so kills past the
-    /// target fire Void_Finish_Mission again because the check uses &gt;=.
+    /// Called once per defeated enemy. Only the kill that reaches the target schedules the finish
+    /// check, so two kills within its wait finish the mission once.
     /// </summary>
     public void Increase_Dark_Aura()
     {
         Cur_Dark_Aura++;
         StartCoroutine(numerator_Refresh_Dark_Aura());
-        StartCoroutine(Finish_Mission());
+        if (Cur_Dark_Aura == Max_Dark_Aura) StartCoroutine(Finish_Mission());
     }
     IEnumerator numerator_Refresh_Dark_Aura()
     {

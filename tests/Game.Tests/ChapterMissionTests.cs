@@ -67,6 +67,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void The_last_two_monsters_falling_together_win_the_mission_once()
+        {
+            using var host = InMission(2);
+            for (int i = 1; i <= 9; i++)
+            {
+                host.Object("Enemy_" + i).GetComponent<Enemy005Controller>().Cur_Hp = 0;
+                host.Run(i == 8 ? "wait 0.2" : "wait 0.7");
+            }
+            host.Run("wait 3.5");
+            Assert.Equal((10 + int.Parse(Text(host, "Got_Gold_Text"))).ToString(), host.Record("PlayerData_Gold"));
+        }
+
+        [Fact]
         public void A_missed_first_drop_moves_on_to_the_second_which_is_granted_once()
         {
             using var host = InMission(3); // seed 1: slot 1 (MagicIron) misses, slot 2 (Weird_Weed) is won
